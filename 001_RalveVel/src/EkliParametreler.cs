@@ -120,6 +120,8 @@ namespace RalveVel
         Raf,
         Kayıt,
         Askıborusu,
+        Normal = Bölme,
+        Hareli = Bölme,
     }
     [Serializable]
     public enum tip
@@ -240,5 +242,26 @@ namespace RalveVel
         Arkada,
         Önde,
         Ortada
+    }
+    /// <summary>
+    /// kabintipi.tip değerleri: 0 düz, 1 açılı köşe, 2 kör köşe, 3 L köşe.
+    /// </summary>
+    public static class tipitip
+    {
+        public const int Lineer = 0, L_Pahali = 1, L_Normal = 2, U_Tip = 3;
+    }
+    /// <summary>
+    /// frezeelemanitipi.g değerleri: 0 düz hareket, 1 saat yönü tersine yay.
+    /// </summary>
+    public static class cwtyp
+    {
+        public const byte tgn = 0, ccw = 1;
+    }
+    /// <summary>
+    /// SilindirCiz'in desen sırası.
+    /// </summary>
+    public static class SilindirKati
+    {
+        public const int Kati = 1;
     }
 }

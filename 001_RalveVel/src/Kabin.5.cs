@@ -1,4 +1,3 @@
-using RalveVel.Json;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Header;

@@ -45,10 +45,10 @@ namespace RalveVel
                     {
                         if (mkb.yon == yontipi.Solda)
                         {
-                            // Tile-height (fayans) and tall (boy) cabinets start at floor level.
+                            // Base (alt) and tall (boy) cabinets start at floor level.
                             // Other cabinets sit above the tile gap (fayansarasi), plus their own
                             // raise.
-                            if (mkb.mtip == modultipi.fayans || mkb.mtip == modultipi.boy)
+                            if (mkb.mtip == modultipi.alt || mkb.mtip == modultipi.boy)
                                 k6 = 0 + mkb.kabin.yukselt;
                             else
                                 k6 = mmodul.fayansarasi + mkb.kabin.yukselt;
@@ -119,7 +119,7 @@ namespace RalveVel
                     {
                         if (mkb.yon == yontipi.Arkada)
                         {
-                            if (mkb.mtip == modultipi.fayans || mkb.mtip == modultipi.boy)
+                            if (mkb.mtip == modultipi.alt || mkb.mtip == modultipi.boy)
                                 k6 = 0 + mkb.kabin.yukselt;
                             else
                                 k6 = mmodul.fayansarasi + mkb.kabin.yukselt;
@@ -176,7 +176,7 @@ namespace RalveVel
                     {
                         if (mkb.yon == yontipi.Sağda)
                         {
-                            if (mkb.mtip == modultipi.fayans || mkb.mtip == modultipi.boy)
+                            if (mkb.mtip == modultipi.alt || mkb.mtip == modultipi.boy)
                                 k6 = 0 + mkb.kabin.yukselt;
                             else
                                 k6 = mmodul.fayansarasi + mkb.kabin.yukselt;
@@ -1191,7 +1191,7 @@ namespace RalveVel
                         , (9), (9)
                         , (9), (9), (krt.derinlik + krt.malzeme.kalinlik), (9)
                         , (9), (9), (9)
-                        , (9), ark.c, ark.takimno);
+                        , ark.c, ark.takimno);
 
                     ak.parcatipi = 0;
                     ak.parcaadet = 2;

@@ -12,6 +12,18 @@ namespace RalveVel
             db = _db; artim = _artim;
         }
     }
+    /// <summary>
+    /// Pairs a horizontal division with the amount its height changes by.
+    /// </summary>
+    public class BoyBoyutlandir
+    {
+        public yataybolmetipi db { get; set; }
+        public float artim { get; set; }
+        public BoyBoyutlandir(yataybolmetipi _db, float _artim)
+        {
+            db = _db; artim = _artim;
+        }
+    }
     public class flist
     {
         public float olcu { get; set; }

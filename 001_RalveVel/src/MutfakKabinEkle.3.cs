@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using OpenTK;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
+using Boolean = System.Boolean;
 
 namespace RalveVel
 {

@@ -10,37 +10,6 @@ namespace RalveVel
 {
     public partial class MutfakKabinEkle : Form
     {
-        int texture_siyah = 0;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Button btn_kapat;
-        private System.Windows.Forms.ListView lv_dosyalar;
-        private System.Windows.Forms.ColumnHeader cyol;
-        private System.Windows.Forms.ColumnHeader cdosya;
-        private System.Windows.Forms.PictureBox pb_resim;
-        private System.Windows.Forms.Button btn_projeler;
-        private System.Windows.Forms.ImageList imgl1;
-        private System.Windows.Forms.Label lbl_seciliyol;
-        private System.Windows.Forms.Button btn_drives;
-        private OpenTK.GLControl gl_3d;
-        private System.Windows.Forms.CheckBox chb_dondur;
-        private System.Windows.Forms.Timer timer1;
-        private ListView lv_katalog;
-        private Button btn_rebuildimages;
-        private IContainer components;
-        private ContextMenuStrip cms1;
-        private ToolStripMenuItem katalogdanSilToolStripMenuItem;
-        private ToolTip ttp1;
-
-        kabintipi kabin;
-        float patlat;
-
-        kenarbantitipi cizilenraykapak_ustkb;
-        kenarbantitipi cizilenraykapak_altkb;
-        kenarbantitipi cizilenraykapak_solkb;
-        kenarbantitipi cizilenraykapak_sagkb;
-
-        float deformA;
-        float kapakA;
 
         /// <summary>
         /// Draws one sliding door: pos 0 is a rear door and pos 1 a front door, kapakno 1 to 4

@@ -13,9 +13,6 @@ namespace RalveVel
 {
     public partial class Parcalistesi : Form
     {
-        public aktarimparametretipi ap;
-        public aktarimnesnesitipi akt;
-
         #region fonksiyonlar
         string KabinOlcuYaz(kabintipi kbn)
         {

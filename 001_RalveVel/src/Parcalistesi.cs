@@ -217,7 +217,7 @@ namespace RalveVel
                             }
                             else if (dosya.EndsWith(".fmt"))
                             {
-                                mutfakmodulutipi _mmodul = islem.MutfakProjeDosyasiAc(dosya, sbt);
+                                _mmodul = islem.MutfakProjeDosyasiAc(dosya, sbt);
                                 if (_mmodul != null)
                                 {
                                     foreach (mmkabintipi _mmkabin in _mmodul.kbnlist)

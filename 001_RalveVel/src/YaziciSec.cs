@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using static RalveVel.FrmMain;
 
 namespace RalveVel
 {

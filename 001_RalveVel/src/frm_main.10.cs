@@ -21,6 +21,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using Newtonsoft.Json;
 using RalveVel.Properties;
+using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 
 namespace RalveVel
 {

@@ -13,16 +13,6 @@ namespace RalveVel
     public partial class frm_main : Form
     {
         /// <summary>
-        /// These texture ids stay 0 until they are assigned elsewhere. Binding 0 selects OpenGL's
-        /// default texture object.
-        /// </summary>
-        private int texture_siyah = 0;
-        private int texture_mavi = 0;
-        private int texture_kirmizi = 0;
-        public sabitler sbt;
-        private int[] malzemedesen;
-        private bool yon;
-        /// <summary>
         /// Draws one cylinder along one of six axis directions. radius is used as the diameter, and
         /// mx, my, mz is the low corner of the circle's bounding square, not its centre. For
         /// example, with radius = 10 and mx = 0, the X range is 0 to 10 and the circle centre sits

@@ -7,7 +7,6 @@ using OpenTK;
 using OpenTK.Graphics.OpenGL;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
-using DXF;  // dxf dosyası okumak için
 using netDxf;
 using netDxf.Blocks;
 using netDxf.Tables;
@@ -15,7 +14,6 @@ using netDxf.Entities;
 using netDxf.Header;
 using DocumentFormat.OpenXml.Spreadsheet;
 using DocumentFormat.OpenXml.Drawing.Charts;
-using static RalveVel.İmalatTipi;
 
 namespace RalveVel
 {

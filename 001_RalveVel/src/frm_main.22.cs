@@ -147,7 +147,7 @@ namespace RalveVel
         /// <summary>
         /// BOX ÇİZME METODU - GENERİC OLARAK TÜM CİSİMLERİN BOX KOMUTU ÇİZİMLERİNDE KULLANILIR.
         /// </summary>
-        void BoxCiz(StreamWriter sw, float x, float y, float z, float genislik, float yukseklik, float derinlik, string uvmapping, string desen, string scale, string rotate, float ambient)
+        void BoxCiz(StreamWriter sw, float x, float y, float z, float genislik, float yukseklik, float derinlik, string uvmapping, string desen, string scale = "", string rotate = "", float ambient = 0.1f)
         {
             // translate comes last, so the box is built at the origin, textured and rotated there,
             // and then moved to (x, y, z).
@@ -158,7 +158,7 @@ namespace RalveVel
         /// Draws a horizontal part and removes a wedge from it with an angled cut. a is the offset
         /// of the cut along x, and b is the matching inset along the depth.
         /// </summary>
-        void AciliYatayCiz(StreamWriter sw, float x, float y, float z, float genislik, float yukseklik, float derinlik, float a, float b, string uvmapping, string desen, string scale, string rotate, float ambient)
+        void AciliYatayCiz(StreamWriter sw, float x, float y, float z, float genislik, float yukseklik, float derinlik, float a, float b, string uvmapping, string desen, string scale = "", string rotate = "", float ambient = 0.1f)
         {
             // The cut runs across the run left after a and the height along x, and after b and the
             // height along z.

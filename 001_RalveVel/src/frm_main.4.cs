@@ -9,7 +9,6 @@ using netDxf.Tables;
 using Newtonsoft.Json;
 using Color = System.Drawing.Color;
 using Control = System.Windows.Forms.Control;
-using Group = DocumentFormat.OpenXml.Wordprocessing.Group;
 using Point = System.Drawing.Point;
 
 namespace RalveVel

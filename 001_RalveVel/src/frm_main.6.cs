@@ -30,10 +30,6 @@ namespace RalveVel
         int texture_tezgah;
         int texture_metal;
 
-        OpenTK.GLControl gl_3d;
-        public sabitler sbt;
-        int[] malzemedesen;
-
     #endregion
 
     #region 3D CİZİM ALANI

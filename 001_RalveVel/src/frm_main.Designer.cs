@@ -2,8 +2,6 @@ namespace RalveVel
 {
     partial class frm_main
     {
-        private System.ComponentModel.IContainer components;
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

@@ -904,7 +904,7 @@ namespace RalveVel
                     // The rotation is undone after each module by the opposite rotation rather
                     // than by push and pop, so the two angles must stay equal.
                     GL.Rotate(donmeaci, 0, 1, 0);
-                    if (af.mtip == modultipi.normal || af.mtip == modultipi.boy)
+                    if (af.mtip == modultipi.alt || af.mtip == modultipi.boy)
                     {
                         ModuluCiz(af.secili, af.kabin, kabinx, (mmodul.yukseklik / 2) - af.kabin.boy / 2, kabinz);
                         Baglantilari_Olustur(af.kabin);
@@ -913,7 +913,7 @@ namespace RalveVel
                     }
                     else
                     {
-                        // Modules that are neither normal nor full height are raised by the tile
+                        // Modules that are neither base nor full height are raised by the tile
                         // band height.
                         ModuluCiz(af.secili, af.kabin, kabinx, (mmodul.yukseklik / 2) - af.kabin.boy / 2 - mmodul.fayansarasi, kabinz);
                         Baglantilari_Olustur(af.kabin);

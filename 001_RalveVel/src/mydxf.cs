@@ -116,7 +116,7 @@ namespace RalveVel
 
             // Version and view are set on every save, so a loaded file is rewritten with these
             // values.
-            dxf.DrawingVariables.AcadVer = Header.DxfVersion.AutoCad2013;
+            dxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2013;
             dxf.Viewport.ViewHeight = (4000.0); dxf.Viewport.ViewCenter = new Vector2((2200.0), (1800.0));
 
             dxf.Save(dosyaadi);

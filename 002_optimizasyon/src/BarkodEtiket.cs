@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using Resources = optimizasyon.res;
 using System.Xml.Serialization;
 
 namespace optimizasyon

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
+using Resources = optimizasyon.res;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
@@ -418,7 +419,7 @@ namespace optimizasyon
                         if (mlzm==string.Empty)
                         {
                             if (tanimlar.dgwmalzemeler.Rows.Count > 0)
-                                mlzm = tanimlar.dgwmalzemeler.Rows[0].Cells["Malzeme"].Value.ToString();
+                                mlzm = tanimlar.dgwmalzemeler.Rows[0].Cells["malzeme"].Value.ToString();
                         }
                         
                         tanimlar.eklenecekparcalar.Add(new EkleParca(siraNo, boy, en, adet, boy1, boy2,

@@ -226,8 +226,8 @@ namespace optimizasyon
                                                   ilkboy, 
                                                   ilken, 
                                                   Convert.ToInt32(row.Cells["kadet"].FormattedValue),                                                   
-                                                  (bool)row.Cells["kcevir"].FormattedValue, 
-                                                  (bool)row.Cells["khpy"].FormattedValue, 
+                                                  Convert.ToBoolean(row.Cells["kcevir"].FormattedValue), 
+                                                  Convert.ToBoolean(row.Cells["khpy"].FormattedValue), 
                                                   row.Cells["kyazi"].FormattedValue.ToString(), 
                                                   row.Cells["kgrup"].FormattedValue.ToString(), 
                                                   grup, /////11.mart 2011 burda hata var.grup ismi testten boyuna eklendiði için grup ilk ismi hep 0 görünüyorduk normalde    /// 
@@ -344,8 +344,8 @@ namespace optimizasyon
                                 }
                             }
                             parca pr2 = new parca(yontem.parcalar.Count + 1, Convert.ToInt32(row.Cells["kid"].FormattedValue),
-                                row.Cells["kmalzeme"].FormattedValue.ToString(), ilkboy, ilken, (bool)row.Cells["kcevir"].FormattedValue, false,
-                                (bool)row.Cells["khpy"].FormattedValue, true, row.Cells["kyazi"].FormattedValue.ToString(), row.Cells["kgrup"].FormattedValue.ToString(),
+                                row.Cells["kmalzeme"].FormattedValue.ToString(), ilkboy, ilken, Convert.ToBoolean(row.Cells["kcevir"].FormattedValue), false,
+                                Convert.ToBoolean(row.Cells["khpy"].FormattedValue), true, row.Cells["kyazi"].FormattedValue.ToString(), row.Cells["kgrup"].FormattedValue.ToString(),
                                 row.Cells["kboy1"].FormattedValue.ToString(), row.Cells["kboy2"].FormattedValue.ToString(), row.Cells["ken1"].FormattedValue.ToString(),
                                 row.Cells["ken2"].FormattedValue.ToString(), parcaNo, row.Cells["kyazi2"].FormattedValue.ToString(), row.Cells["kbarcode1"].FormattedValue.ToString(), row.Cells["kbarcode2"].FormattedValue.ToString());
                             yontem.parcalar.Add(pr2);
@@ -440,8 +440,8 @@ namespace optimizasyon
                                                   enucumding, 
                                                   boycumding, 
                                                   Convert.ToInt32(row.Cells["kadet"].FormattedValue),                                                   
-                                                  (bool)row.Cells["kcevir"].FormattedValue, 
-                                                  (bool)row.Cells["khpy"].FormattedValue, 
+                                                  Convert.ToBoolean(row.Cells["kcevir"].FormattedValue), 
+                                                  Convert.ToBoolean(row.Cells["khpy"].FormattedValue), 
                                                   row.Cells["kyazi"].FormattedValue.ToString(), 
                                                   row.Cells["kgrup"].FormattedValue.ToString(), 
                                                   g1, 

@@ -350,7 +350,7 @@ namespace optimizasyon
             // A snapshot of the grids is written before the CSV dialog because IlkTanimlamalariYap
             // below resets state; the snapshot is read back afterwards.
             tanimlar.WriteToXml(dgw_malzemeler, dgw_hasar, dgw_parcalar, Application.StartupPath + "\\currentfile.fcf", yontem, lbl_takim.Text);
-            CSVOku csvf = new CSVOku(dgw_parcalar);
+            CsvImportForm csvf = new CsvImportForm(dgw_parcalar);
             csvf.ShowDialog();
             // The last CSV path and template are saved before IlkTanimlamalariYap and restored
             // after it so the reset does not lose them.

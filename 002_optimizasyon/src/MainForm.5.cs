@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
+using Resources = optimizasyon.res;
+using StringFormatter = optimizasyon.Ext;
 
 namespace optimizasyon
 {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using Resources = optimizasyon.res;
 using System.ComponentModel;
 using System.Collections.Generic;
 

@@ -8,7 +8,7 @@ namespace optimizasyon
     public class splist: IComparable<splist>
     {
         public decimal alan;
-        public subpanel SubPanel;
+        public subpanel spnl;
         public splist()
         {
 
@@ -16,7 +16,7 @@ namespace optimizasyon
         public splist(subpanel _spnl)
         {
             alan = _spnl.en * _spnl.boy;
-            SubPanel = _spnl;
+            spnl = _spnl;
         }
 
         /// <summary>

@@ -221,7 +221,7 @@ namespace optimizasyon
                 yontem = YontemDeserialize(node["optimizasyon"].InnerText);
                 takim=node["takim"].InnerText;
                 testere = Convert.ToDecimal(node["testere"].InnerText);
-                yontem.testere = testere;
+                if (yontem != null) yontem.testere = testere;
             }
             catch
             {

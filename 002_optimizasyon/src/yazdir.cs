@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using Resources = optimizasyon.res;
 
 namespace optimizasyon
 {
@@ -135,9 +136,9 @@ namespace optimizasyon
             pnlpic.Width = 724;
             pnlpic.Height = 326;
             if (tanimlar.parcalarirenklendir)
-                Screen.EkrandaGoster(akt, pnl, pnlpic, yontem, 1, 724, 460, false, 0,null);
+                Ekran.EkrandaGoster(akt, pnl, pnlpic, yontem, 1, 724, 460, false, 0,null);
             else
-                Screen.EkrandaGoster(akt, pnl, pnlpic, yontem, 0, 724, 460, false, 0, null);
+                Ekran.EkrandaGoster(akt, pnl, pnlpic, yontem, 0, 724, 460, false, 0, null);
             Image targetImage = (Image)pnlpic.Image;
             Bitmap resized = new Bitmap(targetImage, new Size(targetImage.Width, targetImage.Height));
             SizeF stringSize = e.Graphics.MeasureString(tb_musteriadi.ToString(), fnt1);
@@ -226,9 +227,9 @@ namespace optimizasyon
                 pnlpic.Width = 724;
                 pnlpic.Height = 326;
                 if (tanimlar.parcalarirenklendir)
-                    Screen.EkrandaGoster(akt, pnl, pnlpic, yontem, 1, 724, 460, false, 0, null);
+                    Ekran.EkrandaGoster(akt, pnl, pnlpic, yontem, 1, 724, 460, false, 0, null);
                 else
-                    Screen.EkrandaGoster(akt, pnl, pnlpic, yontem, 0, 724, 460, false, 0, null);
+                    Ekran.EkrandaGoster(akt, pnl, pnlpic, yontem, 0, 724, 460, false, 0, null);
                 targetImage = (Image)pnlpic.Image;
                 resized = new Bitmap(targetImage, new Size(targetImage.Width, targetImage.Height));
                 stringSize = e.Graphics.MeasureString(tb_musteriadi.ToString(), fnt1);

@@ -1,0 +1,33 @@
+using System.Configuration;
+
+namespace optimizasyon
+{
+    /// <summary>
+    /// Kullanıcı ayarları (user.config): dil kodu ve ayarların yapıldığı bilgisi.
+    /// </summary>
+    internal sealed class AppSettings : ApplicationSettingsBase
+    {
+        private static AppSettings defaultInstance = (AppSettings)ApplicationSettingsBase.Synchronized(new AppSettings());
+
+        public static AppSettings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("0")]
+        public int ayarlandi
+        {
+            get { return (int)this["ayarlandi"]; }
+            set { this["ayarlandi"] = value; }
+        }
+
+        [UserScopedSetting()]
+        [DefaultSettingValue("")]
+        public string dil
+        {
+            get { return (string)this["dil"]; }
+            set { this["dil"] = value; }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Windows.Forms;
+
+namespace optimizasyon
+{
+    /// <summary>
+    /// Hakkında penceresi: program adı ve sürümü.
+    /// </summary>
+    public class hakkinda : Form
+    {
+        private Label lbl_program;
+        private Label lbl_versiyon;
+        private Button btn_tamam;
+        private System.ComponentModel.IContainer components = null;
+
+        public hakkinda()
+        {
+            InitializeComponent();
+            lbl_versiyon.Text = "Sürüm " + tanimlar.versiyon;
+        }
+
+        private void btn_tamam_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.lbl_program = new System.Windows.Forms.Label();
+            this.lbl_versiyon = new System.Windows.Forms.Label();
+            this.btn_tamam = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // lbl_program
+            // 
+            this.lbl_program.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold);
+            this.lbl_program.Location = new System.Drawing.Point(12, 15);
+            this.lbl_program.Name = "lbl_program";
+            this.lbl_program.Size = new System.Drawing.Size(290, 30);
+            this.lbl_program.Text = "Panel Kesim Optimizasyonu";
+            this.lbl_program.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // lbl_versiyon
+            // 
+            this.lbl_versiyon.Location = new System.Drawing.Point(12, 50);
+            this.lbl_versiyon.Name = "lbl_versiyon";
+            this.lbl_versiyon.Size = new System.Drawing.Size(290, 22);
+            this.lbl_versiyon.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btn_tamam
+            // 
+            this.btn_tamam.Location = new System.Drawing.Point(117, 85);
+            this.btn_tamam.Name = "btn_tamam";
+            this.btn_tamam.Size = new System.Drawing.Size(80, 28);
+            this.btn_tamam.Text = "Tamam";
+            this.btn_tamam.UseVisualStyleBackColor = true;
+            this.btn_tamam.Click += new System.EventHandler(this.btn_tamam_Click);
+            // 
+            // hakkinda
+            // 
+            this.AcceptButton = this.btn_tamam;
+            this.CancelButton = this.btn_tamam;
+            this.ClientSize = new System.Drawing.Size(314, 125);
+            this.Controls.Add(this.lbl_program);
+            this.Controls.Add(this.lbl_versiyon);
+            this.Controls.Add(this.btn_tamam);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "hakkinda";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Hakkında";
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+// Stand-in for OpenTK.GLControl: a UserControl with its own OpenGL context, made on the
+// control's X11 window of Mono's WinForms driver.
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using OpenTK.Graphics;
+using OpenTK.Platform;
+
+namespace OpenTK
+{
+    public class GLControl : UserControl
+    {
+        IGraphicsContext context;
+        IWindowInfo pencere;
+        bool vsync;
+
+        public GLControl()
+        {
+            SetStyle(ControlStyles.Opaque | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
+            DoubleBuffered = false;
+        }
+
+        public bool VSync
+        {
+            get { return vsync; }
+            set
+            {
+                vsync = value;
+                if (context != null) context.SwapInterval = value ? 1 : 0;
+            }
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            Type x11 = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            BindingFlags bf = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            IntPtr display = (IntPtr)x11.GetField("DisplayHandle", bf).GetValue(null);
+            int ekran = (int)x11.GetField("ScreenNo", bf).GetValue(null);
+            IntPtr kok = (IntPtr)x11.GetField("RootWindow", bf).GetValue(null);
+            pencere = Utilities.CreateX11WindowInfo(display, ekran, Handle, kok, IntPtr.Zero);
+            context = new GraphicsContext(GraphicsMode.Default, pencere);
+            context.MakeCurrent(pencere);
+            ((IGraphicsContextInternal)context).LoadAll();
+            VSync = vsync;
+            base.OnHandleCreated(e);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            if (context != null) context.Dispose();
+            context = null;
+            base.OnHandleDestroyed(e);
+        }
+
+        public void MakeCurrent()
+        {
+            context.MakeCurrent(pencere);
+        }
+
+        public void SwapBuffers()
+        {
+            context.SwapBuffers();
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Testler
+{
+    /// <summary>
+    /// Testlerin ortak işleri: formların özel alanlarına erişim, geçici klasör ve açılan mesaj
+    /// kutularını kapatıp metinlerini toplamak.
+    /// </summary>
+    static class Yardimci
+    {
+        public static T Alan<T>(object nesne, string ad)
+        {
+            return (T)nesne.GetType().GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(nesne);
+        }
+
+        public static object Cagir(object nesne, string ad, params object[] prm)
+        {
+            return nesne.GetType().GetMethod(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(nesne, prm);
+        }
+
+        public static string GeciciKlasor()
+        {
+            string k = Path.Combine(Path.GetTempPath(), "testler_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(k);
+            return k;
+        }
+
+        /// <summary>
+        /// Açık kalan mesaj kutularını kapatır; kapatılanların metinleri döner.
+        /// </summary>
+        public static StringBuilder MesajlariKapat()
+        {
+            StringBuilder metinler = new StringBuilder();
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                            if (fi.FieldType == typeof(string)) metinler.Append(fi.GetValue(f)).Append('\n');
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            t.Start();
+            return metinler;
+        }
+    }
+}
