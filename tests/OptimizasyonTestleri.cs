@@ -9,7 +9,7 @@ namespace Testler
     public class OptimizasyonTestleri
     {
         // RalveVel'in yazdığı gibi: <optimizasyon> boş.
-        const string OrnekFcf =
+        internal const string OrnekFcf =
 @"<?xml version=""1.0"" encoding=""utf-8""?>
 <Proje>
   <Paneller>
@@ -26,11 +26,17 @@ namespace Testler
   <testere>4</testere>
 </Proje>";
 
-        static MainForm Ac(string fcf)
+        internal static MainForm Ac(string fcf)
         {
             string dosya = Path.Combine(Yardimci.GeciciKlasor(), "proje.fcf");
             File.WriteAllText(dosya, fcf);
+            return Baslat(dosya);
+        }
+
+        internal static MainForm Baslat(string dosya)
+        {
             tanimlar.dosyaadi = dosya;
+            if (!tanimlar.paneltanimlari.Exists(p => p.kisaad == "SNT18")) tanimlar.paneltanimlari.Add(new pnltanim("SNT18", "Sunta 18", 10, 18, 1));
             MainForm f = new MainForm();
             f.Show();
             Application.DoEvents();

@@ -32,6 +32,26 @@ namespace Testler
         }
 
         /// <summary>
+        /// T türünden bir pencere açılınca islem onunla bir kez çalışır (kalıcı pencereleri sürmek için).
+        /// </summary>
+        public static void Diyalog<T>(Action<T> islem) where T : Form
+        {
+            Timer t = new Timer();
+            t.Interval = 100;
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible)
+                    {
+                        t.Stop();
+                        islem((T)f);
+                        return;
+                    }
+            };
+            t.Start();
+        }
+
+        /// <summary>
         /// Açık kalan mesaj kutularını kapatır; kapatılanların metinleri döner.
         /// </summary>
         public static StringBuilder MesajlariKapat()

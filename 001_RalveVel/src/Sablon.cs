@@ -469,7 +469,7 @@ namespace RalveVel
 
         public static void SablonuDoldur(ComboBox cmb,string filtre)
         {
-            string yol = Application.StartupPath + "\\Sablon";
+            string yol = System.IO.Path.Combine(Application.StartupPath, "Sablon");
             if (System.IO.Directory.Exists(yol))
             {
                 string[] sonuc = System.IO.Directory.GetFiles(yol, filtre);
@@ -478,7 +478,7 @@ namespace RalveVel
                 {
                     foreach (string s in sonuc)
                     {
-                        string[] ayrim = s.Split(new char[] { '\\' });
+                        string[] ayrim = s.Split(new char[] { '\\', '/' });
                         string aktifisim = ayrim[ayrim.Length - 1];
                         aktifisim = aktifisim.Replace(filtre.Replace("*", ""), "");
                         cmb.Items.Add(aktifisim);

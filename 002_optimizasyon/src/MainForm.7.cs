@@ -157,6 +157,16 @@ namespace optimizasyon
             dgw_parcalar.Update();
         }
 
+        private void mnkesimparametreleri_Click(object sender, EventArgs e)
+        {
+            // Without saved values the dialog starts from the first tool's speeds.
+            takimtipi t = tanimlar.TakimlariYukle()[0];
+            kesimparametretipi ap = new kesimparametretipi { ebtk = t.takimno, ilkgeciskesmehizi = t.kesimhizi, songeciskesmehizi = t.kesimhizi, dalmahizi = t.dalmahizi };
+            KesimPrm k = new KesimPrm(ap, yontem == null ? 1 : yontem.farklipanels.Count, akt != null, akt ?? new aktarimnesnesitipi());
+            k.ShowDialog();
+            k.Dispose();
+        }
+
         private void btn_durdur_Click(object sender, EventArgs e)
         {
             tanimlar.durdur = true;

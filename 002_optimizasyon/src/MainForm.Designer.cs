@@ -27,6 +27,7 @@ namespace optimizasyon
 			tanimlarToolStripMenuItem = new ToolStripMenuItem();
 			mnpaneltanim = new ToolStripMenuItem();
 			mnkenarmantitanimlari = new ToolStripMenuItem();
+			mnkesimparametreleri = new ToolStripMenuItem();
 			etiketToolStripMenuItem = new ToolStripMenuItem();
 			barkodEtiketTasarımıToolStripMenuItem = new ToolStripMenuItem();
 			etiketYazdırTümüToolStripMenuItem = new ToolStripMenuItem();
@@ -347,12 +348,14 @@ namespace optimizasyon
 			mnyazdir.Click += mnyazdir_Click;
 			mncsvdosyadanal.Text = "CSV Dosyasından Parça Al";
 			mncsvdosyadanal.Click += mncsvdosyadanal_Click;
-			tanimlarToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { mnpaneltanim, mnkenarmantitanimlari });
+			tanimlarToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { mnpaneltanim, mnkenarmantitanimlari, mnkesimparametreleri });
 			tanimlarToolStripMenuItem.Text = "Tanımlar";
 			mnpaneltanim.Text = "Panel Tanımları";
 			mnpaneltanim.Click += mnpaneltanim_Click;
 			mnkenarmantitanimlari.Text = "Kenar Bantı Tanımları";
 			mnkenarmantitanimlari.Click += mnkenarmantitanimlari_Click;
+			mnkesimparametreleri.Text = "Kesim Parametreleri";
+			mnkesimparametreleri.Click += mnkesimparametreleri_Click;
 			etiketToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { barkodEtiketTasarımıToolStripMenuItem, etiketYazdırTümüToolStripMenuItem });
 			etiketToolStripMenuItem.Text = "Etiket";
 			barkodEtiketTasarımıToolStripMenuItem.Text = "Barkod Etiket Tasarımı";
@@ -1603,6 +1606,7 @@ namespace optimizasyon
 		ToolStripMenuItem tanimlarToolStripMenuItem;
 		ToolStripMenuItem mnpaneltanim;
 		ToolStripMenuItem mnkenarmantitanimlari;
+		ToolStripMenuItem mnkesimparametreleri;
 		ToolStripMenuItem etiketToolStripMenuItem;
 		ToolStripMenuItem barkodEtiketTasarımıToolStripMenuItem;
 		ToolStripMenuItem etiketYazdırTümüToolStripMenuItem;

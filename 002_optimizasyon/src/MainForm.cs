@@ -259,7 +259,7 @@ namespace optimizasyon
                             }
                         }
                         OlcuCevir("cm", false);
-                        ParcaRaporunuOlustur();
+                        if (yontem != null) ParcaRaporunuOlustur();
                         // Restores the kerf saved before the part gap was added. This must come
                         // after the layout and the reports, which use the widened value.
                         tanimlar.testere = testere;

@@ -458,6 +458,33 @@ namespace optimizasyon
         }
 
         /// <summary>
+        /// Each tick moves the play position one line on; after the last line the replay stops and
+        /// the whole program shows again.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (lb_gcode.SelectedIndex < lb_gcode.Items.Count - 1) lb_gcode.SelectedIndex++;
+            else
+            {
+                btn_stop_Click(sender, e);
+                lb_gcode.SelectedIndex = -1;
+            }
+            pb_sim.Invalidate();
+        }
+
+        private void btn_bas_Click(object sender, EventArgs e)
+        {
+            lb_gcode.SelectedIndex = lb_gcode.Items.Count > 0 ? 0 : -1;
+            pb_sim.Invalidate();
+        }
+
+        private void btn_son_Click(object sender, EventArgs e)
+        {
+            lb_gcode.SelectedIndex = lb_gcode.Items.Count - 1;
+            pb_sim.Invalidate();
+        }
+
+        /// <summary>
         /// Decides, from the last committed Z and the newly read z, whether the move just read is a
         /// cut, a hole or nothing. Z above 0 is working height and below 0 is cutting depth.
         /// </summary>
@@ -552,14 +579,18 @@ namespace optimizasyon
             //Levha çiziliyor
             gr.FillRectangle(Brushes.Bisque, (basx) * oran, (basy) * oran, pnlx * oran, pnly * oran);
 
-            // The whole program is replayed on every paint, so the counters are rebuilt each time.
+            // The whole program is replayed on every paint, so the counters and the position are rebuilt each time.
             // The board above was drawn with the size from before this replay, and a "#@PIECE"
             // size read here shows on the next paint.
             deliksayi = 0;
             cizgisayi = 0;
-            foreach (string l in gcode)
+            X = x = 0;
+            Y = y = 0;
+            Z = z = 30;
+            // While a line is selected, the replay runs up to that line only.
+            for (int i = 0; i < gcode.Count && (lb_gcode.SelectedIndex < 0 || i <= lb_gcode.SelectedIndex); i++)
             {
-                line = l;
+                line = gcode[i];
                 if (line == string.Empty) continue;
                 string[] ss = line.Split(' ');
 
@@ -763,6 +794,7 @@ namespace optimizasyon
             // timer1
             // 
             this.timer1.Interval = 500;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // btn_bas
             // 
@@ -770,6 +802,7 @@ namespace optimizasyon
             this.btn_bas.Image = global::optimizasyon.Properties.Resources.start48;
             this.btn_bas.Name = "btn_bas";
             this.btn_bas.UseVisualStyleBackColor = true;
+            this.btn_bas.Click += new System.EventHandler(this.btn_bas_Click);
             // 
             // btn_son
             // 
@@ -777,6 +810,7 @@ namespace optimizasyon
             this.btn_son.Image = global::optimizasyon.Properties.Resources.end48;
             this.btn_son.Name = "btn_son";
             this.btn_son.UseVisualStyleBackColor = true;
+            this.btn_son.Click += new System.EventHandler(this.btn_son_Click);
             // 
             // btn_stop
             // 

@@ -43,6 +43,13 @@ namespace OpenTK
             ((IGraphicsContextInternal)context).LoadAll();
             VSync = vsync;
             base.OnHandleCreated(e);
+            base.OnResize(EventArgs.Empty);
+        }
+
+        // Resize, bağlam yokken GL çağıran işleyicilere gitmez; bağlam kurulunca bir kez gelir.
+        protected override void OnResize(EventArgs e)
+        {
+            if (context != null) base.OnResize(e);
         }
 
         protected override void OnHandleDestroyed(EventArgs e)
