@@ -19,7 +19,8 @@ namespace Testler
         static void Tikla(object f, string ad)
         {
             object c = f.GetType().GetField(ad, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f);
-            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+            // Düğme gizli bir sekmede olsa da tıklanır.
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else Yardimci.Cagir(c, "OnClick", EventArgs.Empty);
             Application.DoEvents();
         }
 
@@ -31,6 +32,19 @@ namespace Testler
         static void Evet()
         {
             Yardimci.Diyalog<MsgEvetHayir>(m => Tikla(m, "btn_evet"));
+        }
+
+        /// <summary>
+        /// Önizleme penceresinin yazdır düğmesine basar ve kapatır; yazıcıya giden sayfa sayısı döner.
+        /// </summary>
+        static int OnizlemedenBas(PrintPreviewDialog p)
+        {
+            int n = 0;
+            p.Document.PrintPage += delegate { n++; };
+            foreach (Control c in p.Controls)
+                if (c is ToolBar) Yardimci.Cagir(c, "OnButtonClick", new ToolBarButtonClickEventArgs(((ToolBar)c).Buttons[0]));
+            p.Close();
+            return n;
         }
 
         [Fact]
@@ -61,10 +75,11 @@ namespace Testler
         public void CsvDosyasindanParcalarIzgarayaGelir()
         {
             string csv = Path.Combine(Yardimci.GeciciKlasor(), "p.csv");
-            File.WriteAllText(csv, "500;300;2;Kapak;1;SNT18\n400;200;1;Raf;0;SNT18\n");
+            File.WriteAllText(csv, "500;300;2;Kapak;1;SNT18;;;;;;;\n400;200;1;Raf;0;SNT18;;;;;;;\n");
             MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), ""));
             try
             {
+                var m = Yardimci.MesajlariKapat();
                 tanimlar.MsgCevap = false;
                 Yardimci.Diyalog<CsvImportForm>(c =>
                 {
@@ -74,6 +89,7 @@ namespace Testler
                     Tikla(c, "btn_oku");
                 });
                 Tikla(f, "mncsvdosyadanal");
+                Assert.Equal("", m.ToString());
                 DataGridView d = Yardimci.Alan<DataGridView>(f, "dgw_parcalar");
                 Assert.Equal(2, Satir(d));
                 Assert.Equal("500", d.Rows[0].Cells["kboy"].FormattedValue.ToString());
@@ -133,9 +149,254 @@ namespace Testler
             finally
             {
                 f.Close();
-                File.Delete(Application.StartupPath + "\\Tanimlar.xml");
+                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
                 tanimlar.paneltanimlari.RemoveAll(p => p.kisaad == "MDF18");
             }
+        }
+
+        [Fact]
+        public void YerlesimGezinmeTamEkranResimVeKesimYardimcisi()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 2), Y.Prc(1, 1300, 1000, 5, false)));
+            try
+            {
+                Y.Calistir(f);
+                TextBox bilgi = Yardimci.Alan<TextBox>(f, "tb_bilgi");
+                Assert.StartsWith("Panel 1/2", bilgi.Text);
+                Tikla(f, "btn_kyson");
+                Assert.StartsWith("Panel 2/2", bilgi.Text);
+                Tikla(f, "btn_kyilk");
+                Assert.StartsWith("Panel 1/2", bilgi.Text);
+                bool tamekran = false;
+                Yardimci.Diyalog<FullScreenForm>(t => { tamekran = t.Visible; t.Close(); });
+                Tikla(f, "btn_fullscreen");
+                Assert.True(tamekran);
+
+                var m = Yardimci.MesajlariKapat();
+                Yardimci.Cagir(f, "MainForm_KeyDown", f, new KeyEventArgs(Keys.F12));
+                string resim = m.ToString().Split('\r')[1].Split('\n')[0];
+                Assert.True(File.Exists(resim), m.ToString());
+                File.Delete(resim);
+
+                TextBox no = Yardimci.Alan<TextBox>(f, "tb_kesimno");
+                string toplam = no.Text.Split('/')[1];
+                Assert.Equal("1/" + toplam, no.Text);
+                Yardimci.Alan<TabControl>(f, "tabControl1").SelectedIndex = 4;
+                Application.DoEvents();
+                Yardimci.Cagir(f, "MainForm_KeyDown", f, new KeyEventArgs(Keys.F5));
+                Assert.Equal("2/" + toplam, no.Text);
+                Tikla(f, "btn_kysonuncu");
+                Assert.Equal(toplam + "/" + toplam, no.Text);
+                Tikla(f, "btn_kybas");
+                Assert.Equal("1/" + toplam, no.Text);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void SagTiklamaDelikYuzunuCevirirIkinciYuzImlecinAltindakiParcayiGosterir()
+        {
+            string fcf = Y.Fcf(Y.Pnl(1, 2800, 2100, 1), Y.Prc(1, 720, 560, 1, false).Replace("</Parca>", "<kboy1/><kboy2/><ken1/><ken2/><kyazi2/><kbarcode1>B1</kbarcode1><kbarcode2/><aktif>True</aktif></Parca>"));
+            string dosya = Path.Combine(Yardimci.GeciciKlasor(), "d.fcf");
+            File.WriteAllText(dosya, fcf);
+            aktarimnesnesitipi akt = new aktarimnesnesitipi();
+            parcatipi pt = new parcatipi { barkod1 = "B1", barkod2 = "", boy = 720, en = 560, kbboy1 = "", kbboy2 = "", kben1 = "", kben2 = "", delikyuzu = 1 };
+            pt.deliklist1.Add(new deliktipi(0, 1, 100, 100, 0, 8, 10, "", 1, 0, 0, 0, 0));
+            akt.parcalar.Add(pt);
+            tanimlar.Parcalar2Dosya(akt, dosya + "d");
+            MainForm f = OptimizasyonTestleri.Baslat(dosya);
+            try
+            {
+                Y.Calistir(f);
+                subpanel sp = Y.Yerlesenler(Yardimci.Alan<yontem1>(f, "yontem"))[0].Item2;
+                int x = (int)((sp.orjx + sp.boy / 2) * tanimlar.boycarpan), y = (int)((sp.orjy + sp.en / 2) * tanimlar.encarpan);
+                Yardimci.Cagir(f, "panelpic_MouseMove", f, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                parcatipi ikinci = Yardimci.Alan<parcatipi>(f, "aprc");
+                Assert.Equal("B1", ikinci.barkod1);
+                Assert.Equal("1", Yardimci.Alan<Label>(f, "lbl_parcaid").Text);
+                Yardimci.Cagir(f, "panelpic_MouseDown", f, new MouseEventArgs(MouseButtons.Right, 1, x, y, 0));
+                Assert.Equal(2, ikinci.delikyuzu);
+                Yardimci.Alan<PictureBox>(f, "pb_ikinciyuz").Refresh();
+            }
+            finally
+            {
+                f.Close();
+                File.Delete(Application.StartupPath + "\\takimlar.tkms");
+            }
+        }
+
+        [Fact]
+        public void EtiketTasarimiYaziciSecerEtiketlerParcaBasinaSayfaBasilirSinir50Engeller()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), Y.Prc(1, 720, 560, 3, true)));
+            try
+            {
+                Y.Calistir(f);
+                var m = Yardimci.MesajlariKapat();
+                tanimlar.psy = 50;
+                try { Tikla(f, "btn_etiketyazdir"); }
+                finally { tanimlar.psy = 0; }
+                Assert.Contains(Y.Res("demosurumdeetiketyazdiramazsiniz"), m.ToString());
+                Yardimci.Diyalog<BarkodEtiket>(b => Tikla(b, "btn_kaydet"));
+                Tikla(f, "toolStripButton1");
+                Assert.True(File.Exists(Application.StartupPath + "\\etiket.xml"));
+                Assert.Equal(new PrinterSettings().PrinterName, tanimlar.barkodyazicisi);
+                PrintDocument pd = Yardimci.Alan<PrintDocument>(f, "pdoc1");
+                PreviewPrintController on = new PreviewPrintController();
+                pd.PrintController = on;
+                m = Yardimci.MesajlariKapat();
+                Evet();
+                Tikla(f, "btn_etiketyazdir");
+                Assert.Equal("", m.ToString());
+                Assert.Equal(3, on.GetPreviewPageInfo().Length);
+            }
+            finally
+            {
+                f.Close();
+                tanimlar.barkodyazicisi = "";
+                File.Delete(Application.StartupPath + "\\etiket.xml");
+            }
+        }
+
+        [Fact]
+        public void YerlesimMaliyetVeParcaListesiYazdirilir()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(IkiParca);
+            try
+            {
+                Y.Calistir(f);
+                var m = Yardimci.MesajlariKapat();
+                int levha = 0, liste = 0;
+                Yardimci.Diyalog<yazdir>(y =>
+                {
+                    Yardimci.Alan<ComboBox>(y, "cmb_yazici").SelectedIndex = 0;
+                    Yardimci.Diyalog<PrintPreviewDialog>(p => levha = OnizlemedenBas(p));
+                    Tikla(y, "btn_yazdir");
+                    y.Close();
+                });
+                Tikla(f, "mnyazdir");
+                Assert.Equal("", m.ToString());
+                Assert.True(levha == 1);
+
+                tanimlar.raporyazicisi = new PrinterSettings().PrinterName;
+                PreviewPrintController on2 = new PreviewPrintController();
+                Yardimci.Alan<PrintDocument>(f, "pdoc2").PrintController = on2;
+                Tikla(f, "btn_yazdir");
+                Assert.Equal(1, on2.GetPreviewPageInfo().Length);
+                Yardimci.Diyalog<PrintPreviewDialog>(p => liste = OnizlemedenBas(p));
+                Tikla(f, "btn_parcalistesiyazdir");
+                Assert.True(liste == 1);
+                Assert.Equal("", m.ToString());
+            }
+            finally
+            {
+                f.Close();
+                tanimlar.raporyazicisi = "";
+                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
+            }
+        }
+
+        [Fact]
+        public void GenelTanimlamalarVeKesimParametreleriKaydedilir()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(IkiParca);
+            decimal testere = tanimlar.testere;
+            try
+            {
+                Yardimci.Diyalog<parametreler>(p =>
+                {
+                    Yardimci.Alan<NumericUpDown>(p, "swidthUpDown").Value = 5;
+                    Tikla(p, "btn_kaydet");
+                });
+                Tikla(f, "tsp_geneltanimlamalar");
+                Assert.Equal(5, tanimlar.testere);
+                Assert.True(File.Exists(Path.Combine(Application.StartupPath, "Tanimlar.xml")));
+
+                kesimparametretipi k = null;
+                Yardimci.Diyalog<KesimPrm>(p =>
+                {
+                    Yardimci.Alan<NumericUpDown>(p, "nud_dalmahizi").Value = 777;
+                    Tikla(p, "btn_kaydet");
+                });
+                Tikla(f, "mnkesimparametreleri");
+                k = tanimlar.KesimPrmSonDegerYukle(Application.StartupPath + "\\kesimprmsbln.ksps");
+                Assert.Equal(777, k.dalmahizi);
+            }
+            finally
+            {
+                f.Close();
+                tanimlar.testere = testere;
+                tanimlar.raporyazicisi = "";
+                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
+                File.Delete(Application.StartupPath + "\\kesimprmsbln.ksps");
+            }
+        }
+
+        [Fact]
+        public void MakineDosyasiDxfVeCncPosAkademikSurumCevabiVerir()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(IkiParca);
+            try
+            {
+                var m = Yardimci.MesajlariKapat();
+                Tikla(f, "btn_makinedosyasi");
+                Tikla(f, "btn_dxf");
+                Tikla(f, "cNCPosDosyasıToolStripMenuItem");
+                Assert.Equal(3, m.ToString().Split(new[] { tanimlar.akds }, StringSplitOptions.None).Length - 1);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void GKodSimulatoruDosyayiSatirSatirOynatir()
+        {
+            string g = Path.Combine(Yardimci.GeciciKlasor(), "a.nc");
+            File.WriteAllText(g, "M06T1\nG0 X100 Y100 Z30\nG1 Z-5\nG1 X500\nG1 Y400\nG0 Z30\nG0 X800 Y800\nG1 Z-5\nG0 Z30\n");
+            MainForm f = OptimizasyonTestleri.Ac(IkiParca);
+            try
+            {
+                string[] sonuc = null;
+                Yardimci.Diyalog<Simulasyon>(s =>
+                {
+                    Yardimci.Cagir(s, "DosyaYukle", g);
+                    Yardimci.Alan<Timer>(s, "timer1").Interval = 200;
+                    Tikla(s, "btn_play");
+                    Label c = Yardimci.Alan<Label>(s, "lbl_cizgisayisi"), d = Yardimci.Alan<Label>(s, "lbl_deliksayisi");
+                    Timer w = new Timer();
+                    w.Interval = 10;
+                    w.Tick += delegate
+                    {
+                        if (Yardimci.Alan<ListBox>(s, "lb_gcode").SelectedIndex != 4) return;
+                        w.Stop();
+                        PictureBox pb = Yardimci.Alan<PictureBox>(s, "pb_sim");
+                        Tikla(s, "btn_pause");
+                        pb.Refresh();
+                        string ara = c.Text + d.Text;
+                        Tikla(s, "btn_son");
+                        pb.Refresh();
+                        sonuc = new[] { ara, c.Text + d.Text };
+                        s.Close();
+                    };
+                    w.Start();
+                });
+                Tikla(f, "gCodeSimulatörToolStripMenuItem");
+                Assert.Equal(new[] { "Çizgi Sayısı:2Delik Sayısı:0", "Çizgi Sayısı:2Delik Sayısı:2" }, sonuc);
+            }
+            finally { f.Close(); }
+        }
+
+        [Fact]
+        public void HakkindaSurumuGosterir()
+        {
+            MainForm f = OptimizasyonTestleri.Ac(IkiParca);
+            try
+            {
+                string metin = null;
+                Yardimci.Diyalog<hakkinda>(h => { metin = Yardimci.Alan<Label>(h, "lbl_versiyon").Text; h.Close(); });
+                Tikla(f, "hakkinda");
+                Assert.Equal("Sürüm " + tanimlar.versiyon, metin);
+            }
+            finally { f.Close(); }
         }
     }
 }

@@ -57,10 +57,13 @@ namespace Testler
         public static StringBuilder MesajlariKapat()
         {
             StringBuilder metinler = new StringBuilder();
+            son = metinler;
             Timer t = new Timer();
             t.Interval = 100;
             t.Tick += delegate
             {
+                // Yeni bir çağrı geldiyse bu zamanlayıcı çekilir; metinler son çağrıya gider.
+                if (son != metinler) { t.Stop(); return; }
                 foreach (Form f in Application.OpenForms)
                 {
                     if (f.GetType().Name == "MessageBoxForm")
@@ -75,5 +78,7 @@ namespace Testler
             t.Start();
             return metinler;
         }
+
+        static StringBuilder son;
     }
 }

@@ -11,6 +11,14 @@ namespace RalveVel
         {
             string parca1 = String.Empty;
             Dili_Uygula();
+            // Pairs the template may lack (front joins, plinth) are added empty, as the
+            // "dikeykayıt" pair is below.
+            foreach (string c in new[] { "sağ|dikeykayıt", "alt|dikeykayıt", "sol|dikeykayıt", "üst|dikeykayıt", "önbaza|sağ", "önbaza|sol", "önbaza|alt", "arkabaza|sağ", "arkabaza|sol", "arkabaza|alt", "bazadestek|önbaza", "bazadestek|arkabaza" })
+            {
+                string[] p = c.Split('|');
+                if (kabin.bsablon.Find(t => t.parca1 == p[0] && t.parca2 == p[1]) == null)
+                    kabin.bsablon.Add(new bagsablontipi(p[0], p[1], String.Empty, String.Empty, String.Empty, 50, 50, 600, 32));
+            }
             // gosterimsekli picks the layout. -1 and 0 show the cabinet body, each with its own
             // picture and its own template pairs. 1, 2, 3, 4 and 5 show the default templates for
             // a part type. 11 to 15 are the same part types, but values come from the selected

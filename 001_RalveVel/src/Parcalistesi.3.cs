@@ -437,7 +437,7 @@ namespace RalveVel
                     MessageBox.Show(CVR("İlave parça listesi de eklendi."));
 
                 Process pr = new Process();
-                pr.StartInfo.FileName = sbt.optimizasyonyolu;
+                pr.StartInfo.FileName = Path.GetFullPath(sbt.optimizasyonyolu);
                 // The working folder is the optimizer path with "\optimizasyon.exe" cut out. With
                 // any other file name the path does not change.
                 pr.StartInfo.WorkingDirectory = sbt.optimizasyonyolu.Replace("\\optimizasyon.exe", "");

@@ -460,12 +460,9 @@ namespace RalveVel
             else
             {
                 cmb_eklemodulturu.Items.Clear();
-                string[] dirs = System.IO.Directory.GetDirectories(Application.StartupPath + "\\Katalog");
+                string[] dirs = System.IO.Directory.GetDirectories(Path.Combine(Application.StartupPath, "Katalog"));
                 foreach (string dir in dirs)
-                {
-                    string[] sp = dir.Split('\\');
-                    cmb_eklemodulturu.Items.Add(sp[sp.Length - 1]);
-                }
+                    cmb_eklemodulturu.Items.Add(Path.GetFileName(dir));
             }
         }
 

@@ -331,6 +331,7 @@ namespace RalveVel {
                 if (secilimmkabin != null) kabin = secilimmkabin.kabin;
                 pnl_malzemedegistir.Visible = false;
                 pnl_mmkabinedit.Visible = false;
+                pnl_mmodulelemanekle.Visible = false;
                 btn_projedenekle.Visible = false;
                 btn_mutfakkabinekle.Visible = false;
 
@@ -349,6 +350,7 @@ namespace RalveVel {
                 MutfakModuluneGec();
                 pnl_mmodulelemanekle.Left = 5;
                 pnl_mmodulelemanekle.Top = 580;
+                pnl_mmodulelemanekle.Visible = true;
                 btn_mutfakkabinekle.Top = 280;
                 btn_projedenekle.Top = 330;
                 btn_projedenekle.Visible = true;
@@ -588,8 +590,8 @@ namespace RalveVel {
                 modultipi mtip = modultipi.boy;
                 // The module type comes from the catalog folder in the path. Anything outside the
                 // upper and lower folders is treated as a tall cabinet.
-                if (dosyayolu.IndexOf("\\Katalog\\Üst Dolap") > -1) mtip = modultipi.üst;
-                if (dosyayolu.IndexOf("\\Katalog\\Alt Dolap") > -1) mtip = modultipi.alt;
+                if (dosyayolu.Replace('/', '\\').IndexOf("\\Katalog\\Üst Dolap") > -1) mtip = modultipi.üst;
+                if (dosyayolu.Replace('/', '\\').IndexOf("\\Katalog\\Alt Dolap") > -1) mtip = modultipi.alt;
                 float genx, geny;
                 genx = mmodul.genislik / 2 - acilankabin.derinlik / 2 + mmodul.xbas;
                 geny = mmodul.uzunluk / 2 - acilankabin.en / 2 + mmodul.ybas;

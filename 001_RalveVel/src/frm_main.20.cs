@@ -24,7 +24,7 @@ namespace RalveVel
             lv.Items.Clear();
             // Each module type has its own folder under Katalog named after the combo text. A
             // missing folder leaves the view and image list empty.
-            katalog = Application.StartupPath + "\\Katalog\\" + cmb_eklemodulturu.Text;
+            katalog = Path.Combine(Application.StartupPath, "Katalog", cmb_eklemodulturu.Text);
             if (!Directory.Exists(katalog))
             {
                 imglist.Images.Clear();

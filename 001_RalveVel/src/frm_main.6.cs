@@ -419,7 +419,7 @@ namespace RalveVel
         {
             Bitmap Image;
             // A null material gets metal.jpg from the startup folder.
-            if (mtr == null) Image = new Bitmap(Application.Application.StartupPath + "\\metal.jpg");
+            if (mtr == null) Image = new Bitmap(Path.Combine(Application.Application.StartupPath, "metal.jpg"));
             else
             {
                 // An "rgb" entry holds values between angle brackets. For example,
@@ -442,7 +442,7 @@ namespace RalveVel
                 }
                 else
                 {
-                    string adr = Application.Application.StartupPath + "\\metal.jpg";
+                    string adr = Path.Combine(Application.Application.StartupPath, "metal.jpg");
                     // For "jpeg" the path is the text between the first two double quotes. If that
                     // file does not exist, metal.jpg is used.
                     if (mtr.degerler[0].IndexOf("jpeg") > -1)

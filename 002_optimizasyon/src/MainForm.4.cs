@@ -598,7 +598,7 @@ namespace optimizasyon
             {
                 if (yontem != null)
                 {
-                    String mydocpath = System.Windows.Forms.Application.StartupPath + @"\"+DateTime.Now.Day.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Year + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString()+ ".jpg";
+                    String mydocpath = Path.Combine(System.Windows.Forms.Application.StartupPath, DateTime.Now.Day.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Year + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString()+ ".jpg");
                     panelpic.Image.Save(mydocpath);
                     MessageBox.Show("Resim Kayıt edildi." + "\n\r" + mydocpath);
                 }

@@ -126,6 +126,21 @@ namespace optimizasyon
             return null;
         }
 
+        /// <summary>
+        /// Keeps the part under the cursor for the Ctrl, Alt and Shift clicks on the picture and the
+        /// second-face view.
+        /// </summary>
+        private void panelpic_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (yontem == null) return;
+            subuzerinde = SubPaneliBul(e.X, e.Y);
+            parca p = subuzerinde == null ? null : tanimlar.parcayigetir(subuzerinde.parcaid, yontem.parcalar);
+            lbl_parcaid.Text = p == null ? string.Empty : p.prid.ToString();
+            // The second-face view shows the imported part under the cursor.
+            aprc = p == null || akt == null ? null : akt.parcalar.Find(x => x.barkod1 == p.barcode1);
+            pb_ikinciyuz.Invalidate();
+        }
+
         private void GecenZamaniYaz()
         {
             lbl_sure.Text = (DateTime.Now - starttime).ToString(@"hh\:mm\:ss");
@@ -160,7 +175,8 @@ namespace optimizasyon
         private void mnkesimparametreleri_Click(object sender, EventArgs e)
         {
             // Without saved values the dialog starts from the first tool's speeds.
-            takimtipi t = tanimlar.TakimlariYukle()[0];
+            List<takimtipi> l = tanimlar.TakimlariYukle();
+            takimtipi t = l.Count > 0 ? l[0] : new takimtipi(1, "", 0, 0, 1, 1, 0, "", false, false, 0, 0, 0);
             kesimparametretipi ap = new kesimparametretipi { ebtk = t.takimno, ilkgeciskesmehizi = t.kesimhizi, songeciskesmehizi = t.kesimhizi, dalmahizi = t.dalmahizi };
             KesimPrm k = new KesimPrm(ap, yontem == null ? 1 : yontem.farklipanels.Count, akt != null, akt ?? new aktarimnesnesitipi());
             k.ShowDialog();

@@ -11,6 +11,8 @@ namespace optimizasyon
 		public MainForm()
 		{
 			InitializeComponent();
+			// Mono's preview dialog leaves its print button empty, so the first toolbar button prints here.
+			foreach (Control c in ppd3.Controls) if (c is ToolBar) ((ToolBar)c).ButtonClick += delegate (object s, ToolBarButtonClickEventArgs a) { if (a.Button == ((ToolBar)c).Buttons[0]) { pdoc3.PrintController = new StandardPrintController(); pdoc3.Print(); } };
 		}
 
 		void InitializeComponent()
@@ -1088,6 +1090,7 @@ namespace optimizasyon
 			panelpic.Size = new Size(724, 362);
 			panelpic.Click += panelpic_Click;
 			panelpic.MouseDown += panelpic_MouseDown;
+			panelpic.MouseMove += panelpic_MouseMove;
 			// 
 			// tc_panel
 			// 

@@ -336,7 +336,7 @@ namespace optimizasyon
 		public static bool TanimlariKaydet()
 		{
             guncellemelerikontrolet = false;
-            string dosya = Application.StartupPath + @"\Tanimlar.xml";
+            string dosya = Path.Combine(Application.StartupPath, "Tanimlar.xml");
             XmlTextWriter writer = new XmlTextWriter(dosya, System.Text.Encoding.UTF8);
             writer.Formatting = Formatting.Indented;
             
@@ -439,7 +439,7 @@ namespace optimizasyon
         public static void TanimlariYukle()
         {
 
-            string dosya = Application.StartupPath + @"\Tanimlar.xml";
+            string dosya = Path.Combine(Application.StartupPath, "Tanimlar.xml");
             if(!File.Exists(dosya)) return;
             paneltanimlari.Clear();
             kenarbantlari.Clear();
@@ -765,7 +765,7 @@ namespace optimizasyon
         
         public static string MusteriAdiGetir(string deger)
         {
-            string[] parcala = deger.Split('\\');
+            string[] parcala = deger.Split('\\', '/');
             if (parcala.Length == 0) return string.Empty;
             return parcala[parcala.Length - 1].Replace(".fcf", "");
         }

@@ -29,6 +29,9 @@ namespace optimizasyon
         {
             InitializeComponent();
             this.akt = _akt;
+            // Mono's preview dialog leaves its print button empty, so the first toolbar button
+            // prints here.
+            foreach (Control c in ppd1.Controls) if (c is ToolBar) ((ToolBar)c).ButtonClick += delegate (object s, ToolBarButtonClickEventArgs a) { if (a.Button == ((ToolBar)c).Buttons[0]) { pdoc1.PrintController = new StandardPrintController(); pdoc1.Print(); } };
         }
         private void btn_kapat_Click(object sender, EventArgs e)
         {
@@ -102,7 +105,7 @@ namespace optimizasyon
         {
             if (tanimlar.dosyaadi != string.Empty)
             {
-                string[] d = tanimlar.dosyaadi.Split('\\');
+                string[] d = tanimlar.dosyaadi.Split('\\', '/');
                 // The title is the last path segment without ".fcf", so "kitchen.fcf" gives
                 // "kitchen".
                 tb_musteriadi.Text = d[d.Length - 1].Replace(".fcf", "");

@@ -3231,7 +3231,8 @@ namespace optimizasyon
 
                     tnana.Nodes.Add(t);
 
-                    AgacaDalEkle2(tnana, cy.u.s, kesimseviyesi, 0);
+                    // An uncut region that is itself the parent's remainder ends the branch.
+                    if (cy.u.s != cy) AgacaDalEkle2(tnana, cy.u.s, kesimseviyesi, 0);
 
                 }
 
@@ -3246,7 +3247,7 @@ namespace optimizasyon
 
                     tnana.Nodes.Add(t);
 
-                    AgacaDalEkle2(tnana, cy.u.a, kesimseviyesi, 0);
+                    if (cy.u.a != cy) AgacaDalEkle2(tnana, cy.u.a, kesimseviyesi, 0);
 
                 }
 
