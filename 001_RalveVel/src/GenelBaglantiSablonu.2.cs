@@ -13,7 +13,7 @@ namespace RalveVel
             Dili_Uygula();
             // Pairs the template may lack (front joins, plinth) are added empty, as the
             // "dikeykayıt" pair is below.
-            foreach (string c in new[] { "sağ|dikeykayıt", "alt|dikeykayıt", "sol|dikeykayıt", "üst|dikeykayıt", "önbaza|sağ", "önbaza|sol", "önbaza|alt", "arkabaza|sağ", "arkabaza|sol", "arkabaza|alt", "bazadestek|önbaza", "bazadestek|arkabaza" })
+            foreach (string c in new[] { "sağ|dikeykayıt", "alt|dikeykayıt", "sol|dikeykayıt", "üst|dikeykayıt", "dikeybölme|dikeykayıt", "önbaza|sağ", "önbaza|sol", "önbaza|alt", "arkabaza|sağ", "arkabaza|sol", "arkabaza|alt", "bazadestek|önbaza", "bazadestek|arkabaza" })
             {
                 string[] p = c.Split('|');
                 if (kabin.bsablon.Find(t => t.parca1 == p[0] && t.parca2 == p[1]) == null)

@@ -329,6 +329,9 @@ namespace RalveVel
             kst.kulpsablonu = cmb_kulpsablonu.Text;
             kst.cekmecesablonu = cmb_cekmecesablonu.Text;
             kst.baglantisablonu = cmb_baglantisablonu.Text;
+            // The cabinet's connections are saved under that name, so loading the template finds them.
+            if (kst.baglantisablonu.Trim() != string.Empty)
+                islem.BaglantiSablonukaydet(Application.StartupPath + "\\Sablon\\" + kst.baglantisablonu + ".bgs", kabin.bsablon);
 
             kst.alt_arkaek = TipDonusum.ToFloat(nud_altyan_arkaek.Value);
             kst.alt_kbarka = islem.KenarBantiGetir(sbt.kenarbantlari, islem.KoduAl(cmb_alt_arkakenarbanti.Text));

@@ -377,6 +377,9 @@ namespace RalveVel
                 }
             }
 
+            foreach (parcatipi p in akt.parcalar)
+                if (CarpismaVarmi(p)) CevirmeOnerisi(p);
+
             if (akt.parcalar.Count == 0)
             {
                 MessageBox.Show(CVR("Hiçbir parça seçilmedi"));

@@ -10,6 +10,8 @@ namespace RalveVel {
     public partial class frm_main : Form {
         #region "Kabin Metotları"
         private void EniYenidenBoyutlandir(float fark) {
+            // The gaps are measured at the size the resize starts from.
+            kabin.ParcaKonumuHesapla();
             Olay.OlayEkle(kabin);
             IleriGeriButonKontrol();
             // Dividers that touch the right inner face before the resize are remembered so they
@@ -152,6 +154,8 @@ namespace RalveVel {
         }
 
         private void BoyuYenidenBoyutlandir(float fark) {
+            // The gaps are measured at the size the resize starts from.
+            kabin.ParcaKonumuHesapla();
             Olay.OlayEkle(kabin);
             IleriGeriButonKontrol();
             List<BoyBoyutlandir> eblist = new List<BoyBoyutlandir>();

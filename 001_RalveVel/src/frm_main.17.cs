@@ -935,7 +935,7 @@ namespace RalveVel
             // locked, the method returns with the new scene file already written.
             RenderDosyasiniOlustur();
 
-            String tempdosya = Application.StartupPath + @"\render.pov";
+            String tempdosya = Path.Combine(Application.StartupPath, "render.pov");
             String outputdosya = tempdosya.Replace(".pov", ".png");
             try
             {
@@ -971,6 +971,7 @@ namespace RalveVel
                 // files.
                 openpng.StartInfo.UseShellExecute = true;
                 openpng.StartInfo.FileName = outputdosya;
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { openpng.StartInfo.FileName = "xdg-open"; openpng.StartInfo.Arguments = "\"" + outputdosya + "\""; }
                 openpng.Start();
             }
         }

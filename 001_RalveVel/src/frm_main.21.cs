@@ -48,11 +48,11 @@ namespace RalveVel
             System.IO.StreamWriter sw = new System.IO.StreamWriter(s);
 
             sw.WriteLine("#include \"colors.inc\"");
-            sw.WriteLine("#include \"Textures.inc\"");
+            sw.WriteLine("#include \"textures.inc\"");
             // The handle include files are referenced by absolute paths. The kulp01 and kulp02
             // objects used further down exist only because of these two lines.
-            sw.WriteLine("#include \"" + Application.StartupPath + "\\Kulp\\kulp01.inc\"");
-            sw.WriteLine("#include \"" + Application.StartupPath + "\\Kulp\\kulp02.inc\"");
+            sw.WriteLine("#include \"" + System.IO.Path.Combine(Application.StartupPath, "Kulp", "kulp01.inc") + "\"");
+            sw.WriteLine("#include \"" + System.IO.Path.Combine(Application.StartupPath, "Kulp", "kulp02.inc") + "\"");
             // Each placed object's include must appear before the object{} statements at the end
             // that use its name.
             foreach (nesnetipi nt in mmodul.nesneler)

@@ -7,7 +7,7 @@ namespace optimizasyon
     /// Parça adetlerine uygulanacak işlem; seçilen işlem tanimlar.matislem'e, sayı
     /// tanimlar.adetislem'e yazılır. Vazgeçilirse matislem boş kalır.
     /// </summary>
-    public class AdetIslem : Form
+    public class AdetIslem : diyalog
     {
         private RadioButton rb_topla;
         private RadioButton rb_cikar;
@@ -17,7 +17,6 @@ namespace optimizasyon
         private NumericUpDown nud_sayi;
         private Button btn_tamam;
         private Button btn_vazgec;
-        private System.ComponentModel.IContainer components = null;
 
         public AdetIslem()
         {
@@ -41,15 +40,6 @@ namespace optimizasyon
             Close();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.rb_topla = new System.Windows.Forms.RadioButton();
@@ -58,8 +48,8 @@ namespace optimizasyon
             this.rb_bol = new System.Windows.Forms.RadioButton();
             this.label1 = new System.Windows.Forms.Label();
             this.nud_sayi = new System.Windows.Forms.NumericUpDown();
-            this.btn_tamam = new System.Windows.Forms.Button();
-            this.btn_vazgec = new System.Windows.Forms.Button();
+            this.btn_tamam = Dugme("btn_tamam", "Tamam", 12, 148, 90, this.btn_tamam_Click);
+            this.btn_vazgec = Dugme("btn_vazgec", "Vazgeç", 122, 148, 90, this.btn_vazgec_Click);
             ((System.ComponentModel.ISupportInitialize)(this.nud_sayi)).BeginInit();
             this.SuspendLayout();
             // 
@@ -109,24 +99,6 @@ namespace optimizasyon
             this.nud_sayi.Size = new System.Drawing.Size(90, 20);
             this.nud_sayi.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
-            // btn_tamam
-            // 
-            this.btn_tamam.Location = new System.Drawing.Point(12, 148);
-            this.btn_tamam.Name = "btn_tamam";
-            this.btn_tamam.Size = new System.Drawing.Size(90, 28);
-            this.btn_tamam.Text = "Tamam";
-            this.btn_tamam.UseVisualStyleBackColor = true;
-            this.btn_tamam.Click += new System.EventHandler(this.btn_tamam_Click);
-            // 
-            // btn_vazgec
-            // 
-            this.btn_vazgec.Location = new System.Drawing.Point(122, 148);
-            this.btn_vazgec.Name = "btn_vazgec";
-            this.btn_vazgec.Size = new System.Drawing.Size(90, 28);
-            this.btn_vazgec.Text = "Vazgeç";
-            this.btn_vazgec.UseVisualStyleBackColor = true;
-            this.btn_vazgec.Click += new System.EventHandler(this.btn_vazgec_Click);
-            // 
             // AdetIslem
             // 
             this.AcceptButton = this.btn_tamam;
@@ -140,12 +112,6 @@ namespace optimizasyon
             this.Controls.Add(this.nud_sayi);
             this.Controls.Add(this.btn_tamam);
             this.Controls.Add(this.btn_vazgec);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "AdetIslem";
-            this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Adet İşlemleri";
             ((System.ComponentModel.ISupportInitialize)(this.nud_sayi)).EndInit();
             this.ResumeLayout(false);

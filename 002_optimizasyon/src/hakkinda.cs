@@ -6,12 +6,11 @@ namespace optimizasyon
     /// <summary>
     /// Hakkında penceresi: program adı ve sürümü.
     /// </summary>
-    public class hakkinda : Form
+    public class hakkinda : diyalog
     {
         private Label lbl_program;
         private Label lbl_versiyon;
         private Button btn_tamam;
-        private System.ComponentModel.IContainer components = null;
 
         public hakkinda()
         {
@@ -24,20 +23,11 @@ namespace optimizasyon
             Close();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lbl_program = new System.Windows.Forms.Label();
             this.lbl_versiyon = new System.Windows.Forms.Label();
-            this.btn_tamam = new System.Windows.Forms.Button();
+            this.btn_tamam = Dugme("btn_tamam", "Tamam", 117, 85, 80, this.btn_tamam_Click);
             this.SuspendLayout();
             // 
             // lbl_program
@@ -56,15 +46,6 @@ namespace optimizasyon
             this.lbl_versiyon.Size = new System.Drawing.Size(290, 22);
             this.lbl_versiyon.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // btn_tamam
-            // 
-            this.btn_tamam.Location = new System.Drawing.Point(117, 85);
-            this.btn_tamam.Name = "btn_tamam";
-            this.btn_tamam.Size = new System.Drawing.Size(80, 28);
-            this.btn_tamam.Text = "Tamam";
-            this.btn_tamam.UseVisualStyleBackColor = true;
-            this.btn_tamam.Click += new System.EventHandler(this.btn_tamam_Click);
-            // 
             // hakkinda
             // 
             this.AcceptButton = this.btn_tamam;
@@ -73,12 +54,6 @@ namespace optimizasyon
             this.Controls.Add(this.lbl_program);
             this.Controls.Add(this.lbl_versiyon);
             this.Controls.Add(this.btn_tamam);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "hakkinda";
-            this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Hakkında";
             this.ResumeLayout(false);
         }
