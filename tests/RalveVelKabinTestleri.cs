@@ -231,8 +231,21 @@ namespace Testler
             Calis((f, k) =>
             {
                 sabitler sbt = Al<sabitler>(f, "sbt");
-                Diyalog<Malzemeler>(d => { Tus(d, "btn_yeni"); Yaz(d, "tb_kisakod", "M2"); Yaz(d, "tb_ad", "MESE"); Tus(d, "btn_kaydet"); d.Close(); });
+                // Yeni malzeme Desenler'deki bir resimle tanımlanır.
+                Directory.CreateDirectory("Desenler/ahsap");
+                File.Copy("beyaz.jpg", "Desenler/ahsap/mese.jpg");
+                Diyalog<Malzemeler>(d =>
+                {
+                    Tus(d, "btn_yeni");
+                    Yaz(d, "tb_kisakod", "M2");
+                    Yaz(d, "tb_ad", "MESE");
+                    System.Drawing.Point n = Al<ListView>(d, "lv").Items[0].Position;
+                    Cagir(d, "lv_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, n.X + 5, n.Y + 5, 0));
+                    Tus(d, "btn_kaydet");
+                    d.Close();
+                });
                 Menu(f, "mn_malzemetanim");
+                Assert.EndsWith("mese.jpg", sbt.malzemeler[1].resim);
                 Diyalog<KenarBantlari>(d => { Tus(d, "btn_yeni"); Yaz(d, "tb_kisakod", "K2"); Yaz(d, "tb_ad", "KALIN"); Say(d, "nud_kalinlik", 2); Tus(d, "btn_kaydet"); d.Close(); });
                 Menu(f, "mn_kenarbantitanim");
                 Assert.Equal("MESE", sbt.malzemeler[1].ad);

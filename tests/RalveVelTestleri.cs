@@ -67,11 +67,12 @@ namespace Testler
                 Rectangle alan = Rectangle.Intersect(gl.RectangleToScreen(gl.ClientRectangle), Screen.PrimaryScreen.Bounds);
                 Bitmap ekran = new Bitmap(alan.Width, alan.Height);
                 using (Graphics g = Graphics.FromImage(ekran)) g.CopyFromScreen(alan.Location, Point.Empty, alan.Size);
+                int zemin = Yardimci.Alan<sabitler>(f, "sbt").sagekranzeminrengi.ToArgb();
                 cizili = 0;
                 for (int x = 0; x < ekran.Width; x += 2)
-                    for (int y = 0; y < ekran.Height; y += 2)
-                        if (ekran.GetPixel(x, y).ToArgb() != ekran.GetPixel(1, 1).ToArgb()) cizili++;
-                Assert.True(cizili > 500, "3B görünümde kabin yok: " + cizili);
+                    for (int y = 50; y < ekran.Height; y += 2)
+                        if (ekran.GetPixel(x, y).ToArgb() != zemin) cizili++;
+                Assert.True(cizili > 5000, "3B görünümde kabin yok: " + cizili);
             });
         }
     }

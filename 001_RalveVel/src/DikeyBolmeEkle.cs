@@ -288,7 +288,6 @@ namespace RalveVel
             Rectangle krect = new Rectangle(0, 0, data.Width, data.Height);
             BitmapData bdata = data.LockBits(krect,
                 ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            data.UnlockBits(bdata);
             return bdata;
         }
 

@@ -259,7 +259,6 @@ namespace RalveVel
             Bitmap image = new Bitmap(filepath);
             Rectangle rect = new Rectangle(0, 0, image.Width, image.Height);
             BitmapData bitmapData = image.LockBits(rect, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            image.UnlockBits(bitmapData);
             return bitmapData;
         }
 

@@ -239,13 +239,13 @@ namespace RalveVel
             }
             // Pattern groups are the subfolders of Desenler beside the program. The folder is
             // created if missing, so an empty combo means there are no groups.
-            string resmiyol = Application.StartupPath + "\\Desenler";
+            string resmiyol = Path.Combine(Application.StartupPath, "Desenler");
             if (!Directory.Exists(resmiyol)) Directory.CreateDirectory(resmiyol);
             string[] klasorler = Directory.GetDirectories(resmiyol);
             cmb_desengrubu.Items.Clear();
             foreach (string k in klasorler)
             {
-                cmb_desengrubu.Items.Add(k.Replace(resmiyol + "\\", ""));
+                cmb_desengrubu.Items.Add(Path.GetFileName(k));
             }
             // Clearing the items reset the selection, so choosing index 0 fires
             // SelectedIndexChanged and loads that group's pictures.
@@ -340,7 +340,7 @@ namespace RalveVel
         {
             string s = string.Empty;
             lv.Items.Clear();
-            s = Application.StartupPath + "\\Desenler\\" + cmb_desengrubu.Text;
+            s = Path.Combine(Application.StartupPath, "Desenler", cmb_desengrubu.Text);
             if (!Directory.Exists(s))
             {
                 imglist.Images.Clear();

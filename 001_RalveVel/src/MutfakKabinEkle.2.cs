@@ -281,7 +281,6 @@ namespace RalveVel
             // fill, to 3 bytes per pixel. That keeps the Bgr/UnsignedByte upload layout valid for
             // every image.
             BitmapData data = bmp.LockBits(rect, System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            bmp.UnlockBits(data);
             return data;
         }
         private BitmapData loadImage(string filepath)
@@ -293,7 +292,6 @@ namespace RalveVel
             // The lock forces 24bpp whatever the JPEG's own pixel format is, so callers can always
             // upload with Bgr and UnsignedByte.
             BitmapData data = bmp.LockBits(rect, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            bmp.UnlockBits(data);
             return data;
             #endregion
         }

@@ -587,7 +587,6 @@ namespace RalveVel
             Bitmap _bitmap = new Bitmap(filepath);
             Rectangle _rectangle = new Rectangle(0, 0, _bitmap.Width, _bitmap.Height);
             BitmapData bitmapdata = _bitmap.LockBits(_rectangle, ImageLockMode.ReadOnly, PixelFormat.Format24bppRgb);
-            _bitmap.UnlockBits(bitmapdata);
             return bitmapdata;
         }
         /// <summary>

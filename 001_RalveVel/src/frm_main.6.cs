@@ -458,7 +458,6 @@ namespace RalveVel
             }
             Rectangle rect = new Rectangle(0, 0, Image.Width, Image.Height);
             BitmapData data = Image.LockBits(rect, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            Image.UnlockBits(data);
             return data;
         }
         private BitmapData loadImage(string filepath)
@@ -468,7 +467,6 @@ namespace RalveVel
             Bitmap image = new Bitmap(filepath);
             Rectangle rect = new Rectangle(0, 0, image.Width, image.Height);
             BitmapData data = image.LockBits(rect, ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
-            image.UnlockBits(data);
 
             return data;
         }
