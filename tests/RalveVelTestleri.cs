@@ -63,15 +63,22 @@ namespace Testler
                         if (b.GetPixel(x, y).ToArgb() != b.GetPixel(0, 0).ToArgb()) cizili++;
                 Assert.True(cizili > 500, "2B çizimde kabin yok: " + cizili);
                 Control gl = Yardimci.Alan<Control>(f, "gl_3d");
-                gl.Refresh();
-                Rectangle alan = Rectangle.Intersect(gl.RectangleToScreen(gl.ClientRectangle), Screen.PrimaryScreen.Bounds);
-                Bitmap ekran = new Bitmap(alan.Width, alan.Height);
-                using (Graphics g = Graphics.FromImage(ekran)) g.CopyFromScreen(alan.Location, Point.Empty, alan.Size);
                 int zemin = Yardimci.Alan<sabitler>(f, "sbt").sagekranzeminrengi.ToArgb();
                 cizili = 0;
-                for (int x = 0; x < ekran.Width; x += 2)
-                    for (int y = 50; y < ekran.Height; y += 2)
-                        if (ekran.GetPixel(x, y).ToArgb() != zemin) cizili++;
+                // X sunucusu çizimi gecikmeli gösterebilir; birkaç kez bakılır.
+                for (int deneme = 0; deneme < 10 && cizili <= 5000; deneme++)
+                {
+                    gl.Refresh();
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(200);
+                    Rectangle alan = Rectangle.Intersect(gl.RectangleToScreen(gl.ClientRectangle), Screen.PrimaryScreen.Bounds);
+                    Bitmap ekran = new Bitmap(alan.Width, alan.Height);
+                    using (Graphics g = Graphics.FromImage(ekran)) g.CopyFromScreen(alan.Location, Point.Empty, alan.Size);
+                    cizili = 0;
+                    for (int x = 0; x < ekran.Width; x += 2)
+                        for (int y = 50; y < ekran.Height; y += 2)
+                            if (ekran.GetPixel(x, y).ToArgb() != zemin) cizili++;
+                }
                 Assert.True(cizili > 5000, "3B görünümde kabin yok: " + cizili);
             });
         }

@@ -181,7 +181,7 @@ namespace RalveVel
 
         private void btn_video_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://drive.google.com/file/d/VIDEO_FILE_ID/view");
+            islem.AdresAc("https://drive.google.com/file/d/VIDEO_FILE_ID/view");
         }
 
         /// <summary>

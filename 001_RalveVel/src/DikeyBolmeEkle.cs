@@ -1145,7 +1145,7 @@ namespace RalveVel
 
         private void btn_video_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://videos.example/dikey-bolme");
+            islem.AdresAc("https://videos.example/dikey-bolme");
 
         }
 

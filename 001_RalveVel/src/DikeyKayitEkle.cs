@@ -891,7 +891,7 @@ namespace RalveVel
 
         private void btn_video_Click(object sender, EventArgs e)
         {
-            Process.Start("https://videos.example/dikey-kayit");
+            islem.AdresAc("https://videos.example/dikey-kayit");
         }
 
         private void btn_sabitkapama_Click(object sender, EventArgs e)

@@ -1254,9 +1254,9 @@ namespace RalveVel
         }
         private void btn_video_Click(object sender, EventArgs e)
         {
-            if (yataytip == YatayTip.Raf) Process.Start("https://videos.example/raf");
-            else if (yataytip == YatayTip.Bölme) Process.Start("https://videos.example/yatay-bolme");
-            else if (yataytip == YatayTip.Kayıt) Process.Start("https://videos.example/yatay-kayit");
+            if (yataytip == YatayTip.Raf) islem.AdresAc("https://videos.example/raf");
+            else if (yataytip == YatayTip.Bölme) islem.AdresAc("https://videos.example/yatay-bolme");
+            else if (yataytip == YatayTip.Kayıt) islem.AdresAc("https://videos.example/yatay-kayit");
             else if (yataytip == YatayTip.Askıborusu) Process.Start("");
         }
         /// <summary>

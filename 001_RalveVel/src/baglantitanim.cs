@@ -623,13 +623,9 @@ namespace RalveVel
             if (tkm != null) nud_karsiyuz_cap.Value = TipDonusum.ToDecimal(tkm.cap);
         }
 
-        /// <summary>
-        /// On .NET Framework, Process.Start with a URL goes through the shell and opens the default
-        /// browser.
-        /// </summary>
         private void btn_egitimvideolari_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("https://training.example/videos/connections");
+            islem.AdresAc("https://training.example/videos/connections");
         }
 
         protected override void Dispose(bool disposing)

@@ -788,9 +788,7 @@ namespace RalveVel
 
         private void eğitimVideolarıToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Mono's shell execute fails on Linux, so there the address goes to xdg-open.
-            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "https://training.example/videos");
-            else System.Diagnostics.Process.Start("https://training.example/videos");
+            islem.AdresAc("https://training.example/videos");
         }
 
         /// <summary>

@@ -688,6 +688,15 @@ namespace RalveVel
             return bsb;
         }
 
+        /// <summary>
+        /// Opens a web address; Mono's shell execute fails on Linux, so there xdg-open opens it.
+        /// </summary>
+        public static void AdresAc(string adres)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", adres);
+            else System.Diagnostics.Process.Start(adres);
+        }
+
         public static void MesajGoster(string msg)
         {
             frm_mesaj frm = new frm_mesaj();

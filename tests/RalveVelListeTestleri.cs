@@ -1,0 +1,443 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RalveVel;
+using Xunit;
+
+namespace Testler
+{
+    /// <summary>
+    /// RalveVel'in görünüm, yazdırma, parça listesi, FITCUT, render ve ayar işleri; ana pencereden sonucuna.
+    /// </summary>
+    public class RalveVelListeTestleri
+    {
+        const BindingFlags Gizli = BindingFlags.Instance | BindingFlags.NonPublic;
+
+        static void Tikla(object f, string ad) { Yardimci.Cagir(f, ad, null, EventArgs.Empty); }
+
+        /// <summary>
+        /// Varsayılan kabinin (2200x1500x600, 100 ayak, 18 mm) ortasındaki bölgeyi seçip Raf penceresiyle bir raf ekler.
+        /// </summary>
+        static kabintipi RafliKabin(frm_main f)
+        {
+            PictureBox pb = Yardimci.Alan<PictureBox>(f, "pb_cizim");
+            MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, pb.Width / 2, pb.Height / 2, 0);
+            foreach (string olay in new[] { "MouseMove", "MouseDown", "MouseUp", "Click" }) Yardimci.Cagir(f, "pb_cizim_" + olay, pb, m);
+            Yardimci.Diyalog<YatayBolmeEkle>(d => { Tikla(d, "btn_ekle_Click"); d.Close(); });
+            Tikla(f, "btn_raf_Click");
+            typeof(frm_main).GetField("projedosyaadi", Gizli).SetValue(f, Path.GetFullPath("proje.fit"));
+            return Yardimci.Alan<kabintipi>(f, "kabin");
+        }
+
+        static void Liste(frm_main f, Action<Parcalistesi> yap)
+        {
+            Exception hata = null;
+            Yardimci.Diyalog<Parcalistesi>(p => { try { yap(p); } catch (Exception e) { hata = e; } p.Close(); });
+            Tikla(f, "btn_parcalistesi_Click");
+            if (hata != null) throw new Exception("Parça listesi", hata);
+        }
+
+        /// <summary>
+        /// Mono'nun dosya penceresi açılınca yol yazılır ve onaylanır.
+        /// </summary>
+        static void DosyaSec(string yol)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form d in Application.OpenForms)
+                    if (d.Visible && d.GetType().Name == "DialogForm")
+                    {
+                        t.Stop();
+                        object fd = Yardimci.Alan<object>(d, "owner");
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Gizli).GetValue(fd)).Text = yol;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", Gizli).GetValue(fd)).PerformClick();
+                        return;
+                    }
+            };
+            t.Start();
+        }
+
+        /// <summary>
+        /// Yazıcı seçiminde ilk yazıcı (CUPS-PDF) seçilir; önizlemede belge önce sayılır, sonra yazıcıya basılır.
+        /// </summary>
+        static List<int> Sayfalar()
+        {
+            List<int> sayilar = new List<int>();
+            Yardimci.Diyalog<YaziciSec>(y => { Yardimci.Alan<ComboBox>(y, "cmb_yazici").SelectedIndex = 0; Tikla(y, "btn_tamam_Click"); });
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form d in Application.OpenForms)
+                    if (d is PrintPreviewDialog && d.Visible)
+                    {
+                        PrintDocument pd = ((PrintPreviewDialog)d).Document;
+                        PreviewPrintController on = new PreviewPrintController();
+                        pd.PrintController = on;
+                        pd.Print();
+                        sayilar.Add(on.GetPreviewPageInfo().Length);
+                        pd.PrintController = new StandardPrintController();
+                        pd.Print();
+                        d.Close();
+                        return;
+                    }
+            };
+            t.Start();
+            return sayilar;
+        }
+
+        /// <summary>
+        /// Sistemin açıcısı (xdg-open) yerine verilen adresi dosyaya yazan bir betik PATH'in başına konur.
+        /// </summary>
+        static void Calistir(string govde, Action<string> hazirla = null)
+        {
+            string yol = Environment.GetEnvironmentVariable("PATH");
+            try
+            {
+                Surucu.Calistir(govde, k =>
+                {
+                    RalveVelTestleri.KayitArkasinda(k);
+                    Betik(Path.Combine(k, "xdg-open"), k);
+                    Environment.SetEnvironmentVariable("PATH", k + ":" + yol);
+                    if (hazirla != null) hazirla(k);
+                });
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", yol); }
+        }
+
+        static void Betik(string dosya, string klasor)
+        {
+            File.WriteAllText(dosya, "#!/bin/sh\necho \"$@\" >> '" + klasor + "/acilanlar.txt'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + dosya + "'").WaitForExit();
+        }
+
+        [Fact]
+        public void ParcaListesiRafliKabininPanelleriniVeOlculeriniVerir()
+        {
+            Calistir("RalveVelListeTestleri.ParcaListesi");
+        }
+
+        static void ParcaListesi()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                kabintipi k = RafliKabin(f);
+                Liste(f, p =>
+                {
+                    DataGridView d = Yardimci.Alan<DataGridView>(p, "dgw_liste");
+                    string[] satirlar = d.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                        .Select(r => r.Cells[1].Value.ToString().Split('-', '@')[2] + " " + r.Cells[2].Value + "x" + r.Cells[3].Value + " " + r.Cells[9].Value).ToArray();
+                    // Yanlar altın üstünde, üst yanların arasında, raf yanlar arasında 1 mm boşlukla.
+                    Assert.Equal(new[] { "Sol Yan 2082x600 mdf18b", "Sağ Yan 2082x600 mdf18b", "Üst Tabla 1464x600 mdf18b", "Alt Tabla 1500x600 mdf18b", "Raf 1 1463x600 mdf18b" }, satirlar);
+                    Assert.Equal(k.boy - k.ayakyuksekligi - 18, k.sol_boy);
+                });
+            });
+        }
+
+        [Fact]
+        public void FitcutDosyasiOptimizasyondaAyniParcalarVeDeliklerleOkunur()
+        {
+            Calistir("RalveVelListeTestleri.Fitcut", k =>
+            {
+                // C:\RalveVelAcademic\FitCut\optimizasyon.exe: File.Exists bu adlı bağlantıyı, başlatma C:/ klasörünü bulur.
+                Directory.CreateDirectory(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut"));
+                Betik(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), k);
+                File.Copy(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), Path.Combine(k, "C:\\RalveVelAcademic\\FitCut\\optimizasyon.exe"));
+            });
+        }
+
+        static void Fitcut()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                kabintipi k = RafliKabin(f);
+                sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
+                baglantitipi mk = new baglantitipi(2, "MK", "Minifix", 0, false, "");
+                mk.onyuzdeliklist.Add(new baglantideliktipi(1, 0, 34, 15, 13, "MK", 1, 1, 1, 1, 0));
+                sbt.baglantilar.Add(mk);
+                f.Baglantilari_Olustur(k);
+                int cevirme = 0;
+                Yardimci.MesajlariKapat();
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += delegate { foreach (Form d in Application.OpenForms) if (d is ParcaCevirmeOnerisi && d.Visible) { cevirme++; d.Close(); break; } };
+                t.Start();
+                Liste(f, p =>
+                {
+                    Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
+                    Tikla(p, "btn_exportfitcut_Click");
+                });
+                string fcf = Directory.GetFiles(".", "proje_*.fcf").Single();
+                Assert.Contains(Path.GetFullPath(fcf), File.ReadAllText("acilanlar.txt"));
+                DataGridView pnl = new DataGridView(), hsr = new DataGridView(), prc = new DataGridView();
+                pnl.ColumnCount = 10; hsr.ColumnCount = 6; prc.ColumnCount = 17;
+                optimizasyon.yontem1 y; string takim;
+                Assert.True(optimizasyon.tanimlar.ReadFromXml(pnl, hsr, prc, fcf, out y, out takim));
+                Assert.Equal("mdf18b", pnl.Rows[0].Cells[9].Value);
+                Assert.Equal(new[] { "2082x600", "2082x600", "1464x600", "1500x600", "1463x600" }, prc.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value + "x" + r.Cells[2].Value));
+                var akt = optimizasyon.tanimlar.DelikBilgisiOku(fcf + "d");
+                Assert.Equal(5, akt.parcalar.Count);
+                // Yanlar ve üst bağlantı deliklerini taşır; kenara 31 mm'den yakın delikli her parça için çevirme önerilir.
+                Assert.Equal(new[] { 2, 2, 4, 0, 0 }, akt.parcalar.Select(p => p.deliklist1.Count + p.deliklist2.Count));
+                Assert.Equal(3, cevirme);
+            });
+        }
+    
+        [Fact]
+        public void JsonAktarimiHerParcayiTutar()
+        {
+            Calistir("RalveVelListeTestleri.Json");
+        }
+
+        static void Json()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                RafliKabin(f);
+                var msj = Yardimci.MesajlariKapat();
+                Liste(f, p =>
+                {
+                    Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
+                    DosyaSec(Path.GetFullPath("parcalar.json"));
+                    Tikla(p, "btn_exportjson_Click");
+                    foreach (string b in new[] { "btn_exporttocsv_Click", "btn_excel_Click", "btn_exportdxf_Click", "btn_makinadosyasi_Click" }) Tikla(p, b);
+                    for (int i = 0; i < 20; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                });
+                var js = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText("parcalar.json"));
+                Assert.Equal(new[] { "2082x600", "2082x600", "1464x600", "1500x600", "1463x600" }, js.Select(j => j["boy"] + "x" + j["en"]));
+                Assert.Equal(4, msj.ToString().Split('\n').Count(m => m == "Akademik sürümde kullanılamaz."));
+            });
+        }
+
+        [Fact]
+        public void ProjeVeParcaListesiYaziciyaSayfaVerir()
+        {
+            Calistir("RalveVelListeTestleri.Yazdir");
+        }
+
+        static void Yazdir()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                RafliKabin(f);
+                List<int> sayfalar = Sayfalar();
+                Tikla(f, "btn_projeyazdir_Click");
+                Liste(f, p =>
+                {
+                    Yardimci.Diyalog<ParcaSecim>(s => Tikla(s, "btn_kaydet_Click"));
+                    Tikla(p, "btn_print_Click");
+                });
+                Assert.Equal(new[] { 1, 1 }, sayfalar);
+            });
+        }
+
+        [Fact]
+        public void RenderSahnesiMutfaktakiHerParcayiAdlandirirVeResmiAcar()
+        {
+            Calistir("RalveVelListeTestleri.Render", k => File.WriteAllText(Path.Combine(k, "renderyolu.txt"), "/usr/bin/povray\n"));
+        }
+
+        static void Render()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                RafliKabin(f);
+                Yardimci.Cagir(f, "ProjeKaydet");
+                Tikla(f, "btn_mutfakmodulu_Click");
+                DosyaSec(Path.GetFullPath("proje.fit"));
+                Tikla(f, "btn_projedenekle_Click");
+                Tikla(f, "btn_render_Click");
+                string pov = File.ReadAllText("render.pov");
+                string kabin = pov.Substring(pov.IndexOf("union {"));
+                foreach (string olcu in new[] { "<18,2082,600>", "<1464,18,600>", "<1500,18,600>", "<1463,18,600>" }) Assert.Contains("box {<0,0,0> ," + olcu, kabin);
+                Assert.Equal(5, kabin.Split(new[] { "box {" }, StringSplitOptions.None).Length - 1);
+                Assert.Contains(Path.GetFullPath("render.png"), File.ReadAllText("acilanlar.txt"));
+                List<int> sayfalar = Sayfalar();
+                Tikla(f, "btn_myazdir_Click");
+                Assert.Equal(new[] { 1 }, sayfalar);
+                // Mutfağın parça listesi: ilave parça, başka proje ve maliyet.
+                typeof(frm_main).GetField("mutfakprojedosyaadi", Gizli).SetValue(f, Path.GetFullPath("mutfak.fmt"));
+                var msj = Yardimci.MesajlariKapat();
+                Liste(f, p =>
+                {
+                    Yardimci.Alan<NumericUpDown>(p, "nud_ekboy").Value = 500;
+                    Yardimci.Alan<NumericUpDown>(p, "nud_eken").Value = 300;
+                    Yardimci.Alan<NumericUpDown>(p, "nud_ekadet").Value = 2;
+                    Tikla(p, "btn_ekle_Click");
+                    Assert.Equal(1, Yardimci.Alan<mutfakmodulutipi>(f, "mmodul").ekparcalist.Count);
+                    DosyaSec(Path.GetFullPath("proje.fit"));
+                    Tikla(p, "btn_projeekle_Click");
+                    Assert.Equal(10, Yardimci.Alan<DataGridView>(p, "dgw_liste").Rows.Count);
+                    Tikla(p, "btn_maliyet_Click");
+                    for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                });
+                Assert.Contains("Toplam", msj.ToString());
+            });
+        }
+    
+        /// <summary>
+        /// Bağlantı türleri MK (ön yüzde ve karşı yüzde birer delik) ve R (karşı yüzde raf pimi deliği) tanımlanır.
+        /// </summary>
+        static kabintipi BaglantiliKabin(frm_main f)
+        {
+            kabintipi k = RafliKabin(f);
+            sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
+            baglantitipi mk = new baglantitipi(2, "MK", "Minifix", 0, false, ""), r = new baglantitipi(3, "R", "Raf pimi", 0, false, "");
+            mk.onyuzdeliklist.Add(new baglantideliktipi(1, 0, 34, 15, 13, "MK", 1, 1, 1, 1, 0));
+            mk.karsiyuzdeliklist.Add(new baglantideliktipi(2, 0, 24, 8, 30, "MK", 1, 1, 1, 1, 0));
+            r.karsiyuzdeliklist.Add(new baglantideliktipi(1, 0, 9, 5, 10, "R", 1, 1, 1, 1, 0));
+            sbt.baglantilar.Add(mk);
+            sbt.baglantilar.Add(r);
+            return k;
+        }
+
+        [Fact]
+        public void BaglantilarSablonunIlkSonVeAralikDegerleriyleDizilir()
+        {
+            Calistir("RalveVelListeTestleri.Baglantilar");
+        }
+
+        static void Baglantilar()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                kabintipi k = BaglantiliKabin(f);
+                f.Baglantilari_Olustur(k);
+                // Gövdenin 4 birleşimi (MK/K/MK, 50 ve 50, artım 600) ile rafın 2 ucu (R/R/R): 600 derinlikte ara 500, orta yok.
+                Assert.Equal(12, k.baglantilistesi.Count);
+                Assert.All(k.baglantilistesi, b => Assert.Equal(250, Math.Abs(b.z)));
+                Assert.Equal(4, k.baglantilistesi.Count(b => b.btip.kisakod == "R" && b.y == -41));
+                // Artım 200 olunca ara 500, ceil(500/200)-1 = 2 orta bağlantı eşit aralıkla gelir.
+                k.bsablon.Find(b => b.parca1 == "sol" && b.parca2 == "üst").artim = 200;
+                f.Baglantilari_Olustur(k);
+                Assert.Equal(new[] { 250f, 83.3f, -83.3f, -250f }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => (float)Math.Round(b.z, 1)));
+                Assert.Equal(new[] { "MK", null, null, "MK" }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => b.btip == null ? null : b.btip.kisakod));
+            });
+        }
+
+        [Fact]
+        public void SolYanDelikleriUstAltVeRafBaglantilarindanGelir()
+        {
+            Calistir("RalveVelListeTestleri.YanDelikleri");
+        }
+
+        static void YanDelikleri()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                BaglantiliKabin(f);
+                Yardimci.MesajlariKapat();
+                Liste(f, p =>
+                {
+                    Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
+                    DosyaSec(Path.GetFullPath("parcalar.json"));
+                    Tikla(p, "btn_exportjson_Click");
+                    parcatipi sol = p.akt.parcalar.Single(x => x.id.StartsWith("sol-"));
+                    Assert.Empty(sol.deliklist1);
+                    // x: önden 50 ve arkadan 50 (600 - 50); y: üstün karşı deliği 2082 - 42, altın ön yüz deliği 34, raf pimi 1014.
+                    Assert.Equal(new[] { "50,2040,8,30", "550,2040,8,30", "50,34,15,13", "550,34,15,13", "50,1014,5,10", "550,1014,5,10" },
+                        sol.deliklist2.Select(d => d.x + "," + d.y + "," + d.cap + "," + d.derinlik));
+                });
+            });
+        }
+
+        [Fact]
+        public void GorunumDugmeleri3BCizimiDegistirir()
+        {
+            Calistir("RalveVelListeTestleri.Gorunumler");
+        }
+
+        /// <summary>
+        /// 3B görünüm dönüşünü bitirince ekrandaki piksellerinden bir özet.
+        /// </summary>
+        static int Goruntu(frm_main f)
+        {
+            while (Yardimci.Alan<Timer>(f, "tmr_animasyon").Enabled) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+            Control gl = Yardimci.Alan<Control>(f, "gl_3d");
+            gl.Refresh();
+            Application.DoEvents();
+            gl.Refresh();
+            System.Drawing.Rectangle a = System.Drawing.Rectangle.Intersect(gl.RectangleToScreen(gl.ClientRectangle), Screen.PrimaryScreen.Bounds);
+            System.Drawing.Bitmap b = new System.Drawing.Bitmap(a.Width, a.Height);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b)) g.CopyFromScreen(a.Location, System.Drawing.Point.Empty, a.Size);
+            int h = 17;
+            for (int x = 0; x < b.Width; x += 3) for (int y = 0; y < b.Height; y += 3) h = h * 31 + b.GetPixel(x, y).ToArgb();
+            return h;
+        }
+
+        static void Gorunumler()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                RafliKabin(f);
+                sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
+                bool olcu = sbt.olcugoster;
+                List<int> goruntuler = new List<int>();
+                foreach (string d in new[] { "btn_3dsifirla_Click", "btn_3dsagdan_Click", "btn_3dustten_Click", "btn_3dcapraz_Click", "btn_isiklar_Click", "btn_transparent_Click", "btn_gosterim_Click", "btn_planmodu_Click" })
+                {
+                    Tikla(f, d);
+                    goruntuler.Add(Goruntu(f));
+                }
+                // Önden, soldan, üstten, açılı, ışıklar, saydam (ışıksız), çizgi modu ve plan: her biri başka bir resim.
+                Assert.Equal(goruntuler.Count, goruntuler.Distinct().Count());
+                Assert.True(sbt.planmodu && sbt.transparent);
+                Tikla(f, "btn_cetvel_Click");
+                Tikla(f, "btn_otodonx_Click");
+                Tikla(f, "btn_otodony_Click");
+                Assert.True(sbt.olcugoster != olcu && Yardimci.Alan<Timer>(f, "timer1").Enabled && Yardimci.Alan<Timer>(f, "timer2").Enabled);
+                // 2B: tekerlek bir çentikte oranı 0.02 büyütür, sağ tuşla sürükleme kaydırır, merkezle başa alır.
+                kabintipi k = Yardimci.Alan<kabintipi>(f, "kabin");
+                PictureBox pb = Yardimci.Alan<PictureBox>(f, "pb_cizim");
+                Yardimci.Cagir(f, "pb_cizim_MouseEnter", pb, EventArgs.Empty);
+                float oran = k.oran;
+                Yardimci.Cagir(f, "pb_cizim_MouseWheel", pb, new MouseEventArgs(MouseButtons.None, 0, 100, 100, 120));
+                Assert.Equal(oran + 0.02f, k.oran, 3);
+                float x0 = Yardimci.Alan<float>(f, "xbaslangic");
+                Yardimci.Cagir(f, "pb_cizim_MouseDown", pb, new MouseEventArgs(MouseButtons.Right, 1, 100, 100, 0));
+                Yardimci.Cagir(f, "pb_cizim_MouseMove", pb, new MouseEventArgs(MouseButtons.Right, 0, 160, 100, 0));
+                Assert.Equal(x0 + 60 / k.oran, Yardimci.Alan<float>(f, "xbaslangic"), 2);
+                Tikla(f, "btn_2dmerkezle_Click");
+                Assert.Equal(250f, Yardimci.Alan<float>(f, "xbaslangic"));
+                foreach (string d in new[] { "btn_3dsagdan_Click_1", "btn_3darka_Click", "eksenleriGösterGizleToolStripMenuItem_Click", "btn_gl3dfullscreen_Click", "btn_planfullscreen_Click" }) Tikla(f, d);
+            });
+        }
+
+        [Fact]
+        public void AyarlarDiliDegistirirYardimPencereleriAcilirUzakYardimVeVideolarBaslar()
+        {
+            Calistir("RalveVelListeTestleri.AyarlarYardim", k => File.WriteAllText(Path.Combine(k, "Dil1.txt"), "Yazdır|Print\n"));
+        }
+
+        static void AyarlarYardim()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                List<string> acilan = new List<string>();
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += delegate
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (d.Visible && !(d is frm_main))
+                        {
+                            acilan.Add(d.GetType().Name);
+                            // Dil seçimi: Dil1.txt ikinci sıradadır.
+                            if (d is GenelTanimlamalar) { Yardimci.Alan<ComboBox>(d, "cmb_dil").SelectedIndex = 1; Tikla(d, "btn_kaydet_Click"); }
+                            else d.Close();
+                            break;
+                        }
+                };
+                t.Start();
+                foreach (string d in new[] { "mn_geneltanimlamalar_Click", "özelCSVŞablonuToolStripMenuItem_Click", "özelCSVŞablonu2ToolStripMenuItem_Click", "programKlavyeKısayollarıToolStripMenuItem_Click", "hakkındaToolStripMenuItem_Click", "uzaktanYardımToolStripMenuItem_Click", "eğitimVideolarıToolStripMenuItem1_Click" })
+                    Tikla(f, d);
+                for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                t.Stop();
+                Assert.Equal(new[] { "GenelTanimlamalar", "CSVsablon", "CSVSablon2", "Kisayollar", "perisanoldukmirim" }, acilan);
+                Assert.Equal("https://training.example/videos", File.ReadAllText("acilanlar.txt").Trim());
+                Assert.Equal("Print", Yardimci.Alan<ToolStripMenuItem>(f, "yazdırToolStripMenuItem").Text);
+            });
+        }
+    }
+}
