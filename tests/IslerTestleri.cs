@@ -74,6 +74,11 @@ namespace Testler
         [Fact]
         public void CsvDosyasindanParcalarIzgarayaGelir()
         {
+            Surucu.Calistir("IslerTestleri.Csv");
+        }
+
+        static void Csv()
+        {
             string csv = Path.Combine(Yardimci.GeciciKlasor(), "p.csv");
             File.WriteAllText(csv, "500;300;2;Kapak;1;SNT18;;;;;;;\n400;200;1;Raf;0;SNT18;;;;;;;\n");
             MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), ""));
@@ -132,6 +137,11 @@ namespace Testler
         [Fact]
         public void PanelTanimiVeHasarSatiriEklenir()
         {
+            Surucu.Calistir("IslerTestleri.PanelTanimi");
+        }
+
+        static void PanelTanimi()
+        {
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
             try
             {
@@ -146,16 +156,16 @@ namespace Testler
                 Tikla(f, "yeniHataTanımıEkleToolStripMenuItem");
                 Assert.Equal(1, Satir(Yardimci.Alan<DataGridView>(f, "dgw_hasar")));
             }
-            finally
-            {
-                f.Close();
-                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
-                tanimlar.paneltanimlari.RemoveAll(p => p.kisaad == "MDF18");
-            }
+            finally { f.Close(); }
         }
 
         [Fact]
         public void YerlesimGezinmeTamEkranResimVeKesimYardimcisi()
+        {
+            Surucu.Calistir("IslerTestleri.Gezinme");
+        }
+
+        static void Gezinme()
         {
             MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 2), Y.Prc(1, 1300, 1000, 5, false)));
             try
@@ -176,7 +186,6 @@ namespace Testler
                 Yardimci.Cagir(f, "MainForm_KeyDown", f, new KeyEventArgs(Keys.F12));
                 string resim = m.ToString().Split('\r')[1].Split('\n')[0];
                 Assert.True(File.Exists(resim), m.ToString());
-                File.Delete(resim);
 
                 TextBox no = Yardimci.Alan<TextBox>(f, "tb_kesimno");
                 string toplam = no.Text.Split('/')[1];
@@ -195,6 +204,11 @@ namespace Testler
 
         [Fact]
         public void SagTiklamaDelikYuzunuCevirirIkinciYuzImlecinAltindakiParcayiGosterir()
+        {
+            Surucu.Calistir("IslerTestleri.SagTiklama");
+        }
+
+        static void SagTiklama()
         {
             string fcf = Y.Fcf(Y.Pnl(1, 2800, 2100, 1), Y.Prc(1, 720, 560, 1, false).Replace("</Parca>", "<kboy1/><kboy2/><ken1/><ken2/><kyazi2/><kbarcode1>B1</kbarcode1><kbarcode2/><aktif>True</aktif></Parca>"));
             string dosya = Path.Combine(Yardimci.GeciciKlasor(), "d.fcf");
@@ -218,15 +232,16 @@ namespace Testler
                 Assert.Equal(2, ikinci.delikyuzu);
                 Yardimci.Alan<PictureBox>(f, "pb_ikinciyuz").Refresh();
             }
-            finally
-            {
-                f.Close();
-                File.Delete(Application.StartupPath + "\\takimlar.tkms");
-            }
+            finally { f.Close(); }
         }
 
         [Fact]
         public void EtiketTasarimiYaziciSecerEtiketlerParcaBasinaSayfaBasilirSinir50Engeller()
+        {
+            Surucu.Calistir("IslerTestleri.Etiket");
+        }
+
+        static void Etiket()
         {
             MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), Y.Prc(1, 720, 560, 3, true)));
             try
@@ -250,16 +265,16 @@ namespace Testler
                 Assert.Equal("", m.ToString());
                 Assert.Equal(3, on.GetPreviewPageInfo().Length);
             }
-            finally
-            {
-                f.Close();
-                tanimlar.barkodyazicisi = "";
-                File.Delete(Application.StartupPath + "\\etiket.xml");
-            }
+            finally { f.Close(); }
         }
 
         [Fact]
         public void YerlesimMaliyetVeParcaListesiYazdirilir()
+        {
+            Surucu.Calistir("IslerTestleri.Maliyet");
+        }
+
+        static void Maliyet()
         {
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
             try
@@ -288,19 +303,18 @@ namespace Testler
                 Assert.True(liste == 1);
                 Assert.Equal("", m.ToString());
             }
-            finally
-            {
-                f.Close();
-                tanimlar.raporyazicisi = "";
-                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
-            }
+            finally { f.Close(); }
         }
 
         [Fact]
         public void GenelTanimlamalarVeKesimParametreleriKaydedilir()
         {
+            Surucu.Calistir("IslerTestleri.Genel");
+        }
+
+        static void Genel()
+        {
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
-            decimal testere = tanimlar.testere;
             try
             {
                 Yardimci.Diyalog<parametreler>(p =>
@@ -322,14 +336,7 @@ namespace Testler
                 k = tanimlar.KesimPrmSonDegerYukle(Application.StartupPath + "\\kesimprmsbln.ksps");
                 Assert.Equal(777, k.dalmahizi);
             }
-            finally
-            {
-                f.Close();
-                tanimlar.testere = testere;
-                tanimlar.raporyazicisi = "";
-                File.Delete(Path.Combine(Application.StartupPath, "Tanimlar.xml"));
-                File.Delete(Application.StartupPath + "\\kesimprmsbln.ksps");
-            }
+            finally { f.Close(); }
         }
 
         [Fact]

@@ -33,7 +33,7 @@ namespace Testler
         /// <summary>
         /// Gövdeyi çıktı klasörünün kopyasında çalıştırır; hazirla, kopyaya test durumunu kurar.
         /// </summary>
-        public static string Calistir(string govde, Action<string> hazirla = null)
+        public static void Calistir(string govde, Action<string> hazirla = null)
         {
             string kaynak = AppDomain.CurrentDomain.BaseDirectory;
             string klasor = Yardimci.GeciciKlasor();
@@ -49,15 +49,17 @@ namespace Testler
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            // Mono dosya penceresi son klasörü ~/.mono altında hatırlar; her süreç kendi evini kullanır.
+            psi.EnvironmentVariables["HOME"] = klasor;
             using (Process p = Process.Start(psi))
             {
                 var okuma = p.StandardOutput.ReadToEndAsync();
                 bool bitti = p.WaitForExit(180000);
                 if (!bitti) p.Kill();
                 p.WaitForExit();
+                try { Directory.Delete(klasor, true); } catch (IOException) { }
                 Assert.True(bitti && p.ExitCode == 0, govde + ":\n" + okuma.Result);
             }
-            return klasor;
         }
     }
 }
