@@ -77,29 +77,6 @@ namespace RalveVel
             cmb_kapaktipi.SelectedIndex = tip == 3 ? 2 : (tip == 1 ? 1 : 0);
         }
 
-        private void MalzemeveKBDoldur()
-        {
-            foreach (malzemetipi m in sbt.malzemeler)
-                cmb_malzeme.Items.Add(m.kod.ToString() + "-" + m.ad);
-            foreach (ComboBox c in new ComboBox[] { cmb_solkb, cmb_sagkb, cmb_ustkb, cmb_altkb })
-            {
-                c.Items.Add(string.Empty);
-                foreach (kenarbantitipi k in sbt.kenarbantlari)
-                    c.Items.Add(k.kod.ToString() + "-" + k.ad);
-            }
-        }
-
-        private string KbYaz(kenarbantitipi k)
-        {
-            return k == null ? string.Empty : k.kod.ToString() + "-" + k.ad;
-        }
-
-        private kenarbantitipi KbAl(ComboBox c)
-        {
-            kenarbantitipi k = islem.KenarBantiGetir(sbt.kenarbantlari, islem.KoduAl(c.Text));
-            return k == null ? null : new kenarbantitipi(k);
-        }
-
         /// <summary>
         /// The order matters: language, lists, then the template for a new door or the door's own
         /// values, and the gaps last, since they depend on the door type.
@@ -107,7 +84,7 @@ namespace RalveVel
         private void KapakEkle_Load(object sender, EventArgs e)
         {
             Dili_Uygula();
-            MalzemeveKBDoldur();
+            islem.MalzemeveKBDoldur(sbt, cmb_malzeme, cmb_solkb, cmb_sagkb, cmb_ustkb, cmb_altkb);
             Sablon.SablonuDoldur(cmb_sablon, "*.kps");
             if (kapak == null)
             {
@@ -127,10 +104,10 @@ namespace RalveVel
                 nud_ustten.Value = TipDonusum.ToDecimal(-kapak.usteksilt);
                 nud_alttan.Value = TipDonusum.ToDecimal(-kapak.alteksilt);
                 nud_zeksilt.Value = TipDonusum.ToDecimal(kapak.zeksilt);
-                cmb_solkb.Text = KbYaz(kapak.solkb);
-                cmb_sagkb.Text = KbYaz(kapak.sagkb);
-                cmb_ustkb.Text = KbYaz(kapak.ustkb);
-                cmb_altkb.Text = KbYaz(kapak.altkb);
+                cmb_solkb.Text = islem.KbYaz(kapak.solkb);
+                cmb_sagkb.Text = islem.KbYaz(kapak.sagkb);
+                cmb_ustkb.Text = islem.KbYaz(kapak.ustkb);
+                cmb_altkb.Text = islem.KbYaz(kapak.altkb);
                 cmb_mentesetipi.SelectedIndex = (int)kapak.mentesetip;
                 cmb_menteseyeri.SelectedIndex = (int)kapak.menteseyer;
                 nud_menteseustten.Value = TipDonusum.ToDecimal(kapak.mentese_ustmesafe);
@@ -184,10 +161,10 @@ namespace RalveVel
             nud_ustten.Value = TipDonusum.ToDecimal(-ksbln.usteksilt);
             nud_alttan.Value = TipDonusum.ToDecimal(-ksbln.alteksilt);
             nud_zeksilt.Value = TipDonusum.ToDecimal(ksbln.zeksilt);
-            cmb_solkb.Text = KbYaz(ksbln.solkb);
-            cmb_sagkb.Text = KbYaz(ksbln.sagkb);
-            cmb_ustkb.Text = KbYaz(ksbln.ustkb);
-            cmb_altkb.Text = KbYaz(ksbln.altkb);
+            cmb_solkb.Text = islem.KbYaz(ksbln.solkb);
+            cmb_sagkb.Text = islem.KbYaz(ksbln.sagkb);
+            cmb_ustkb.Text = islem.KbYaz(ksbln.ustkb);
+            cmb_altkb.Text = islem.KbYaz(ksbln.altkb);
             cmb_mentesetipi.SelectedIndex = (int)ksbln.mentesetip;
             cmb_menteseyeri.SelectedIndex = (int)ksbln.menteseyer;
             nud_menteseustten.Value = TipDonusum.ToDecimal(ksbln.mentese_ustmesafe);
@@ -217,10 +194,10 @@ namespace RalveVel
             ksbln.usteksilt = -TipDonusum.ToFloat(nud_ustten.Value);
             ksbln.alteksilt = -TipDonusum.ToFloat(nud_alttan.Value);
             ksbln.zeksilt = TipDonusum.ToFloat(nud_zeksilt.Value);
-            ksbln.solkb = KbAl(cmb_solkb);
-            ksbln.sagkb = KbAl(cmb_sagkb);
-            ksbln.ustkb = KbAl(cmb_ustkb);
-            ksbln.altkb = KbAl(cmb_altkb);
+            ksbln.solkb = islem.KbAl(sbt.kenarbantlari, cmb_solkb);
+            ksbln.sagkb = islem.KbAl(sbt.kenarbantlari, cmb_sagkb);
+            ksbln.ustkb = islem.KbAl(sbt.kenarbantlari, cmb_ustkb);
+            ksbln.altkb = islem.KbAl(sbt.kenarbantlari, cmb_altkb);
             ksbln.mentesetip = (mentesetipi)cmb_mentesetipi.SelectedIndex;
             ksbln.menteseyer = (menteseyeri)cmb_menteseyeri.SelectedIndex;
             ksbln.mentese_ustmesafe = TipDonusum.ToFloat(nud_menteseustten.Value);
@@ -242,10 +219,10 @@ namespace RalveVel
             k.usteksilt = -TipDonusum.ToFloat(nud_ustten.Value);
             k.alteksilt = -TipDonusum.ToFloat(nud_alttan.Value);
             k.zeksilt = TipDonusum.ToFloat(nud_zeksilt.Value);
-            k.solkb = KbAl(cmb_solkb);
-            k.sagkb = KbAl(cmb_sagkb);
-            k.ustkb = KbAl(cmb_ustkb);
-            k.altkb = KbAl(cmb_altkb);
+            k.solkb = islem.KbAl(sbt.kenarbantlari, cmb_solkb);
+            k.sagkb = islem.KbAl(sbt.kenarbantlari, cmb_sagkb);
+            k.ustkb = islem.KbAl(sbt.kenarbantlari, cmb_ustkb);
+            k.altkb = islem.KbAl(sbt.kenarbantlari, cmb_altkb);
             k.mentesetip = (mentesetipi)cmb_mentesetipi.SelectedIndex;
             k.menteseyer = (menteseyeri)cmb_menteseyeri.SelectedIndex;
             k.mentese_ustmesafe = TipDonusum.ToFloat(nud_menteseustten.Value);

@@ -63,29 +63,6 @@ namespace RalveVel
             btn_vazgec.Text = CVR("Vazgeç");
         }
 
-        private void MalzemeveKBDoldur()
-        {
-            foreach (malzemetipi m in sbt.malzemeler)
-                cmb_malzeme.Items.Add(m.kod.ToString() + "-" + m.ad);
-            foreach (ComboBox c in new ComboBox[] { cmb_solkb, cmb_sagkb, cmb_ustkb, cmb_altkb })
-            {
-                c.Items.Add(string.Empty);
-                foreach (kenarbantitipi k in sbt.kenarbantlari)
-                    c.Items.Add(k.kod.ToString() + "-" + k.ad);
-            }
-        }
-
-        private string KbYaz(kenarbantitipi k)
-        {
-            return k == null ? string.Empty : k.kod.ToString() + "-" + k.ad;
-        }
-
-        private kenarbantitipi KbAl(ComboBox c)
-        {
-            kenarbantitipi k = islem.KenarBantiGetir(sbt.kenarbantlari, islem.KoduAl(c.Text));
-            return k == null ? null : new kenarbantitipi(k);
-        }
-
         /// <summary>
         /// Panel fields are numbered, arka1 to arka4 and on1 to on4, so they are reached by name.
         /// </summary>
@@ -106,7 +83,7 @@ namespace RalveVel
         private void RayKapak_Load(object sender, EventArgs e)
         {
             Dili_Uygula();
-            MalzemeveKBDoldur();
+            islem.MalzemeveKBDoldur(sbt, cmb_malzeme, cmb_solkb, cmb_sagkb, cmb_ustkb, cmb_altkb);
             Sablon.SablonuDoldur(cmb_sablon, "*.rkps");
             if (raykapak == null)
             {
@@ -122,10 +99,10 @@ namespace RalveVel
             string p = raykapak.arkaadet > 0 ? "arka1" : "on1";
             malzemetipi m = (malzemetipi)Oku(p + "malzeme");
             cmb_malzeme.Text = m.kod.ToString() + "-" + m.ad;
-            cmb_solkb.Text = KbYaz((kenarbantitipi)Oku(p + "solkb"));
-            cmb_sagkb.Text = KbYaz((kenarbantitipi)Oku(p + "sagkb"));
-            cmb_ustkb.Text = KbYaz((kenarbantitipi)Oku(p + "ustkb"));
-            cmb_altkb.Text = KbYaz((kenarbantitipi)Oku(p + "altkb"));
+            cmb_solkb.Text = islem.KbYaz((kenarbantitipi)Oku(p + "solkb"));
+            cmb_sagkb.Text = islem.KbYaz((kenarbantitipi)Oku(p + "sagkb"));
+            cmb_ustkb.Text = islem.KbYaz((kenarbantitipi)Oku(p + "ustkb"));
+            cmb_altkb.Text = islem.KbYaz((kenarbantitipi)Oku(p + "altkb"));
             nud_hkulpgenisligi.Value = TipDonusum.ToDecimal((float)Oku(p + "hkulpgenisligi"));
             chb_camlikapak.Checked = (bool)Oku(p + "camlikapak");
             nud_etsol.Value = TipDonusum.ToDecimal((float)Oku("camlikapak" + p + "soletkalinligi"));
@@ -227,10 +204,10 @@ namespace RalveVel
                 Ata(p + "hkulpgenisligi", hk);
                 Ata(p + "malzeme", new malzemetipi(mlzm));
                 Ata(p + "camlikapak", chb_camlikapak.Checked);
-                Ata(p + "solkb", KbAl(cmb_solkb));
-                Ata(p + "sagkb", KbAl(cmb_sagkb));
-                Ata(p + "ustkb", KbAl(cmb_ustkb));
-                Ata(p + "altkb", KbAl(cmb_altkb));
+                Ata(p + "solkb", islem.KbAl(sbt.kenarbantlari, cmb_solkb));
+                Ata(p + "sagkb", islem.KbAl(sbt.kenarbantlari, cmb_sagkb));
+                Ata(p + "ustkb", islem.KbAl(sbt.kenarbantlari, cmb_ustkb));
+                Ata(p + "altkb", islem.KbAl(sbt.kenarbantlari, cmb_altkb));
                 Ata("camlikapak" + p + "soletkalinligi", TipDonusum.ToFloat(nud_etsol.Value));
                 Ata("camlikapak" + p + "sagetkalinligi", TipDonusum.ToFloat(nud_etsag.Value));
                 Ata("camlikapak" + p + "ustetkalinligi", TipDonusum.ToFloat(nud_etust.Value));

@@ -722,6 +722,36 @@ namespace RalveVel
             return bulunan;
         }
 
+        /// <summary>
+        /// Fills the material combo and the edge-band combos (an empty first entry each) with
+        /// "kod-ad" entries.
+        /// </summary>
+        public static void MalzemeveKBDoldur(sabitler sbt, ComboBox malzeme, params ComboBox[] kenarbantlari)
+        {
+            foreach (malzemetipi m in sbt.malzemeler)
+                malzeme.Items.Add(m.kod.ToString() + "-" + m.ad);
+            foreach (ComboBox c in kenarbantlari)
+            {
+                c.Items.Add(string.Empty);
+                foreach (kenarbantitipi k in sbt.kenarbantlari)
+                    c.Items.Add(k.kod.ToString() + "-" + k.ad);
+            }
+        }
+
+        public static string KbYaz(kenarbantitipi k)
+        {
+            return k == null ? string.Empty : k.kod.ToString() + "-" + k.ad;
+        }
+
+        /// <summary>
+        /// A copy of the edge band whose code the combo shows, or null.
+        /// </summary>
+        public static kenarbantitipi KbAl(List<kenarbantitipi> kenarbantlari, ComboBox c)
+        {
+            kenarbantitipi k = KenarBantiGetir(kenarbantlari, KoduAl(c.Text));
+            return k == null ? null : new kenarbantitipi(k);
+        }
+
         public static kenarbantitipi KenarBantiGetir(List<kenarbantitipi> kenarbantlari, int kod)
         {
             kenarbantitipi bulunan = kenarbantlari.Find(x => x.kod == kod);
