@@ -22,27 +22,6 @@ namespace Testler
         static mutfakmodulutipi M(frm_main f) { return Alan<mutfakmodulutipi>(f, "mmodul"); }
         static string Yol(params string[] p) { return Path.Combine(Application.StartupPath, Path.Combine(p)); }
 
-        // Açılan dosya penceresine yolu yazıp Aç/Kaydet düğmesine basar.
-        static void DosyaSec(string yol)
-        {
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += delegate
-            {
-                foreach (Form d in Application.OpenForms)
-                    if (d.GetType().Name == "DialogForm" && d.Visible)
-                    {
-                        t.Stop();
-                        BindingFlags b = BindingFlags.Instance | BindingFlags.NonPublic;
-                        object fd = typeof(CommonDialog).GetNestedType("DialogForm", b).GetField("owner", b).GetValue(d);
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", b).GetValue(fd)).Text = yol;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", b).Invoke(fd, new object[] { null, EventArgs.Empty });
-                        return;
-                    }
-            };
-            t.Start();
-        }
-
         static Queue<DialogResult> cevaplar = new Queue<DialogResult>();
         static System.Text.StringBuilder mesajlar = new System.Text.StringBuilder();
 
@@ -125,14 +104,14 @@ namespace Testler
                 kabintipi k = Alan<kabintipi>(f, "kabin");
                 string p = Yol("proje.fit");
                 // Farklı kaydet yeni bir barkod sıra numarası alır; sıradaki numara dosyaya yazılır.
-                DosyaSec(p);
+                Yardimci.DosyaSec(p);
                 Tus(f, "mn_farklikaydet");
                 Assert.True(File.Exists(p));
                 Assert.Equal(1, k.barkodsira);
                 Assert.Equal("2", File.ReadAllText(Yol("barkodsira.txt")).Trim());
                 Tus(f, "kapatToolStripMenuItem");
                 Assert.Empty(Alan<kabintipi>(f, "kabin").dikeybolmeler);
-                DosyaSec(p);
+                Yardimci.DosyaSec(p);
                 Tus(f, "açToolStripMenuItem");
                 kabintipi a = Alan<kabintipi>(f, "kabin");
                 Assert.Equal(p, Alan<string>(f, "projedosyaadi"));
@@ -161,7 +140,7 @@ namespace Testler
                 // Yeni kabinin dosya adı yok: Evet kaydetme penceresini açar.
                 File.Delete(p);
                 cevaplar.Enqueue(DialogResult.Yes);
-                DosyaSec(p);
+                Yardimci.DosyaSec(p);
                 f.Close();
                 Assert.True(f.IsDisposed);
                 Assert.Equal(1200, islem.ProjeDosyasiAc(p, new sabitler()).en);
@@ -227,7 +206,7 @@ namespace Testler
                 string[] menu = { "üstDolapKataloğunaKaydetToolStripMenuItem", "altDolapKataloğunaKaydetToolStripMenuItem", "boyDolapKataloğunaKAydetToolStripMenuItem", "diğerKataloğunaKaydetToolStripMenuItem" };
                 for (int i = 0; i < 4; i++)
                 {
-                    DosyaSec(Yol("Katalog", klasor[i], "k" + i + ".fit"));
+                    Yardimci.DosyaSec(Yol("Katalog", klasor[i], "k" + i + ".fit"));
                     Tus(f, menu[i]);
                     Assert.True(File.Exists(Yol("Katalog", klasor[i], "k" + i + ".fit")));
                     Assert.Equal(new System.Drawing.Size(480, 690), System.Drawing.Image.FromFile(Yol("Katalog", klasor[i], "k" + i + ".jpg")).Size);
@@ -268,9 +247,9 @@ namespace Testler
         {
             Calis(f =>
             {
-                DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
+                Yardimci.DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
                 Tus(f, "altDolapKataloğunaKaydetToolStripMenuItem");
-                DosyaSec(Yol("Katalog", "Üst Dolap", "ust.fit"));
+                Yardimci.DosyaSec(Yol("Katalog", "Üst Dolap", "ust.fit"));
                 Tus(f, "üstDolapKataloğunaKaydetToolStripMenuItem");
                 Tus(f, "btn_mutfakmodulu");
                 Olculer(f, 860);
@@ -322,13 +301,13 @@ namespace Testler
                 Assert.Equal("alt üst", string.Join(" ", M(f).kbnlist.Select(k => k.mtip)));
                 // Mutfak projesi .fmt olarak kaydedilir, yenisi boş başlar, açılınca kabinler gelir.
                 string fmt = Yol("mutfak.fmt");
-                DosyaSec(fmt);
+                Yardimci.DosyaSec(fmt);
                 Tus(f, "btn_mkaydet");
                 Assert.Equal(1, M(f).barkodsira);
                 cevaplar.Enqueue(DialogResult.No);
                 Tus(f, "btn_myeni");
                 Assert.Empty(M(f).kbnlist);
-                DosyaSec(fmt);
+                Yardimci.DosyaSec(fmt);
                 Tus(f, "btn_mac");
                 Assert.Equal(new[] { 0, x }, M(f).kbnlist.Select(k => k.xbas));
                 Assert.Equal(fmt, Alan<string>(f, "mutfakprojedosyaadi"));
@@ -355,7 +334,7 @@ namespace Testler
                 File.WriteAllText(inc, "#declare Kutu=mesh2{\nvertex_vectors{\n3,\n<0,0,0>,\n<600,0,0>,\n<0,700,500>\n}\nnormal_vectors{\n1,\n<0,0,1>\n}\n"
                     + "face_indices{\n1,\n<0,1,2>\n}\nnormal_indices{\n1,\n<0,0,0>\n}\n}\n");
                 new System.Drawing.Bitmap(20, 20).Save(Path.ChangeExtension(inc, ".jpg"));
-                DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
+                Yardimci.DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
                 Tus(f, "altDolapKataloğunaKaydetToolStripMenuItem");
                 sabitler sbt = Alan<sabitler>(f, "sbt");
                 malzemetipi yeni = new malzemetipi(sbt.malzemeler[0]) { kod = sbt.malzemeler.Count + 1, kisakod = "YM" };
@@ -384,7 +363,7 @@ namespace Testler
                 // Proje dosyasından eklenen kabin boy dolap sayılır.
                 Alan<ComboBox>(f, "cmb_eklemodulturu").Text = "Alt Dolap";
                 Birak(f, Alan<ListView>(f, "lv").Items[0].Text);
-                DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
+                Yardimci.DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
                 Tus(f, "btn_projedenekle");
                 mmkabintipi alt = M(f).kbnlist[0], boy = M(f).kbnlist[1];
                 Assert.Equal(modultipi.boy, boy.mtip);

@@ -42,27 +42,6 @@ namespace Testler
         }
 
         /// <summary>
-        /// Mono'nun dosya penceresi açılınca yol yazılır ve onaylanır.
-        /// </summary>
-        static void DosyaSec(string yol)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form d in Application.OpenForms)
-                    if (d.Visible && d.GetType().Name == "DialogForm")
-                    {
-                        t.Stop();
-                        object fd = Yardimci.Alan<object>(d, "owner");
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Gizli).GetValue(fd)).Text = yol;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Gizli).GetValue(fd)).PerformClick();
-                        return;
-                    }
-            };
-            t.Start();
-        }
-
-        /// <summary>
         /// Yazıcı seçiminde ilk yazıcı (CUPS-PDF) seçilir; önizlemede belge önce sayılır, sonra yazıcıya basılır.
         /// </summary>
         static List<int> Sayfalar()
@@ -201,7 +180,7 @@ namespace Testler
                 Liste(f, p =>
                 {
                     Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
-                    DosyaSec(Path.GetFullPath("parcalar.json"));
+                    Yardimci.DosyaSec(Path.GetFullPath("parcalar.json"));
                     Tikla(p, "btn_exportjson_Click");
                     foreach (string b in new[] { "btn_exporttocsv_Click", "btn_excel_Click", "btn_exportdxf_Click", "btn_makinadosyasi_Click" }) Tikla(p, b);
                     for (int i = 0; i < 20; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
@@ -247,7 +226,7 @@ namespace Testler
                 RafliKabin(f);
                 Yardimci.Cagir(f, "ProjeKaydet");
                 Tikla(f, "btn_mutfakmodulu_Click");
-                DosyaSec(Path.GetFullPath("proje.fit"));
+                Yardimci.DosyaSec(Path.GetFullPath("proje.fit"));
                 Tikla(f, "btn_projedenekle_Click");
                 Tikla(f, "btn_render_Click");
                 string pov = File.ReadAllText("render.pov");
@@ -268,7 +247,7 @@ namespace Testler
                     Yardimci.Alan<NumericUpDown>(p, "nud_ekadet").Value = 2;
                     Tikla(p, "btn_ekle_Click");
                     Assert.Equal(1, Yardimci.Alan<mutfakmodulutipi>(f, "mmodul").ekparcalist.Count);
-                    DosyaSec(Path.GetFullPath("proje.fit"));
+                    Yardimci.DosyaSec(Path.GetFullPath("proje.fit"));
                     Tikla(p, "btn_projeekle_Click");
                     Assert.Equal(10, Yardimci.Alan<DataGridView>(p, "dgw_liste").Rows.Count);
                     Tikla(p, "btn_maliyet_Click");
@@ -333,7 +312,7 @@ namespace Testler
                 Liste(f, p =>
                 {
                     Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
-                    DosyaSec(Path.GetFullPath("parcalar.json"));
+                    Yardimci.DosyaSec(Path.GetFullPath("parcalar.json"));
                     Tikla(p, "btn_exportjson_Click");
                     parcatipi sol = p.akt.parcalar.Single(x => x.id.StartsWith("sol-"));
                     Assert.Empty(sol.deliklist1);

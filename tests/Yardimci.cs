@@ -80,5 +80,26 @@ namespace Testler
         }
 
         static StringBuilder son;
+
+        /// <summary>
+        /// Mono'nun dosya penceresi açılınca yol yazılır ve Aç/Kaydet düğmesine basılır.
+        /// </summary>
+        public static void DosyaSec(string yol)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form d in Application.OpenForms)
+                    if (d.Visible && d.GetType().Name == "DialogForm")
+                    {
+                        t.Stop();
+                        object fd = Alan<object>(d, "owner");
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).Text = yol;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fd)).PerformClick();
+                        return;
+                    }
+            };
+            t.Start();
+        }
     }
 }
