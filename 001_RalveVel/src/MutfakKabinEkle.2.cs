@@ -178,7 +178,25 @@ namespace RalveVel
 
         private void TransparentDurum()
         {
-            kabinA = dbA = ybA = dkA = cekkapakA = cekkasaA = cektabanA = kapakA = kulpA = frm_main.TransparentDurum(false);
+            // Every part's alpha copies kabinA, so changing this one value changes them all. 1.0
+            // means opaque.
+            kabinA = 1.0f;  //transparentlik
+            dbA = kabinA;
+            ybA = kabinA;
+            dkA = kabinA;
+            cekkapakA = kabinA;
+            cekkasaA = kabinA;
+            cektabanA = kabinA;
+            kapakA = kabinA;
+            kulpA = kabinA;
+            // Depth testing is switched on here so hidden faces are discarded even when blending
+            // is active.
+            GL.Enable(EnableCap.DepthTest);
+            GL.Enable(EnableCap.Blend);
+            // Polygon smoothing stays off while line smoothing is on, so only edges and outlines
+            // are antialiased.
+            GL.Disable(EnableCap.PolygonSmooth);
+            GL.Enable(EnableCap.LineSmooth);
         }
 
         private void MalzemeDesenleriTextureYukle()

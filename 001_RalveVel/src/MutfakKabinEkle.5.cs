@@ -266,9 +266,68 @@ namespace RalveVel
         {
             return Color.Transparent;
         }
+        /// <summary>
+        /// Draws a circle outline of radius yaricap as 360 vertices, one per degree. yon 0 lies in
+        /// the YZ plane, 1 in the XZ plane and 2 in the XY plane. Any other yon emits an empty
+        /// Begin/End pair.
+        /// </summary>
         private void Daire(int yon, float centerx, float centery, float centerz, float yaricap)
         {
-            frm_main.Daire(yon, centerx, centery, centerz, yaricap, deformA, texture_siyah);
+            float centerX = centerx;
+            float centerY = centery;
+            float centerZ = centerz;
+
+            // PolygonMode is left as Line after this method returns, so later drawing inherits it
+            // unless it is reset.
+            GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Line);
+            // The RGB comes from Color.Transparent and the alpha from deformA, so deformA controls
+            // how visible the circle is.
+            GL.Color4(Color.Transparent.R, Color.Transparent.G, Color.Transparent.B, deformA);
+            GL.BindTexture(TextureTarget.Texture2D, texture_siyah);
+
+            GL.Begin(PrimitiveType.Polygon);
+
+            if (yon == 0)
+            {
+                for (int i = 0; i < 360; i++)
+                {
+                    double angle = i * Math.PI / 180;
+                    double x = centerX;
+                    double y = centerY + (yaricap * Math.Sin(angle));
+                    double z = centerZ + (yaricap * Math.Cos(angle));
+
+                    GL.Vertex3(x, y, z);
+                    GL.Normal3(0.0, -1.0f, 0.0);
+                }
+            }
+            else if (yon == 1)
+            {
+                for (int i = 0; i < 360; i++)
+                {
+                    double angle = i * Math.PI / 180;
+                    double x = centerX + (yaricap * Math.Sin(angle));
+                    double y = centerY;
+                    double z = centerZ + (yaricap * Math.Cos(angle));
+
+                    GL.Vertex3(x, y, z);
+                    GL.Normal3(0.0, -1.0f, 0.0);
+                }
+            }
+            else if (yon == 2)
+            {
+                for (int i = 0; i < 360; i++)
+                {
+                    double angle = i * Math.PI / 180;
+                    double x = centerX + (yaricap * Math.Sin(angle));
+                    double y = centerY + (yaricap * Math.Cos(angle));
+                    double z = centerZ;
+
+                    GL.Vertex3(x, y, z);
+                    GL.Normal3(0.0, -1.0f, 0.0);
+                }
+            }
+
+            GL.End();
         }
         protected override void Dispose(bool disposing)
         {

@@ -9,21 +9,16 @@ namespace RalveVel
 {
     public partial class frm_main : Form
     {
+        /// <summary>
+        /// Draws a circle outline of radius yaricap as 360 vertices, one per degree, with alpha
+        /// deformA. yon 0 lies in the YZ plane, 1 in the XZ plane and 2 in the XY plane. Any other
+        /// yon emits an empty Begin/End pair. PolygonMode is left as Line.
+        /// </summary>
         private void Daire(int yon, float centerx, float centery, float centerz, float yaricap)
         {
-            Daire(yon, centerx, centery, centerz, yaricap, deformA, texture_siyah);
-        }
-
-        /// <summary>
-        /// Draws a circle outline of radius yaricap as 360 vertices, one per degree, with alpha A.
-        /// yon 0 lies in the YZ plane, 1 in the XZ plane and 2 in the XY plane. Any other yon emits
-        /// an empty Begin/End pair. PolygonMode is left as Line. MutfakKabinEkle draws with it too.
-        /// </summary>
-        internal static void Daire(int yon, float centerx, float centery, float centerz, float yaricap, float A, int texture)
-        {
             GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Line);
-            GL.Color4(Color.Transparent.R, Color.Transparent.G, Color.Transparent.B, A);
-            GL.BindTexture(TextureTarget.Texture2D, texture);
+            GL.Color4(Color.Transparent.R, Color.Transparent.G, Color.Transparent.B, deformA);
+            GL.BindTexture(TextureTarget.Texture2D, texture_siyah);
             GL.Begin(PrimitiveType.Polygon);
             for (int i = 0; i < 360 && yon >= 0 && yon <= 2; i++)
             {
@@ -37,22 +32,17 @@ namespace RalveVel
             GL.End();
         }
 
+        /// <summary>
+        /// Every part's alpha copies kabinA: 0.5 when transparent, 1 (opaque) otherwise. Switches
+        /// on depth test, blending and line smoothing.
+        /// </summary>
         private void TransparentDurum()
         {
-            kabinA = dbA = ybA = dkA = cekkapakA = cekkasaA = cektabanA = kapakA = kulpA = TransparentDurum(sbt.transparent);
-        }
-
-        /// <summary>
-        /// Switches on depth test, blending and line smoothing and returns the alpha every part
-        /// copies: 0.5 when transparent, 1 (opaque) otherwise. MutfakKabinEkle uses it too.
-        /// </summary>
-        internal static float TransparentDurum(bool transparent)
-        {
+            kabinA = dbA = ybA = dkA = cekkapakA = cekkasaA = cektabanA = kapakA = kulpA = sbt.transparent ? 0.5f : 1f;
             GL.Enable(EnableCap.DepthTest);
             GL.Enable(EnableCap.Blend);
             GL.Disable(EnableCap.PolygonSmooth);
             GL.Enable(EnableCap.LineSmooth);
-            return transparent ? 0.5f : 1f;
         }
 
         private void KabinCizimineGec()

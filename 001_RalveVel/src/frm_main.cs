@@ -135,9 +135,9 @@ namespace RalveVel
                             float delz = dl.a + ckm.geriyecek;
                             // Front-face holes follow cekmeceac so they move with the opened
                             // drawer.
-                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, 1, Renk(false), xbs + deliksol - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz + cekmeceac, dl.c, dl.cap, dl.cap, false, baglantiA);
+                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, (int)SilindirYonu.ÖndenArkaya, Renk(false), xbs + deliksol - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz + cekmeceac, dl.c, dl.cap, dl.cap, false, baglantiA);
                             deliksag = ckm.sagyan_xson - dl.c;
-                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, 1, Renk(false), xbs + deliksag - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz + cekmeceac, dl.c, dl.cap, dl.cap, false, baglantiA);
+                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, (int)SilindirYonu.ÖndenArkaya, Renk(false), xbs + deliksag - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz + cekmeceac, dl.c, dl.cap, dl.cap, false, baglantiA);
                         }
                     }
                     if (chb_kabinigoster.Checked)
@@ -154,9 +154,9 @@ namespace RalveVel
                             deliksol = ckm.solyan_xbas - ckm.kasa_solbosluk - dl.c;
                             dely = ckm.solyan_yson - taban - (dl.b - taban);
                             float delz = dl.a + ckm.geriyecek;
-                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, 1, Renk(false), xbs + -yaricap2 + deliksol - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz, dl.c, dl.cap, dl.cap, false, baglantiA);
+                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, (int)SilindirYonu.ÖndenArkaya, Renk(false), xbs + -yaricap2 + deliksol - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz, dl.c, dl.cap, dl.cap, false, baglantiA);
                             deliksag = ckm.sagyan_xson + ckm.kasa_sagbosluk;
-                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, 1, Renk(false), xbs + yaricap2 + deliksag - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz, dl.c, dl.cap, dl.cap, false, baglantiA);
+                            gl_3d_nesneciz(GovdeTipi.Baglantionyuz, (int)SilindirYonu.ÖndenArkaya, Renk(false), xbs + yaricap2 + deliksag - kabin.en / 2, ybs + dely - kabin.boy / 2, zbs + kabin.derinlik / 2 - delz, dl.c, dl.cap, dl.cap, false, baglantiA);
                         }
 
                     }
