@@ -201,12 +201,13 @@ namespace Testler
         {
             Calis(f =>
             {
-                // Menülerin her biri kendi katalog klasörüne .fit ve çizimiyle .jpg yazar.
+                // Menülerin her biri kendi katalog klasörüne .fit ve çizimiyle .jpg yazar; pencere
+                // o klasörde açılır, yalnız ad yazılır (Diğer kataloğun kökünde açılır).
                 string[] klasor = { "Üst Dolap", "Alt Dolap", "Boy Dolap", "Diğer" };
                 string[] menu = { "üstDolapKataloğunaKaydetToolStripMenuItem", "altDolapKataloğunaKaydetToolStripMenuItem", "boyDolapKataloğunaKAydetToolStripMenuItem", "diğerKataloğunaKaydetToolStripMenuItem" };
                 for (int i = 0; i < 4; i++)
                 {
-                    Yardimci.DosyaSec(Yol("Katalog", klasor[i], "k" + i + ".fit"));
+                    Yardimci.DosyaSec((i == 3 ? "Diğer/" : "") + "k" + i + ".fit");
                     Tus(f, menu[i]);
                     Assert.True(File.Exists(Yol("Katalog", klasor[i], "k" + i + ".fit")));
                     Assert.Equal(new System.Drawing.Size(480, 690), System.Drawing.Image.FromFile(Yol("Katalog", klasor[i], "k" + i + ".jpg")).Size);

@@ -497,7 +497,7 @@ namespace RalveVel {
         }
 
         private void üstDolapKataloğunaKaydetToolStripMenuItem_Click(object sender, EventArgs e) {
-            string klasoryolu = Application.StartupPath + "\\Katalog\\Üst Dolap";
+            string klasoryolu = Path.Combine(Application.StartupPath, "Katalog", "Üst Dolap");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog\\Üst Dolap")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog\\Üst Dolap");
             SaveFileDialog diyalog = new SaveFileDialog();
@@ -529,7 +529,7 @@ namespace RalveVel {
         }
 
         private void altDolapKataloğunaKaydetToolStripMenuItem_Click(object sender, EventArgs e) {
-            string klasoryolu = Application.StartupPath + "\\Katalog\\Alt Dolap";
+            string klasoryolu = Path.Combine(Application.StartupPath, "Katalog", "Alt Dolap");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog\\Alt Dolap")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog\\Alt Dolap");
             SaveFileDialog diyalog = new SaveFileDialog();
@@ -545,7 +545,7 @@ namespace RalveVel {
         }
 
         private void boyDolapKataloğunaKAydetToolStripMenuItem_Click(object sender, EventArgs e) {
-            string klasoryolu = Application.StartupPath + "\\Katalog\\Boy Dolap";
+            string klasoryolu = Path.Combine(Application.StartupPath, "Katalog", "Boy Dolap");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog");
             if (!Directory.Exists(Application.StartupPath + "\\Katalog\\Boy Dolap")) Directory.CreateDirectory(Application.StartupPath + "\\Katalog\\Boy Dolap");
             SaveFileDialog diyalog = new SaveFileDialog();

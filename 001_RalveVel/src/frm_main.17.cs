@@ -57,7 +57,7 @@ namespace RalveVel
         {
             // The catalog folder lives under the application folder and is created on first use,
             // so the dialog always opens in an existing directory.
-            String katalogyolu = Application.StartupPath + @"\Katalog";
+            String katalogyolu = Path.Combine(Application.StartupPath, "Katalog");
             if (!Directory.Exists(Application.StartupPath + @"\Katalog"))
                 Directory.CreateDirectory(Application.StartupPath + @"\Katalog");
 
