@@ -54,13 +54,12 @@ namespace Testler
                 foreach (Form d in Application.OpenForms)
                     if (d is PrintPreviewDialog && d.Visible)
                     {
-                        PrintDocument pd = ((PrintPreviewDialog)d).Document;
-                        PreviewPrintController on = new PreviewPrintController();
-                        pd.PrintController = on;
-                        pd.Print();
-                        sayilar.Add(on.GetPreviewPageInfo().Length);
-                        pd.PrintController = new StandardPrintController();
-                        pd.Print();
+                        // Önizlemenin kendi yazdır düğmesine basılır; basılan sayfalar sayılır.
+                        int sayfa = 0;
+                        ((PrintPreviewDialog)d).Document.PrintPage += delegate { sayfa++; };
+                        ToolBar tb = d.Controls.OfType<ToolBar>().Single();
+                        typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new ToolBarButtonClickEventArgs(tb.Buttons[0]) });
+                        sayilar.Add(sayfa);
                         d.Close();
                         return;
                     }

@@ -260,7 +260,7 @@ namespace RalveVel
                 pdoc1.OriginAtMargins = true;
                 pdoc1.DefaultPageSettings.Margins.Left = 10;
                 pdoc1.DefaultPageSettings.Margins.Top = 100;
-                ppd1.ShowDialog();
+                islem.OnizlemeGoster(ppd1);
             }
             catch (Exception)
             {

@@ -41,7 +41,7 @@ namespace RalveVel
             {
                 // Showing the preview is what first talks to the printer, so a printer that can't
                 // be reached shows up as an exception here and becomes a message to the user.
-                ppvw.ShowDialog();
+                islem.OnizlemeGoster(ppvw);
             }
             catch (Exception)
             {

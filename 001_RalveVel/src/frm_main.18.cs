@@ -433,7 +433,7 @@ namespace RalveVel
             prvm.WindowState = FormWindowState.Maximized;
             prvm.Document = pm;
             // A failure to reach the named printer shows a message instead of closing the form.
-            try { prvm.ShowDialog(); }
+            try { islem.OnizlemeGoster(prvm); }
             catch (Exception) { MessageBox.Show(CVR("Rapor yazıcısına bağlanılamıyor")); }
             prvm.Dispose();
             pm.Dispose();

@@ -697,6 +697,23 @@ namespace RalveVel
             else System.Diagnostics.Process.Start(adres);
         }
 
+        /// <summary>
+        /// Shows a print preview. Mono's preview dialog leaves its print button empty, so there its
+        /// first toolbar button prints the document.
+        /// </summary>
+        public static void OnizlemeGoster(PrintPreviewDialog ppd)
+        {
+            ToolBarButtonClickEventHandler yazdir = delegate (object s, ToolBarButtonClickEventArgs a)
+            {
+                if (a.Button != ((ToolBar)s).Buttons[0]) return;
+                ppd.Document.PrintController = new System.Drawing.Printing.StandardPrintController();
+                ppd.Document.Print();
+            };
+            foreach (Control c in ppd.Controls) if (c is ToolBar) ((ToolBar)c).ButtonClick += yazdir;
+            ppd.ShowDialog();
+            foreach (Control c in ppd.Controls) if (c is ToolBar) ((ToolBar)c).ButtonClick -= yazdir;
+        }
+
         public static void MesajGoster(string msg)
         {
             frm_mesaj frm = new frm_mesaj();
