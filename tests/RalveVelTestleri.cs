@@ -48,6 +48,22 @@ namespace Testler
             Surucu.Calistir("RalveVelTestleri.Baslangic", KayitArkasinda);
         }
 
+        [Fact]
+        public void KayitsizProgramKayitFormundanSonraHatasizBiter()
+        {
+            Surucu.Calistir("RalveVelTestleri.Kayitsiz");
+        }
+
+        // regok.dat yok: Register açılır, kayıt reddedilir, form kapanınca Main olağan biçimde döner.
+        static void Kayitsiz()
+        {
+            var mesajlar = Yardimci.MesajlariKapat();
+            Yardimci.Diyalog<Register>(r => { Yardimci.Cagir(r, "btn_kayit_Click", null, EventArgs.Empty); r.Close(); });
+            typeof(frm_main).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Contains("Kayıt yapılamadı.", mesajlar.ToString());
+            Assert.False(File.Exists("regok.dat"));
+        }
+
         static void Baslangic()
         {
             AnaPencereyleCalis(f =>

@@ -183,12 +183,13 @@ namespace RalveVel
 
             // The file is checked a second time, after the registration form has closed, so a
             // registration done in that form counts. direktkapat is set before Close so that
-            // FormClosing closes without asking to save.
+            // FormClosing closes without asking to save. Close waits for the message loop: a form
+            // closed inside its own Load is shown again by Mono after it is disposed.
             if (!System.IO.File.Exists(Application.StartupPath + "\\regok.dat"))
             {
 
                 islem.direktkapat = true;
-                Close();
+                BeginInvoke(new MethodInvoker(Close));
             }
             else {
                 Giris frmgiris = new Giris(); frmgiris.ShowDialog();
