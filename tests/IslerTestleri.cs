@@ -101,6 +101,8 @@ namespace Testler
                 Assert.Equal("Raf", d.Rows[1].Cells["kyazi"].FormattedValue.ToString());
                 Assert.Equal("SNT18", d.Rows[1].Cells["kmalzeme"].FormattedValue.ToString());
                 Assert.Equal(new object[] { true, false }, new object[] { Convert.ToBoolean(d.Rows[0].Cells["kcevir"].Value), Convert.ToBoolean(d.Rows[1].Cells["kcevir"].Value) });
+                Assert.Equal("", Y.Calistir(f));
+                Assert.Equal(3, Y.Yerlesenler(Yardimci.Alan<yontem1>(f, "yontem")).Count);
             }
             finally { f.Close(); }
         }
@@ -198,6 +200,10 @@ namespace Testler
                 Assert.Equal(toplam + "/" + toplam, no.Text);
                 Tikla(f, "btn_kybas");
                 Assert.Equal("1/" + toplam, no.Text);
+                // Kesim seçiliyken ">" daha az kesimli ikinci levhayı kendi kesimleriyle gösterir.
+                Tikla(f, "btn_kysonraki");
+                Assert.StartsWith("Panel 2/2", bilgi.Text);
+                Assert.Equal("1/" + Yardimci.Alan<yontem1>(f, "yontem").kesimlistesi.Count, no.Text);
             }
             finally { f.Close(); }
         }
@@ -243,7 +249,7 @@ namespace Testler
 
         static void Etiket()
         {
-            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), Y.Prc(1, 720, 560, 3, true)));
+            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 2), Y.Prc(1, 1300, 1000, 5, false)));
             try
             {
                 Y.Calistir(f);
@@ -263,7 +269,14 @@ namespace Testler
                 Evet();
                 Tikla(f, "btn_etiketyazdir");
                 Assert.Equal("", m.ToString());
-                Assert.Equal(3, on.GetPreviewPageInfo().Length);
+                Assert.Equal(4, on.GetPreviewPageInfo().Length);
+                // Tümü, kesim listesi açılmışken de her levhanın etiketini ayrı bir işte basar.
+                Yardimci.Alan<TabControl>(f, "tabControl1").SelectedIndex = 4;
+                int sayfa = 0;
+                pd.PrintPage += delegate { sayfa++; };
+                Evet();
+                Tikla(f, "etiketYazdırTümüToolStripMenuItem");
+                Assert.Equal(5, sayfa);
             }
             finally { f.Close(); }
         }

@@ -388,12 +388,12 @@ namespace optimizasyon
                 foreach (EkleParca es in tanimlar.eklenecekparcalar)
                 {
                     // Values go in the part grid's column order: id, length, width, quantity, four
-                    // edge bands, text, material, rotate, group, hpy, second text, two barcodes.
+                    // edge bands, text, material, rotate, group, hpy, second text, two barcodes, aktif.
                     tanimlar.dgwparcalar.Rows.Add(new object[] { 
                             es.id,es.boy,es.en,es.adet,
                             es.boy1,es.boy2,es.en1,es.en2,
                             mstr + es.yazi,
-                            es.malzeme,es.cevir,es.grup,es.hpy,es.yazi2,es.barcode1,es.barcode2 });
+                            es.malzeme,es.cevir,es.grup,es.hpy,es.yazi2,es.barcode1,es.barcode2,true });
                 }
                 dgw_parcalar.Update();
                 if (tanimlar.csvdenyenimalzemeeklendi)

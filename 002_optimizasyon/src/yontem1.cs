@@ -2082,6 +2082,8 @@ namespace optimizasyon
         }
         public void TreeViewOlustur(TreeView tw1)
         {
+            // Mono'da Clear seçimi eski düğümlerde gezdirir ve AfterSelect eski kesim numarasıyla çalışır.
+            tw1.SelectedNode = null;
             tw1.Nodes.Clear();
             foreach (kesim k in kesimlistesi)
             {
