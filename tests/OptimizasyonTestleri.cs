@@ -46,7 +46,19 @@ namespace Testler
         [Fact]
         public void FcfAcilincaPanellerVeParcalarIzgaralaraGelir()
         {
-            MainForm f = Ac(OrnekFcf);
+            Surucu.Calistir("OptimizasyonTestleri.Acilis");
+        }
+
+        static void Acilis()
+        {
+            // Dosyasız ilk açılış programla gelen ornek.fcf'yi mesajsız açar: iki levha, dört parça.
+            var m = Yardimci.MesajlariKapat();
+            MainForm f = Baslat(string.Empty);
+            Assert.Equal(new[] { 3, 5 }, new[] { Yardimci.Alan<DataGridView>(f, "dgw_malzemeler").Rows.Count, Yardimci.Alan<DataGridView>(f, "dgw_parcalar").Rows.Count });
+            Assert.Equal("", m.ToString());
+            f.Close();
+            f = Ac(OrnekFcf);
+            string dosya = tanimlar.dosyaadi;
             try
             {
                 DataGridView pnl = Yardimci.Alan<DataGridView>(f, "dgw_malzemeler");
@@ -59,6 +71,19 @@ namespace Testler
                 Assert.Equal(4.0M, tanimlar.testere);
             }
             finally { f.Close(); }
+            // Dosyasız açılış son açılan dosyayı açar; farklı kaydedilen ve menüden açılan da son dosya olur.
+            f = Baslat(string.Empty);
+            Assert.Equal(dosya, tanimlar.dosyaadi);
+            Yardimci.DosyaSec(dosya + "2.fcf");
+            Yardimci.Alan<ToolStripMenuItem>(f, "saveAsToolStripMenuItem").PerformClick();
+            f.Close();
+            f = Baslat(string.Empty);
+            Assert.Equal(dosya + "2.fcf", tanimlar.dosyaadi);
+            Yardimci.DosyaSec(dosya);
+            Yardimci.Alan<ToolStripMenuItem>(f, "açToolStripMenuItem").PerformClick();
+            f.Close();
+            Baslat(string.Empty).Close();
+            Assert.Equal(dosya, tanimlar.dosyaadi);
         }
     }
 }

@@ -139,15 +139,21 @@ namespace Testler
                 sbt.baglantilar.Add(mk);
                 f.Baglantilari_Olustur(k);
                 int cevirme = 0;
-                Yardimci.MesajlariKapat();
+                // Mesajlara Evet: FitCut tanımları güncellensin.
                 Timer t = new Timer { Interval = 100 };
-                t.Tick += delegate { foreach (Form d in Application.OpenForms) if (d is ParcaCevirmeOnerisi && d.Visible) { cevirme++; d.Close(); break; } };
+                t.Tick += delegate
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (d is ParcaCevirmeOnerisi && d.Visible) { cevirme++; d.Close(); break; }
+                        else if (d.GetType().Name == "MessageBoxForm" && d.Visible) { Yardimci.Cagir(d, "YesClick", null, EventArgs.Empty); break; }
+                };
                 t.Start();
-                Liste(f, p =>
+                Action aktar = () => Liste(f, p =>
                 {
                     Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
                     Tikla(p, "btn_exportfitcut_Click");
                 });
+                aktar();
                 string fcf = Directory.GetFiles(".", "proje_*.fcf").Single();
                 Assert.Contains(Path.GetFullPath(fcf), File.ReadAllText("acilanlar.txt"));
                 DataGridView pnl = new DataGridView(), hsr = new DataGridView(), prc = new DataGridView();
@@ -161,6 +167,18 @@ namespace Testler
                 // Yanlar ve üst bağlantı deliklerini taşır; kenara 31 mm'den yakın delikli her parça için çevirme önerilir.
                 Assert.Equal(new[] { 2, 2, 4, 0, 0 }, akt.parcalar.Select(p => p.deliklist1.Count + p.deliklist2.Count));
                 Assert.Equal(3, cevirme);
+                // Evet: tanımlar optimizasyon'un klasörüne yazılır. optimizasyon (klasörü burada çalışma klasörü) açılışta
+                // onları alır, bilinen kısa adı değiştirir, Tanimlar.xml'i kaydedip dosyaları siler; sonraki aktarım sormaz.
+                string fitcut = Path.Combine("C:", "RalveVelAcademic", "FitCut");
+                foreach (string d in new[] { "eklepanel.txt", "eklebant.txt" }) File.Move(Path.Combine(fitcut, d), d);
+                optimizasyon.tanimlar.paneltanimlari.Add(new optimizasyon.pnltanim("mdf18b", "eski", 1, 16, 0));
+                OptimizasyonTestleri.Baslat(fcf).Close();
+                Assert.False(File.Exists("eklepanel.txt") || File.Exists("eklebant.txt"));
+                Assert.Equal(18M, optimizasyon.tanimlar.paneltanimlari.Single(p => p.kisaad == "mdf18b").kalinlik);
+                Assert.Equal(0.4M, optimizasyon.tanimlar.kenarbantlari.Single(b => b.kisaad == "0.40").kalinlik);
+                File.Copy("Tanimlar.xml", Path.Combine(fitcut, "Tanimlar.xml"));
+                aktar();
+                Assert.False(File.Exists(Path.Combine(fitcut, "eklepanel.txt")));
             });
         }
     

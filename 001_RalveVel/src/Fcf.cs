@@ -419,7 +419,7 @@ namespace RalveVel
             string directoryName = Path.GetDirectoryName(sbt.optimizasyonyolu);
             // Reloading replaces the static lists with the stored file's contents, so unsaved
             // in-memory definitions are dropped.
-            TanimlariYukle(directoryName + "\\Tanimlar.xml");
+            TanimlariYukle(Path.Combine(directoryName, "Tanimlar.xml"));
             foreach (malzemetipi malzeme in sbt.malzemeler)
             {
                 malzemetipi pnl = malzeme;

@@ -518,6 +518,7 @@ namespace optimizasyon
                     if (malzemelistesi != string.Empty) lbl_takim.Text = malzemelistesi;
                     else lbl_takim.Text = "1";
                     sblbl_dosyaadi.Text = tanimlar.dosyaadi;//Açýlan Dosya Adýný Durum Çubuðuna Yaz
+                    File.WriteAllText(Application.StartupPath + "/sondosya.txt", tanimlar.dosyaadi);
                     // A loaded method with no distinct panels counts as having no layout, so the
                     // layout view is cleared instead of drawn.
                     if (yontem != null && yontem.farklipanels.Count == 0) yontem = null;

@@ -65,6 +65,7 @@ namespace optimizasyon
             // Hole data lives beside the project in a file whose name is the project path with "d"
             // appended.
             akt = tanimlar.DelikBilgisiOku(tanimlar.dosyaadi + "d");
+            File.WriteAllText(Application.StartupPath + "/sondosya.txt", tanimlar.dosyaadi);
 
             // An empty team value falls back to "1" so the label never shows blank.
             if (takim != string.Empty)

@@ -36,6 +36,7 @@ namespace optimizasyon
         {
             tanimlar.setup();
             tanimlar.TanimlariYukle();
+            tanimlar.GuncellemeDosyalariniOku();
             cmb_malzeme.Items.Clear();
             foreach (pnltanim p in tanimlar.paneltanimlari) cmb_malzeme.Items.Add(p.kisaad);
             foreach (ComboBox c in new ComboBox[] { cmb_boy1, cmb_boy2, cmb_en1, cmb_en2 })
@@ -89,6 +90,7 @@ namespace optimizasyon
                 return false;
             }
             sblbl_dosyaadi.Text = tanimlar.dosyaadi;
+            System.IO.File.WriteAllText(Application.StartupPath + "/sondosya.txt", tanimlar.dosyaadi);
             degisiklikvar = false;
             return true;
         }

@@ -612,6 +612,35 @@ namespace optimizasyon
             	        
         }
 
+        /// <summary>
+        /// RalveVel'in (Fcf.GuncellemeDosyalariniOlustur) programın klasörüne bıraktığı eklepanel.txt
+        /// (kısa ad@açıklama@maliyet@kalınlık@eb.maliyet) ve eklebant.txt (kısa ad@açıklama@kalınlık@maliyet)
+        /// tanımlara katılır: yeni kısa ad eklenir, bilineni değiştirilir. Tanimlar.xml kaydedilir, dosyalar silinir.
+        /// </summary>
+        public static void GuncellemeDosyalariniOku()
+        {
+            string pdosya = Path.Combine(Application.StartupPath, "eklepanel.txt");
+            string kdosya = Path.Combine(Application.StartupPath, "eklebant.txt");
+            if (!File.Exists(pdosya) || !File.Exists(kdosya)) return;
+            foreach (string satir in File.ReadAllLines(pdosya))
+            {
+                string[] s = satir.Split('@');
+                pnltanim pnt = new pnltanim(s[0], s[1], Convert.ToDecimal(s[2]), Convert.ToDecimal(s[3]), Convert.ToDecimal(s[4]));
+                int i = paneltanimlari.FindIndex(x => x.kisaad == pnt.kisaad);
+                if (i < 0) paneltanimlari.Add(pnt); else paneltanimlari[i] = pnt;
+            }
+            foreach (string satir in File.ReadAllLines(kdosya))
+            {
+                string[] s = satir.Split('@');
+                kenarbanti kbnt = new kenarbanti(s[0], s[1], Convert.ToDecimal(s[2]), Convert.ToDecimal(s[3]));
+                int i = kenarbantlari.FindIndex(x => x.kisaad == kbnt.kisaad);
+                if (i < 0) kenarbantlari.Add(kbnt); else kenarbantlari[i] = kbnt;
+            }
+            TanimlariKaydet();
+            File.Delete(pdosya);
+            File.Delete(kdosya);
+        }
+
         public static bool ReadFromCSV(DataGridView dgw,string dosyaadi)
         {
 
