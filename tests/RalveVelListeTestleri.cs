@@ -119,13 +119,17 @@ namespace Testler
         [Fact]
         public void FitcutDosyasiOptimizasyondaAyniParcalarVeDeliklerleOkunur()
         {
-            Calistir("RalveVelListeTestleri.Fitcut", k =>
-            {
-                // C:\RalveVelAcademic\FitCut\optimizasyon.exe: File.Exists bu adlı bağlantıyı, başlatma C:/ klasörünü bulur.
-                Directory.CreateDirectory(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut"));
-                Betik(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), k);
-                File.Copy(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), Path.Combine(k, "C:\\RalveVelAcademic\\FitCut\\optimizasyon.exe"));
-            });
+            Calistir("RalveVelListeTestleri.Fitcut", Optimizasyon);
+        }
+
+        /// <summary>
+        /// C:\RalveVelAcademic\FitCut\optimizasyon.exe: File.Exists bu adlı bağlantıyı, başlatma C:/ klasörünü bulur.
+        /// </summary>
+        static void Optimizasyon(string k)
+        {
+            Directory.CreateDirectory(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut"));
+            Betik(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), k);
+            File.Copy(Path.Combine(k, "C:", "RalveVelAcademic", "FitCut", "optimizasyon.exe"), Path.Combine(k, "C:\\RalveVelAcademic\\FitCut\\optimizasyon.exe"));
         }
 
         static void Fitcut()
@@ -182,6 +186,48 @@ namespace Testler
             });
         }
     
+        [Fact]
+        public void KulpDelikleriKapagaKulbunYerindeAcilir()
+        {
+            Calistir("RalveVelListeTestleri.KulpDelikleri", Optimizasyon);
+        }
+
+        /// <summary>
+        /// Rafın üstündeki bölgeye otomatik kulplu kapak eklenir (varsayılan şablon: yatay, iki delik 160 arayla, sağ ortada kenardan 100);
+        /// FITCUT aktarımı kulp delikleri seçeneği açıkken ve kapalıyken yapılır.
+        /// </summary>
+        static void KulpDelikleri()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                RafliKabin(f);
+                PictureBox pb = Yardimci.Alan<PictureBox>(f, "pb_cizim");
+                MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, pb.Width / 2, pb.Height / 3, 0);
+                foreach (string olay in new[] { "MouseMove", "MouseDown", "MouseUp", "Click" }) Yardimci.Cagir(f, "pb_cizim_" + olay, pb, m);
+                Yardimci.Diyalog<KapakEkle>(d => { Yardimci.Alan<CheckBox>(d, "chb_otomatikkulp").Checked = true; Tikla(d, "btn_ekle_Click"); });
+                Tikla(f, "btn_kapak_Click");
+                string id = Yardimci.Alan<kabintipi>(f, "kabin").kapaklar.Single().id.ToString();
+                Yardimci.MesajlariKapat();
+                foreach (bool acik in new[] { true, false })
+                {
+                    IEnumerable<string> liste = null;
+                    Liste(f, p =>
+                    {
+                        Yardimci.Diyalog<Aktarimparametreleri>(a => { Yardimci.Alan<CheckBox>(a, "chb_kulpdelikleri").Checked = acik; Tikla(a, "btn_kaydet_Click"); });
+                        Tikla(p, "btn_exportfitcut_Click");
+                        liste = p.akt.parcalar.Single(x => x.id == id).deliklist1.Where(d => d.layer == "Kulp").Select(d => d.x + "," + d.y + "," + d.cap + "," + d.derinlik).ToList();
+                    });
+                    string fcf = Directory.GetFiles(".", "proje_*.fcf").Single();
+                    var akt = optimizasyon.tanimlar.DelikBilgisiOku(fcf + "d");
+                    File.Delete(fcf);
+                    // 1494x1035 kapakta delik x'i sağ kenardan, y'si alt kenardan: 100 ve 260, yüksekliğin ortası; çap 8, kapak boyunca 18.
+                    string[] beklenen = acik ? new[] { "260,517.5,8,18", "100,517.5,8,18" } : new string[0];
+                    Assert.Equal(beklenen, liste);
+                    Assert.Equal(beklenen, akt.parcalar.Single(x => x.id == id).deliklist1.Where(d => d.layer == "Kulp").Select(d => d.x + "," + d.y + "," + d.cap + "," + d.derinlik));
+                }
+            });
+        }
+
         [Fact]
         public void JsonAktarimiHerParcayiTutar()
         {

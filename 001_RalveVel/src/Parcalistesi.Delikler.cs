@@ -57,6 +57,22 @@ namespace RalveVel
                         DelikEkle(prc, f, Nokta(p, da, -sd * h.b, la, h.a), ra, -sr, h);
             }
 
+            if (kulpdelikyok)
+            {
+                // Kapağın ya da çekmece başlığının kulp delikleri, kulbun 8 genişliğindeki izinin ortasında: iki delikli kulpta
+                // kulp boyunca iki uçta, tek delikte kulbun noktasında. Menteşe yuvalarının yüzünden (1) boydan boya, çap 8, takım 1.
+                kapaktipi kp = kbn.kapaklar.Find(t => t.id.ToString() == prc.id);
+                CekmeceTipi cm = kbn.cekmeceler.Find(t => t.id.ToString() == prc.id);
+                foreach (kulptipi kt in kp != null ? kp.kulplist : cm != null ? cm.kulplist : new List<kulptipi>())
+                    foreach (float u in kt.kulpdelikadet == 2 ? new[] { -kt.kulpikidelikarasi / 2, kt.kulpikidelikarasi / 2 } : new[] { 0f })
+                    {
+                        bool dikey = kt.kulpyon == kulpyonu.Dikey;
+                        float x, y;
+                        Yerel(f, new[] { (kt.xbas + kt.xson) / 2 + (dikey ? 0 : u) - kbn.en / 2, (kt.ybas + kt.yson) / 2 + (dikey ? u : 0) - kbn.boy / 2, 0 }, 1, out x, out y);
+                        prc.deliklist1.Add(new deliktipi(0, 1, x, y, 0, 8, prc.kalinlik, "Kulp", 1, 0, 0, 0, 0));
+                    }
+            }
+
             if (kanalyok)
             {
                 // An inset back panel (tip other than 0) that reaches into the part leaves a groove
