@@ -136,12 +136,7 @@ namespace Testler
         {
             RalveVelTestleri.AnaPencereyleCalis(f =>
             {
-                kabintipi k = RafliKabin(f);
-                sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
-                baglantitipi mk = new baglantitipi(2, "MK", "Minifix", 0, false, "");
-                mk.onyuzdeliklist.Add(new baglantideliktipi(1, 0, 34, 15, 13, "MK", 1, 1, 1, 1, 0));
-                sbt.baglantilar.Add(mk);
-                f.Baglantilari_Olustur(k);
+                RafliKabin(f);
                 int cevirme = 0;
                 // Mesajlara Evet: FitCut tanımları güncellensin.
                 Timer t = new Timer { Interval = 100 };
@@ -168,9 +163,9 @@ namespace Testler
                 Assert.Equal(new[] { "2082x600", "2082x600", "1464x600", "1500x600", "1463x600" }, prc.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value + "x" + r.Cells[2].Value));
                 var akt = optimizasyon.tanimlar.DelikBilgisiOku(fcf + "d");
                 Assert.Equal(5, akt.parcalar.Count);
-                // Yanlar ve üst bağlantı deliklerini taşır; kenara 31 mm'den yakın delikli her parça için çevirme önerilir.
-                Assert.Equal(new[] { 2, 2, 4, 0, 0 }, akt.parcalar.Select(p => p.deliklist1.Count + p.deliklist2.Count));
-                Assert.Equal(3, cevirme);
+                // Programla gelen bağlantı türlerinin yüz delikleri (kenar delikleri aktarılmaz); kenara 31 mm'den yakın delikli her parça için çevirme önerilir.
+                Assert.Equal(new[] { 8, 8, 4, 8, 0 }, akt.parcalar.Select(p => p.deliklist1.Count + p.deliklist2.Count));
+                Assert.Equal(4, cevirme);
                 // Evet: tanımlar optimizasyon'un klasörüne yazılır. optimizasyon (klasörü burada çalışma klasörü) açılışta
                 // onları alır, bilinen kısa adı değiştirir, Tanimlar.xml'i kaydedip dosyaları siler; sonraki aktarım sormaz.
                 string fitcut = Path.Combine("C:", "RalveVelAcademic", "FitCut");
@@ -320,22 +315,6 @@ namespace Testler
             });
         }
     
-        /// <summary>
-        /// Bağlantı türleri MK (ön yüzde ve karşı yüzde birer delik) ve R (karşı yüzde raf pimi deliği) tanımlanır.
-        /// </summary>
-        static kabintipi BaglantiliKabin(frm_main f)
-        {
-            kabintipi k = RafliKabin(f);
-            sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
-            baglantitipi mk = new baglantitipi(2, "MK", "Minifix", 0, false, ""), r = new baglantitipi(3, "R", "Raf pimi", 0, false, "");
-            mk.onyuzdeliklist.Add(new baglantideliktipi(1, 0, 34, 15, 13, "MK", 1, 1, 1, 1, 0));
-            mk.karsiyuzdeliklist.Add(new baglantideliktipi(2, 0, 24, 8, 30, "MK", 1, 1, 1, 1, 0));
-            r.karsiyuzdeliklist.Add(new baglantideliktipi(1, 0, 9, 5, 10, "R", 1, 1, 1, 1, 0));
-            sbt.baglantilar.Add(mk);
-            sbt.baglantilar.Add(r);
-            return k;
-        }
-
         [Fact]
         public void BaglantilarSablonunIlkSonVeAralikDegerleriyleDizilir()
         {
@@ -346,7 +325,7 @@ namespace Testler
         {
             RalveVelTestleri.AnaPencereyleCalis(f =>
             {
-                kabintipi k = BaglantiliKabin(f);
+                kabintipi k = RafliKabin(f);
                 f.Baglantilari_Olustur(k);
                 // Gövdenin 4 birleşimi (MK/K/MK, 50 ve 50, artım 600) ile rafın 2 ucu (R/R/R): 600 derinlikte ara 500, orta yok.
                 Assert.Equal(12, k.baglantilistesi.Count);
@@ -356,7 +335,7 @@ namespace Testler
                 k.bsablon.Find(b => b.parca1 == "sol" && b.parca2 == "üst").artim = 200;
                 f.Baglantilari_Olustur(k);
                 Assert.Equal(new[] { 250f, 83.3f, -83.3f, -250f }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => (float)Math.Round(b.z, 1)));
-                Assert.Equal(new[] { "MK", null, null, "MK" }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => b.btip == null ? null : b.btip.kisakod));
+                Assert.Equal(new[] { "MK", "K", "K", "MK" }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => b.btip == null ? null : b.btip.kisakod));
             });
         }
 
@@ -370,7 +349,7 @@ namespace Testler
         {
             RalveVelTestleri.AnaPencereyleCalis(f =>
             {
-                BaglantiliKabin(f);
+                RafliKabin(f);
                 Yardimci.MesajlariKapat();
                 Liste(f, p =>
                 {
@@ -379,8 +358,10 @@ namespace Testler
                     Tikla(p, "btn_exportjson_Click");
                     parcatipi sol = p.akt.parcalar.Single(x => x.id.StartsWith("sol-"));
                     Assert.Empty(sol.deliklist1);
-                    // x: önden 50 ve arkadan 50 (600 - 50); y: üstün karşı deliği 2082 - 42, altın ön yüz deliği 34, raf pimi 1014.
-                    Assert.Equal(new[] { "50,2040,8,30", "550,2040,8,30", "50,34,15,13", "550,34,15,13", "50,1014,5,10", "550,1014,5,10" },
+                    // x: önden 50 ve arkadan 50 (600 - 50), kavelası 32 önünde; y: üstün cıvata ve kavela delikleri üst tablanın ortasında (2082 - 9),
+                    // altın eksantriği 34'te, cıvata ve kavela kenar delikleri alt kenarda (0), raf pimi rafın 2.5 altında.
+                    Assert.Equal(new[] { "50,2073,5,12", "18,2073,8,12", "550,2073,5,12", "518,2073,8,12", "50,34,15,13", "50,0,8,34", "18,0,8,25",
+                        "550,34,15,13", "550,0,8,34", "518,0,8,25", "50,1020.5,5,10", "550,1020.5,5,10" },
                         sol.deliklist2.Select(d => d.x + "," + d.y + "," + d.cap + "," + d.derinlik));
                 });
             });
@@ -479,6 +460,44 @@ namespace Testler
                 Assert.Equal(new[] { "GenelTanimlamalar", "CSVsablon", "CSVSablon2", "Kisayollar", "perisanoldukmirim" }, acilan);
                 Assert.Equal("https://training.example/videos", File.ReadAllText("acilanlar.txt").Trim());
                 Assert.Equal("Print", Yardimci.Alan<ToolStripMenuItem>(f, "yazdırToolStripMenuItem").Text);
+            });
+        }
+
+        [Fact]
+        public void AyarlarYenidenBaslatincaKalir()
+        {
+            Calistir("RalveVelListeTestleri.AyarlarKalir", k => File.WriteAllText(Path.Combine(k, "Dil1.txt"), "Yazdır|Print\n"));
+        }
+
+        /// <summary>
+        /// Malzemeler'de eklenen malzeme, Genel Tanımlamalar'da seçilen dil ve yazdırırken seçilen yazıcı programla gelen sabitler.dat'a yazılır.
+        /// </summary>
+        static void AyarlarKalir()
+        {
+            string yazici = null;
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                Yardimci.Diyalog<Malzemeler>(d =>
+                {
+                    Tikla(d, "btn_yeni_Click");
+                    Yardimci.Alan<TextBox>(d, "tb_kisakod").Text = "M2";
+                    Yardimci.Alan<TextBox>(d, "tb_ad").Text = "MESE";
+                    Tikla(d, "btn_kaydet_Click");
+                    d.Close();
+                });
+                Tikla(f, "mn_malzemetanim_Click");
+                Yardimci.Diyalog<GenelTanimlamalar>(d => { Yardimci.Alan<ComboBox>(d, "cmb_dil").SelectedIndex = 1; Tikla(d, "btn_kaydet_Click"); });
+                Tikla(f, "mn_geneltanimlamalar_Click");
+                Yardimci.Diyalog<YaziciSec>(y => { ComboBox c = Yardimci.Alan<ComboBox>(y, "cmb_yazici"); c.SelectedIndex = 0; yazici = c.Text; Tikla(y, "btn_tamam_Click"); });
+                Yardimci.Diyalog<PrintPreviewDialog>(d => d.Close());
+                Tikla(f, "btn_projeyazdir_Click");
+            });
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
+                Assert.Equal("MESE", sbt.malzemeler.Last().ad);
+                Assert.Equal("Print", Yardimci.Alan<ToolStripMenuItem>(f, "yazdırToolStripMenuItem").Text);
+                Assert.Equal(yazici, sbt.raporyazicisi);
             });
         }
     }
