@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -53,6 +54,37 @@ namespace Testler
         // 2B ve 3B görünümler yeni parçalarla çizilir.
         static void Ciz(frm_main f) { Al<Control>(f, "pb_cizim").Refresh(); Al<Control>(f, "gl_3d").Refresh(); }
 
+        // Pencerenin 3B önizlemesi ekrandan okunur: buğday rengi zemin üstünde alan ve parçalar;
+        // degistir'den sonra resim de değişir. Pencere açıkken atılan hata onu kapatmadığı için
+        // boş ya da değişmeyen önizlemeler sonda denetlenir.
+        static string bosOnizlemeler = "";
+
+        static void Onizleme(Form d, Action degistir)
+        {
+            Control gl = Al<Control>(d, "gl_3d");
+            Func<string> oku = () =>
+            {
+                for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                gl.Refresh();
+                Rectangle a = Rectangle.Intersect(gl.RectangleToScreen(gl.ClientRectangle), Screen.PrimaryScreen.Bounds);
+                Bitmap b = new Bitmap(a.Width, a.Height);
+                using (Graphics g = Graphics.FromImage(b)) g.CopyFromScreen(a.Location, Point.Empty, a.Size);
+                int zemin = 0, ozet = 17;
+                for (int x = 0; x < b.Width; x += 3)
+                    for (int y = 0; y < b.Height; y += 3)
+                    {
+                        int r = b.GetPixel(x, y).ToArgb();
+                        if (r == Color.Wheat.ToArgb()) zemin++;
+                        ozet = ozet * 31 + r;
+                    }
+                return zemin > 1000 ? ozet.ToString() : "boş";
+            };
+            string once = oku();
+            degistir();
+            string sonra = oku();
+            if (once == "boş" || once == sonra) bosOnizlemeler += d.Name + ": " + once + " " + sonra + "\n";
+        }
+
         [Fact]
         public void GovdeBolmelerRaflarKayitlarAskiBorusu() { Kos("Govde"); }
 
@@ -73,7 +105,7 @@ namespace Testler
                 Assert.Equal(982, k.sag_xbas);
                 // İki dikey bölme iç genişliği (964 - 2 x 18) üç eşit boşluğa böler.
                 Tikla(f, 500, 1000);
-                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => Say(d, "nud_dikmeadeti", 2));
+                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => Onizleme(d, () => Say(d, "nud_dikmeadeti", 2)));
                 List<dikeybolmetipi> db = k.dikeybolmeler;
                 Assert.Equal(2, db.Count);
                 Yakin(928 / 3f, db[0].xbas - 18);
@@ -82,7 +114,7 @@ namespace Testler
                 Assert.True(db.All(b => b.ybas == 18 && b.yson == k.alt_ybas));
                 // Raf, üstündeki boşluk 400 olarak yazılan yüksekliğe oturur.
                 Tikla(f, 100, 1000);
-                Ekle<YatayBolmeEkle>(f, "btn_raf", d => { Yaz(d, "tb1", "400"); Cagir(d, "tb1_Leave", null, EventArgs.Empty); });
+                Ekle<YatayBolmeEkle>(f, "btn_raf", d => Onizleme(d, () => { Yaz(d, "tb1", "400"); Cagir(d, "tb1_Leave", null, EventArgs.Empty); }));
                 yataybolmetipi raf = k.yataybolmeler.Single();
                 Assert.Equal(YatayTip.Raf, raf.yataytip);
                 Assert.Equal(418, raf.ybas);
@@ -113,7 +145,7 @@ namespace Testler
                 Diyalog<DikeyKayitEkle>(d =>
                 {
                     Diyalog<SabitKapama>(s => { Say(s, "nud_olcu", 400); Tus(s, "btn_tamam"); });
-                    Tus(d, "btn_sabitkapama");
+                    Onizleme(d, () => Tus(d, "btn_sabitkapama"));
                     Tus(d, "btn_ekle");
                 });
                 Tus(f, "btn_dikeykayit");
@@ -138,6 +170,7 @@ namespace Testler
                 Tikla(f, 100, 1500);
                 Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => Al<ComboBox>(d, "cmb_sablon").SelectedItem = "on20");
                 Assert.Equal(-20, k.dikeybolmeler.Last().onek);
+                Assert.True(bosOnizlemeler == "", bosOnizlemeler);
                 Ciz(f);
             });
         }

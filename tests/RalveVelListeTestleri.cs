@@ -391,6 +391,16 @@ namespace Testler
             return h;
         }
 
+        /// <summary>
+        /// xdotool imleci denetimin ortasına götürüp verilen tuşlara basar; olaylar işlenene dek beklenir.
+        /// </summary>
+        static void Fare(Control c, string tuslar)
+        {
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            System.Diagnostics.Process.Start("xdotool", "mousemove " + p.X + " " + p.Y + " sleep 0.2 " + tuslar).WaitForExit();
+            for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+        }
+
         static void Gorunumler()
         {
             RalveVelTestleri.AnaPencereyleCalis(f =>
@@ -411,19 +421,30 @@ namespace Testler
                 Tikla(f, "btn_otodonx_Click");
                 Tikla(f, "btn_otodony_Click");
                 Assert.True(sbt.olcugoster != olcu && Yardimci.Alan<Timer>(f, "timer1").Enabled && Yardimci.Alan<Timer>(f, "timer2").Enabled);
-                // 2B: tekerlek bir çentikte oranı 0.02 büyütür, sağ tuşla sürükleme kaydırır, merkezle başa alır.
+                // 2B: sağ tuşla sürükleme kaydırır, merkezle başa alır.
                 kabintipi k = Yardimci.Alan<kabintipi>(f, "kabin");
                 PictureBox pb = Yardimci.Alan<PictureBox>(f, "pb_cizim");
-                Yardimci.Cagir(f, "pb_cizim_MouseEnter", pb, EventArgs.Empty);
-                float oran = k.oran;
-                Yardimci.Cagir(f, "pb_cizim_MouseWheel", pb, new MouseEventArgs(MouseButtons.None, 0, 100, 100, 120));
-                Assert.Equal(oran + 0.02f, k.oran, 3);
                 float x0 = Yardimci.Alan<float>(f, "xbaslangic");
                 Yardimci.Cagir(f, "pb_cizim_MouseDown", pb, new MouseEventArgs(MouseButtons.Right, 1, 100, 100, 0));
                 Yardimci.Cagir(f, "pb_cizim_MouseMove", pb, new MouseEventArgs(MouseButtons.Right, 0, 160, 100, 0));
                 Assert.Equal(x0 + 60 / k.oran, Yardimci.Alan<float>(f, "xbaslangic"), 2);
                 Tikla(f, "btn_2dmerkezle_Click");
                 Assert.Equal(250f, Yardimci.Alan<float>(f, "xbaslangic"));
+                // Tekerlek gerçek X olaylarıyla; Mono onu odaktaki denetime gönderir. Kapat'ın (yeni
+                // proje) kendiliğinden kapanan Kabin penceresinden sonra formda odak kalmaz.
+                Control gl = Yardimci.Alan<Control>(f, "gl_3d");
+                Fare(gl, "click 1");
+                Yardimci.Alan<ToolStripMenuItem>(f, "kapatToolStripMenuItem").PerformClick();
+                // 3B (plan modunda): bir çentik yakınlığı %3.6 büyütür.
+                float m = Yardimci.Alan<float>(f, "mesafecarpani");
+                Fare(gl, "click 1 click 4");
+                Assert.Equal(m * 1.036f, Yardimci.Alan<float>(f, "mesafecarpani"), 3);
+                // 2B: bir çentik oranı 0.02 büyütür.
+                Yardimci.Alan<ToolStripMenuItem>(f, "kapatToolStripMenuItem").PerformClick();
+                k = Yardimci.Alan<kabintipi>(f, "kabin");
+                float oran = k.oran;
+                Fare(pb, "click 1 click 4");
+                Assert.Equal(oran + 0.02f, k.oran, 3);
                 foreach (string d in new[] { "btn_3dsagdan_Click_1", "btn_3darka_Click", "eksenleriGösterGizleToolStripMenuItem_Click", "btn_gl3dfullscreen_Click", "btn_planfullscreen_Click" }) Tikla(f, d);
             });
         }

@@ -215,6 +215,9 @@ namespace RalveVel
         private void pb_cizim_MouseEnter(object sender, EventArgs e)
         {
             pb_mouseicerde = true;
+            // Mono tekerleği odaktaki denetime gönderir; formda odak kalmadıysa (kendiliğinden kapanan
+            // bir pencereden sonra) çizim alır, tekerlek de formun işleyicisine ulaşır.
+            if (!ContainsFocus) pb_cizim.Focus();
         }
 
         private void pb_mutfakmodulu_MouseEnter(object sender, EventArgs e)

@@ -52,6 +52,22 @@ namespace OpenTK
             if (context != null) base.OnResize(e);
         }
 
+        // Mono'da bir diyalog açıkken ana pencerenin 3B görünümü de boyanır ve kendi bağlamını
+        // geçerli kılar; Paint işleyicileri bu denetimin bağlamına çizsin diye önce o geçerli olur.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            MakeCurrent();
+            base.OnPaint(e);
+        }
+
+        // Windows'ta UserControl her fare tuşunda odağı alır; Mono yalnız sol tuşta ve etkin denetim
+        // değişmişse alır. Tekerlek odaktaki denetime gittiği için odak burada alınır.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override void OnHandleDestroyed(EventArgs e)
         {
             if (context != null) context.Dispose();
