@@ -203,6 +203,10 @@ namespace Testler
                 Tikla(f, "btn_kapak_Click");
                 string id = Yardimci.Alan<kabintipi>(f, "kabin").kapaklar.Single().id.ToString();
                 Yardimci.MesajlariKapat();
+                // Her aktarımda çıkan çevirme önerileri kapatılır.
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += delegate { foreach (Form d in Application.OpenForms) if (d is ParcaCevirmeOnerisi && d.Visible) { d.Close(); break; } };
+                t.Start();
                 foreach (bool acik in new[] { true, false })
                 {
                     IEnumerable<string> liste = null;
