@@ -169,7 +169,7 @@ namespace Testler
 
         static void Gezinme()
         {
-            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 2), Y.Prc(1, 1300, 1000, 5, false)));
+            MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 2), Y.Prc(1, 2700, 500, 3, false) + Y.Prc(2, 800, 300, 4, false)));
             try
             {
                 Y.Calistir(f);
@@ -197,6 +197,10 @@ namespace Testler
                 Yardimci.Cagir(f, "MainForm_KeyDown", f, new KeyEventArgs(Keys.F5));
                 Assert.Equal("2/" + toplam, no.Text);
                 Tikla(f, "btn_kysonuncu");
+                Assert.Equal(toplam + "/" + toplam, no.Text);
+                // Ağaçta son kesime tıklanınca da o gösterilir (kesimler alttan başlar, üst tıraş yok).
+                TreeView tw = Yardimci.Alan<TreeView>(f, "tw1");
+                tw.SelectedNode = tw.Nodes[tw.Nodes.Count - 1];
                 Assert.Equal(toplam + "/" + toplam, no.Text);
                 Tikla(f, "btn_kybas");
                 Assert.Equal("1/" + toplam, no.Text);

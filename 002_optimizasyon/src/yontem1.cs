@@ -2236,6 +2236,8 @@ namespace optimizasyon
             }
             kesimlistesi.Remove(kesimlistesi.Find(x => x.parcaid == -1));
             
+            // Kesim numaraları sıranın yeridir (kesimlistesi[kesimno - 1]); geçici kesimin boşluğu kapanır.
+            for (int i = 0; i < kesimlistesi.Count; i++) kesimlistesi[i].id = i + 1;
         }
 
         /// <summary>
