@@ -37,7 +37,7 @@ namespace Testler
         /// <summary>
         /// Önizleme penceresinin yazdır düğmesine basar ve kapatır; yazıcıya giden sayfa sayısı döner.
         /// </summary>
-        static int OnizlemedenBas(PrintPreviewDialog p)
+        internal static int OnizlemedenBas(PrintPreviewDialog p)
         {
             int n = 0;
             p.Document.PrintPage += delegate { n++; };

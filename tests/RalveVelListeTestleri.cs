@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -55,12 +54,7 @@ namespace Testler
                     if (d is PrintPreviewDialog && d.Visible)
                     {
                         // Önizlemenin kendi yazdır düğmesine basılır; basılan sayfalar sayılır.
-                        int sayfa = 0;
-                        ((PrintPreviewDialog)d).Document.PrintPage += delegate { sayfa++; };
-                        ToolBar tb = d.Controls.OfType<ToolBar>().Single();
-                        typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new ToolBarButtonClickEventArgs(tb.Buttons[0]) });
-                        sayilar.Add(sayfa);
-                        d.Close();
+                        sayilar.Add(IslerTestleri.OnizlemedenBas((PrintPreviewDialog)d));
                         return;
                     }
             };
