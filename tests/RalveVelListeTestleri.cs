@@ -23,11 +23,19 @@ namespace Testler
         /// </summary>
         static kabintipi RafliKabin(frm_main f)
         {
+            return OrtayaEkle<YatayBolmeEkle>(f, "btn_raf_Click", d => { });
+        }
+
+        /// <summary>
+        /// Kabinin ortasındaki bölge seçilir, düğmenin açtığı pencerede ayar yapılıp Ekle'ye basılır; proje proje.fit olur.
+        /// </summary>
+        static kabintipi OrtayaEkle<T>(frm_main f, string dugme, Action<T> ayar) where T : Form
+        {
             PictureBox pb = Yardimci.Alan<PictureBox>(f, "pb_cizim");
             MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, pb.Width / 2, pb.Height / 2, 0);
             foreach (string olay in new[] { "MouseMove", "MouseDown", "MouseUp", "Click" }) Yardimci.Cagir(f, "pb_cizim_" + olay, pb, m);
-            Yardimci.Diyalog<YatayBolmeEkle>(d => { Tikla(d, "btn_ekle_Click"); d.Close(); });
-            Tikla(f, "btn_raf_Click");
+            Yardimci.Diyalog<T>(d => { ayar(d); Tikla(d, "btn_ekle_Click"); d.Close(); });
+            Tikla(f, dugme);
             typeof(frm_main).GetField("projedosyaadi", Gizli).SetValue(f, Path.GetFullPath("proje.fit"));
             return Yardimci.Alan<kabintipi>(f, "kabin");
         }
@@ -218,6 +226,80 @@ namespace Testler
                     Assert.Equal(beklenen, liste);
                     Assert.Equal(beklenen, akt.parcalar.Single(x => x.id == id).deliklist1.Where(d => d.layer == "Kulp").Select(d => d.x + "," + d.y + "," + d.cap + "," + d.derinlik));
                 }
+            });
+        }
+
+        /// <summary>
+        /// FITCUT aktarımı; mesajlar ve çevirme önerileri kapatılır, kapatılan mesajların metinleri döner.
+        /// </summary>
+        static string FitcutAktar(frm_main f)
+        {
+            var msj = Yardimci.MesajlariKapat();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate { foreach (Form d in Application.OpenForms) if (d is ParcaCevirmeOnerisi && d.Visible) { d.Close(); break; } };
+            t.Start();
+            Liste(f, p =>
+            {
+                Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
+                Tikla(p, "btn_exportfitcut_Click");
+            });
+            t.Stop();
+            return msj.ToString();
+        }
+
+        [Fact]
+        public void KanalliArkalikYanlaraVeTablalaraKanalAcar()
+        {
+            Calistir("RalveVelListeTestleri.KanalliArkalik", Optimizasyon);
+        }
+
+        /// <summary>
+        /// Kanallı arkalık (A 20, dört B 9) yanlara ve tablalara 9 girer; kanallar programla gelen kanal takımıyla (3) aktarılır.
+        /// </summary>
+        static void KanalliArkalik()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                OrtayaEkle<ArkalikEkle>(f, "btn_arkalik_Click", d =>
+                {
+                    Yardimci.Alan<ComboBox>(d, "cmb_tip").Text = "Kanallı Arkalık";
+                    Yardimci.Alan<NumericUpDown>(d, "nud_a").Value = 20;
+                    foreach (string b in new[] { "nud_solb", "nud_sagb", "nud_ustb", "nud_altb" }) Yardimci.Alan<NumericUpDown>(d, b).Value = 9;
+                });
+                FitcutAktar(f);
+                string fcf = Directory.GetFiles(".", "proje_*.fcf").Single();
+                var akt = optimizasyon.tanimlar.DelikBilgisiOku(fcf + "d");
+                Assert.Equal(new[] { "sol 9 3", "sağ 9 3", "üst 9 3", "alt 9 3" }, akt.parcalar.SelectMany(p => p.kanallist.Select(k => p.id.Split('-')[0] + " " + k.derinlik + " " + k.takimno)));
+            });
+        }
+
+        [Fact]
+        public void TanimsizTakimliDelikAktarilmaz()
+        {
+            Calistir("RalveVelListeTestleri.TanimsizTakim", Optimizasyon);
+        }
+
+        /// <summary>
+        /// Kabin penceresinin Freze İşlemleri'nde sol yana 9 numaralı (tanımsız) takımla daire delik eklenir.
+        /// </summary>
+        static void TanimsizTakim()
+        {
+            RalveVelTestleri.AnaPencereyleCalis(f =>
+            {
+                Yardimci.Diyalog<Kabin>(d =>
+                {
+                    Yardimci.Alan<ComboBox>(d, "cmb_dairedelikkonum").Text = "Sol Yan";
+                    Yardimci.Alan<ComboBox>(d, "cmb_dairedelik_tip").Text = "Daire";
+                    Yardimci.Alan<NumericUpDown>(d, "nud_dairedelik_takim").Value = 9;
+                    Yardimci.Alan<NumericUpDown>(d, "nud_deformasyon_derinlik").Value = 10;
+                    Yardimci.Alan<NumericUpDown>(d, "nud_dairedelik_cap").Value = 35;
+                    Tikla(d, "btn_deformasyonekle_Click");
+                    Tikla(d, "btn_guncelle_Click");
+                });
+                Tikla(f, "btn_kabin_Click");
+                typeof(frm_main).GetField("projedosyaadi", Gizli).SetValue(f, Path.GetFullPath("proje.fit"));
+                Assert.Contains("Tanımlanmamış delik/kanal/takım mevcut.Kontrol edin.", FitcutAktar(f));
+                Assert.Empty(Directory.GetFiles(".", "proje_*"));
             });
         }
 

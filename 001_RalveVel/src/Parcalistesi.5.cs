@@ -215,7 +215,8 @@ namespace RalveVel
         /// Checks every tool the export will use. A tool fails if its diameter is zero or less, or
         /// if the mapping check is on and its machine mapping is blank or "0". The method keeps
         /// going after a failure so that one message can list every bad tool. It returns false if
-        /// any check failed.
+        /// any check failed. A tool that is not defined fails with no line in the message; a
+        /// missing sizing tool ends the check at once.
         /// </summary>
         private bool TakimKontrol(aktarimnesnesitipi ak)
         {
@@ -227,6 +228,7 @@ namespace RalveVel
             hatalitakimmesajlari = string.Empty;
 
             tk = sbt.takimlar.Find(x => x.takimno == ak.ebtk);
+            if (tk == null) return false;
             if (tk == null || (tk != null && tk.cap <= 0))
             {
                 tk.cap = 0;
@@ -283,6 +285,7 @@ namespace RalveVel
                             tk = sbt.takimlar.Find(t => t.takimno == d.takimarka);
                     }
 
+                    if (tk == null) { sonuc = false; continue; }
                     if (tk == null || (tk != null && tk.cap <= 0))
                     {
                         // A bad tool sets the hole's diameter to 0.
@@ -315,6 +318,7 @@ namespace RalveVel
                             tk = sbt.takimlar.Find(t => t.takimno == d.takimarka);
                     }
 
+                    if (tk == null) { sonuc = false; continue; }
                     if (tk == null || (tk != null && tk.cap <= 0))
                     {
                         d.cap = 0;
@@ -334,7 +338,7 @@ namespace RalveVel
                 foreach (kanaltipi k in p.kanallist)
                 {
                     tk = sbt.takimlar.Find(t => t.takimno == k.takimno);
-                    if (tk == null) { sonuc = false; }
+                    if (tk == null) { sonuc = false; continue; }
                     if (tk.cap < 0.001f)
                     {
                         sonuc = false;
