@@ -244,21 +244,21 @@ namespace RalveVel
         Ortada
     }
     /// <summary>
-    /// kabintipi.tip değerleri: 0 düz, 1 açılı köşe, 2 kör köşe, 3 L köşe.
+    /// kabintipi.tip values: 0 straight, 1 angled corner, 2 blind corner, 3 L corner.
     /// </summary>
     public static class tipitip
     {
         public const int Lineer = 0, L_Pahali = 1, L_Normal = 2, U_Tip = 3;
     }
     /// <summary>
-    /// frezeelemanitipi.g değerleri: 0 düz hareket, 1 saat yönü tersine yay.
+    /// frezeelemanitipi.g values: 0 straight move, 1 counter-clockwise arc.
     /// </summary>
     public static class cwtyp
     {
         public const byte tgn = 0, ccw = 1;
     }
     /// <summary>
-    /// SilindirCiz'in desen sırası.
+    /// SilindirCiz's pattern index.
     /// </summary>
     public static class SilindirKati
     {

@@ -59,8 +59,9 @@ namespace RalveVel
 
             if (kulpdelikyok)
             {
-                // Kapağın ya da çekmece başlığının kulp delikleri, kulbun 8 genişliğindeki izinin ortasında: iki delikli kulpta
-                // kulp boyunca iki uçta, tek delikte kulbun noktasında. Menteşe yuvalarının yüzünden (1) boydan boya, çap 8, takım 1.
+                // Handle holes of the door or drawer front, in the middle of the handle's 8-wide
+                // trace: for a two-hole handle at the two ends along the handle, for one hole at
+                // the handle's point. Through from the hinge cups' face (1), diameter 8, tool 1.
                 kapaktipi kp = kbn.kapaklar.Find(t => t.id.ToString() == prc.id);
                 CekmeceTipi cm = kbn.cekmeceler.Find(t => t.id.ToString() == prc.id);
                 foreach (kulptipi kt in kp != null ? kp.kulplist : cm != null ? cm.kulplist : new List<kulptipi>())

@@ -6,7 +6,7 @@ namespace RalveVel
     static class Program
     {
         /// <summary>
-        /// Uygulamanın ana girişi; gerisini frm_main'in Load olayı yapar.
+        /// The application's main entry point; frm_main's Load event does the rest.
         /// </summary>
         [STAThread]
         static void Main()

@@ -36,7 +36,7 @@ namespace RalveVel
             // The choice reaches the caller only through the shared sbt. No DialogResult is set,
             // so closing by either button looks the same to the caller.
             sbt.raporyazicisi = cmb_yazici.Text;
-            // Seçim ayarlarla kaydedilir; sonraki açılışlarda yazıcı yeniden sorulmaz.
+            // The choice is saved with the settings; later runs do not ask for the printer again.
             islem.sabitlerikaydet(sbt);
             this.Close();
         }

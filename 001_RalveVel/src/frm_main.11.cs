@@ -215,8 +215,9 @@ namespace RalveVel
         private void pb_cizim_MouseEnter(object sender, EventArgs e)
         {
             pb_mouseicerde = true;
-            // Mono tekerleği odaktaki denetime gönderir; formda odak kalmadıysa (kendiliğinden kapanan
-            // bir pencereden sonra) çizim alır, tekerlek de formun işleyicisine ulaşır.
+            // Mono sends the wheel to the focused control; if the form has no focus left (after a
+            // window that closed by itself), the drawing takes it, and the wheel reaches the form's
+            // handler too.
             if (!ContainsFocus) pb_cizim.Focus();
         }
 

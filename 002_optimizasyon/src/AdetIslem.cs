@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Parça adetlerine uygulanacak işlem; seçilen işlem tanimlar.matislem'e, sayı
-    /// tanimlar.adetislem'e yazılır. Vazgeçilirse matislem boş kalır.
+    /// The operation to apply to the part counts; the chosen operation is written to
+    /// tanimlar.matislem, the number to tanimlar.adetislem. If cancelled, matislem stays empty.
     /// </summary>
     public class AdetIslem : diyalog
     {

@@ -3,7 +3,7 @@ using System.Configuration;
 namespace optimizasyon
 {
     /// <summary>
-    /// Kullanıcı ayarları (user.config): dil kodu ve ayarların yapıldığı bilgisi.
+    /// User settings (user.config): the language code and whether the settings have been made.
     /// </summary>
     internal sealed class AppSettings : ApplicationSettingsBase
     {

@@ -3,7 +3,7 @@ using System;
 namespace optimizasyon
 {
     /// <summary>
-    /// Yerleşimi aynı olan panellerden biri (panelno) ve kaç adet olduğu.
+    /// One of the panels with the same layout (panelno) and how many there are.
     /// </summary>
     [Serializable()]
     public class FarkliPanel

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Gösterilen panelin yerleşimini tam ekranda çizer; Escape veya tıklama ile kapanır.
+    /// Draws the layout of the shown panel full screen; closes on Escape or a click.
     /// </summary>
     public class FullScreenForm : Form
     {

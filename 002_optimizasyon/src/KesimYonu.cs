@@ -3,8 +3,8 @@ using System;
 namespace optimizasyon
 {
     /// <summary>
-    /// Kesim yönü, parça yönü, parça yönlendirmesi ve kesim yöntemi; RalveVel'in Fcf sınıfındaki
-    /// aynı üye ve değerlerle.
+    /// Cut direction, part direction, part orientation and cutting method, with the same members
+    /// and values as in RalveVel's Fcf class.
     /// </summary>
     public enum KesimYonu
     {

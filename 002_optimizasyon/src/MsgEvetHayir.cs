@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Evet/Hayır sorusu; cevap tanimlar.MsgCevap'a yazılır.
+    /// A yes/no question; the answer is written to tanimlar.MsgCevap.
     /// </summary>
     public class MsgEvetHayir : diyalog
     {

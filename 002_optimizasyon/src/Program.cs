@@ -6,7 +6,8 @@ namespace optimizasyon
     static class Program
     {
         /// <summary>
-        /// Uygulamanın ana girişi; RalveVel, açılacak .fcf dosyasını ilk bağımsız değişken olarak verir.
+        /// The application's main entry point; RalveVel gives the .fcf file to open as the first
+        /// argument.
         /// </summary>
         [STAThread]
         static void Main(string[] args)

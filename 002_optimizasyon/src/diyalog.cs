@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Diyalog pencerelerinin ortak ayarları (sabit kenar) ve düğme yerleşimi.
+    /// Shared settings of the dialog windows (fixed border) and button placement.
     /// </summary>
     public class diyalog : Form
     {
@@ -21,7 +21,7 @@ namespace optimizasyon
         }
 
         /// <summary>
-        /// 28 yüksekliğinde düğme; tıklaması verilen olaya bağlanır.
+        /// A button 28 high; its click is tied to the given handler.
         /// </summary>
         protected static Button Dugme(string ad, string metin, int x, int y, int genislik, EventHandler tikla)
         {

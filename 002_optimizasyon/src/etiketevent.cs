@@ -5,22 +5,23 @@ using System.Drawing.Drawing2D;
 namespace optimizasyon
 {
     /// <summary>
-    /// Etiket ölçü çarpanları ve tek etiketin betiket şablonuna göre çizimi. Şablon ölçüleri mm,
-    /// yazı boyları tasarım ekranındaki (BarkodEtiket) boylardır.
+    /// Label scale factors and the drawing of a single label from its betiket template. Template
+    /// sizes are mm, text sizes are the sizes on the design screen (BarkodEtiket).
     /// </summary>
     public static class etiketevent
     {
-        // mm -> yazıcı birimi (1/100 inç)
+        // mm -> printer unit (1/100 inch)
         public static float pxcarpani = 100f / 25.4f;
         public static float pycarpani = 100f / 25.4f;
-        // mm -> tasarım ekranı pikseli, yazı boyu -> ekran yazı boyu
+        // mm -> design screen pixel, text size -> screen text size
         public static float excarpani = 5.5f;
         public static float eycarpani = 5.5f;
         public static float efontcarpani = 1f;
 
         /// <summary>
-        /// Etiketi g'nin başlangıç noktasına çizer. opsiyon2 şablonun ham metnidir: {pposition}
-        /// varsa parçanın paneldeki yeri, {arotate} varsa ve parça çevrildiyse "Çevrildi" eklenir.
+        /// Draws the label at g's origin. opsiyon2 is the template's raw text: the part's place on
+        /// the panel is added if it has {pposition}, and "Çevrildi" if it has {arotate} and the
+        /// part was rotated.
         /// </summary>
         public static void Yazdir(Graphics g, betiket etiket, string opsiyon2, panel pnl, int parcaId, bool kesimYardimcisi, bool cevrildi)
         {
@@ -53,7 +54,7 @@ namespace optimizasyon
                 Yaz(g, kn);
             }
 
-            // Kenar bantlı kenarlar tasarım ekranındaki çizgiler gibi çizilir (10 px içeride, 3 px kalın).
+            // Banded edges are drawn like the design screen's lines (10 px inside, 3 px thick).
             float ic = 10f / excarpani, kal = 3f / excarpani;
             if (!string.IsNullOrEmpty(etiket.pvcboy1.value)) Cizgi(g, ic, ic, etiket.genislik - 2 * ic, kal);
             if (!string.IsNullOrEmpty(etiket.pvcboy2.value)) Cizgi(g, ic, etiket.yukseklik - ic - kal, etiket.genislik - 2 * ic, kal);
@@ -80,9 +81,9 @@ namespace optimizasyon
         }
 
         /// <summary>
-        /// Alanı yazar ve satır yüksekliğini (yazıcı biriminde) döndürür. Yazı boyu tasarım
-        /// ekranındaki (96 dpi) oranı korur. Yazı yol olarak çizilir: Mono yazıcıda Font ile
-        /// yazılan metni 4/3 büyük basar.
+        /// Writes the field and returns the line height (in printer units). The text size keeps its
+        /// ratio on the design screen (96 dpi). The text is drawn as a path: on a printer, Mono
+        /// prints text written with a Font 4/3 larger.
         /// </summary>
         private static float Yaz(Graphics g, stringetiketnesne n)
         {

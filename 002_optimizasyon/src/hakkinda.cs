@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Hakkında penceresi: program adı ve sürümü.
+    /// The Hakkında window: program name and version.
     /// </summary>
     public class hakkinda : diyalog
     {

@@ -3,7 +3,7 @@ using System;
 namespace optimizasyon
 {
     /// <summary>
-    /// Paneldeki hasarlı bölge; x ve y bölgenin merkezi, boy ve en ölçüleri.
+    /// A damaged area of the panel; x and y are the area's centre, boy and en its sizes.
     /// </summary>
     [Serializable()]
     public class hasartanim

@@ -3,7 +3,7 @@ using System;
 namespace optimizasyon
 {
     /// <summary>
-    /// Kenar bantı tanımı; kurucusu maliyetten önce kalınlığı alır.
+    /// An edge band definition; its constructor takes the thickness before the cost.
     /// </summary>
     [Serializable()]
     public class kenarbanti

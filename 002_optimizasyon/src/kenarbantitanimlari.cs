@@ -1,7 +1,7 @@
 namespace optimizasyon
 {
     /// <summary>
-    /// Kenar bantı tanımlarını düzenler; Kaydet tanimlar.kenarbantlari'nı yeniler.
+    /// Edits the edge band definitions; Kaydet renews tanimlar.kenarbantlari.
     /// </summary>
     public class kenarbantitanimlari : tanimizgarasi<kenarbanti>
     {

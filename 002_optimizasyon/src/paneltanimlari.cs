@@ -1,7 +1,7 @@
 namespace optimizasyon
 {
     /// <summary>
-    /// Panel (malzeme) tanımlarını düzenler; Kaydet tanimlar.paneltanimlari'yi yeniler.
+    /// Edits the panel (material) definitions; Kaydet renews tanimlar.paneltanimlari.
     /// </summary>
     public class paneltanimlari : tanimizgarasi<pnltanim>
     {

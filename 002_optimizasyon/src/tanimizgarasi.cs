@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace optimizasyon
 {
     /// <summary>
-    /// Tanım listesi düzenleyicisi: kısa ad, açıklama ve sayı sütunları. Kaydet listeyi yeniler ve
-    /// Tanimlar.xml'e yazar. Boş sayı 0 sayılır, kısa adı boş satır atlanır.
+    /// Definition list editor: short name, description and number columns. Kaydet renews the list
+    /// and writes Tanimlar.xml. An empty number counts as 0, a row with no short name is skipped.
     /// </summary>
     public class tanimizgarasi<T> : diyalog
     {

@@ -613,9 +613,10 @@ namespace optimizasyon
         }
 
         /// <summary>
-        /// RalveVel'in (Fcf.GuncellemeDosyalariniOlustur) programın klasörüne bıraktığı eklepanel.txt
-        /// (kısa ad@açıklama@maliyet@kalınlık@eb.maliyet) ve eklebant.txt (kısa ad@açıklama@kalınlık@maliyet)
-        /// tanımlara katılır: yeni kısa ad eklenir, bilineni değiştirilir. Tanimlar.xml kaydedilir, dosyalar silinir.
+        /// The eklepanel.txt (short name@description@cost@thickness@eb.cost) and eklebant.txt
+        /// (short name@description@thickness@cost) that RalveVel (Fcf.GuncellemeDosyalariniOlustur)
+        /// leaves in the program's folder are merged into the definitions: a new short name is
+        /// added, a known one is changed. Tanimlar.xml is saved, the files are deleted.
         /// </summary>
         public static void GuncellemeDosyalariniOku()
         {

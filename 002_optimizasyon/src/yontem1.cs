@@ -2082,7 +2082,8 @@ namespace optimizasyon
         }
         public void TreeViewOlustur(TreeView tw1)
         {
-            // Mono'da Clear seçimi eski düğümlerde gezdirir ve AfterSelect eski kesim numarasıyla çalışır.
+            // On Mono, Clear walks the selection through the old nodes and AfterSelect runs with an
+            // old cut number.
             tw1.SelectedNode = null;
             tw1.Nodes.Clear();
             foreach (kesim k in kesimlistesi)
@@ -2236,7 +2237,8 @@ namespace optimizasyon
             }
             kesimlistesi.Remove(kesimlistesi.Find(x => x.parcaid == -1));
             
-            // Kesim numaraları sıranın yeridir (kesimlistesi[kesimno - 1]); geçici kesimin boşluğu kapanır.
+            // Cut numbers are places in the order (kesimlistesi[kesimno - 1]); the temporary cut's
+            // gap is closed.
             for (int i = 0; i < kesimlistesi.Count; i++) kesimlistesi[i].id = i + 1;
         }
 

@@ -46,22 +46,25 @@ namespace OpenTK
             base.OnResize(EventArgs.Empty);
         }
 
-        // Resize, bağlam yokken GL çağıran işleyicilere gitmez; bağlam kurulunca bir kez gelir.
+        // Resize does not go to the handlers that call GL while there is no context; it comes once
+        // when the context is set up.
         protected override void OnResize(EventArgs e)
         {
             if (context != null) base.OnResize(e);
         }
 
-        // Mono'da bir diyalog açıkken ana pencerenin 3B görünümü de boyanır ve kendi bağlamını
-        // geçerli kılar; Paint işleyicileri bu denetimin bağlamına çizsin diye önce o geçerli olur.
+        // On Mono, while a dialog is open, the main window's 3D view is painted too and makes its
+        // own context current; so that the Paint handlers draw into this control's context, that
+        // one is made current first.
         protected override void OnPaint(PaintEventArgs e)
         {
             MakeCurrent();
             base.OnPaint(e);
         }
 
-        // Windows'ta UserControl her fare tuşunda odağı alır; Mono yalnız sol tuşta ve etkin denetim
-        // değişmişse alır. Tekerlek odaktaki denetime gittiği için odak burada alınır.
+        // On Windows a UserControl takes the focus on every mouse button; Mono only on the left
+        // button and when the active control has changed. As the wheel goes to the focused
+        // control, the focus is taken here.
         protected override void OnMouseDown(MouseEventArgs e)
         {
             Focus();
