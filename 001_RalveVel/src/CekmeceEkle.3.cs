@@ -227,7 +227,7 @@ namespace RalveVel
                 {
                     // Doors below are taken whatever their tip, unlike the top side where tip 1 is
                     // excluded.
-                    if (kpk.xson > sx1 && kpk.xbas < sx2 && kpk.ybas < sy2 && kpk.yson > sy2 && kpk.yson - sy2 < 20)
+                    if (kpk.xson > sx1 && kpk.xbas < sx2 && kpk.ybas < sy2 && kpk.yson > sy2 && sy2 - kpk.ybas < 20)
                     {
                         
                             altkapaklist.Add(kpk);
