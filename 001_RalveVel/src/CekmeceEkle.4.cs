@@ -111,11 +111,6 @@ namespace RalveVel
                     this.tabControl1.SelectedIndex = 4; return;
                 }
             }
-            // This runs after all the checks and before TemasNesneleriniDuzelt and any drawer
-            // change, so it receives the cabinet as it was before this dialog changed it.
-            Olay.OlayEkle(kabin);
-            // The neighbouring doors and drawers are trimmed before the new drawers are added.
-            TemasNesneleriniDuzelt();
             // A null drawer means the dialog is creating new drawers. Otherwise it writes the form
             // values back onto the existing drawer.
             if (cekmece == null)
@@ -138,6 +133,11 @@ namespace RalveVel
                 {
                     if (MessageBox.Show("Taban arkaek değeri kanal açmak için yeterli değil. Yine de çekmece oluşturulsun mu?", "", MessageBoxButtons.YesNo) == DialogResult.No) return;
                 }
+                // This runs after all the checks and before TemasNesneleriniDuzelt and any drawer
+                // change, so it receives the cabinet as it was before this dialog changed it.
+                Olay.OlayEkle(kabin);
+                // The neighbouring doors and drawers are trimmed before the new drawers are added.
+                TemasNesneleriniDuzelt();
                 // The flag is cleared before the new last operation is stored.
                 SonIslem.sonislemgetir = false;
                 // The full dialog state is stored as the last operation before any drawer is
@@ -195,7 +195,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi2.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik2.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi2.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik2.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi3.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 2)
                 {
@@ -213,7 +213,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi3.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik3.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi3.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik3.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi4.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 3)
                 {
@@ -231,7 +231,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi4.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik4.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi4.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik4.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi5.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 4)
                 {
@@ -249,7 +249,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi5.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik5.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi5.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik5.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi6.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 5)
                 {
@@ -267,7 +267,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi6.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik6.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi6.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik6.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi7.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 6)
                 {
@@ -285,7 +285,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi7.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik7.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi7.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik7.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi8.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 7)
                 {
@@ -303,7 +303,7 @@ namespace RalveVel
                     _ustkalinlik = 0;
                     _taban_altkalinlik = 0;
                 }
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi8.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik8.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi8.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik8.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
                 cy2 -= TipDonusum.ToFloat(nud_kapakyuksekligi9.Value) + TipDonusum.ToFloat(nud_cekmecearasibosluk.Value);
                 if (cekmeceadedi == 8)
                 {
@@ -315,10 +315,12 @@ namespace RalveVel
                 // count check.
                 _ustkalinlik = ustkalinlik;
                 _taban_altkalinlik = 0;
-                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi9.Value), 0, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik9.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
+                CekmeceOlustur(grupid, solduvar, cy2, sagduvar, cy2 + TipDonusum.ToFloat(nud_kapakyuksekligi9.Value), _ustkalinlik, _taban_altkalinlik, TipDonusum.ToFloat(nud_kasa_yukseklik9.Value), TipDonusum.ToInt32(this.nud_takimno.Value), TipDonusum.ToFloat(nud_kanalaltibosluk.Value));
             }
             else
             {
+                Olay.OlayEkle(kabin);
+                TemasNesneleriniDuzelt();
                 cekmece.buolculerikullan = chb_buolculerikullan.Checked;
                 cekmece.ust_onbaslangic = TipDonusum.ToFloat(nud_ust_ondenbaslangic.Value);
                 cekmece.ust_arkadanbaslangic = TipDonusum.ToFloat(nud_ust_arkadanbaslangic.Value);
