@@ -265,6 +265,7 @@ namespace RalveVel
             c.sagyan_mevcut          = rb_sagyan_var.Checked;
             c.on_mevcut              = rb_on_var.Checked;
             c.arka_mevcut            = rb_arka_var.Checked;
+            c.kapak_mevcut           = rb_kapak_var.Checked;
 
             c.solyan_malzeme         = solyan_malzeme;
             c.sagyan_malzeme         = sagyan_malzeme;
