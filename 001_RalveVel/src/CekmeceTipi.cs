@@ -67,7 +67,7 @@ namespace RalveVel
         /// Clear inner width between the two sides. For example, sides spanning 18 to 482, gaps 0
         /// and 0 give 464. It reads solyan/sagyan even when those sides are marked absent.
         /// </summary>
-        public float kasa_genislik { get { return sagyan_xbas - solyan_xson - kasa_solbosluk - kasa_sagbosluk; } }
+        public float kasa_genislik { get { return sagyan_xbas - solyan_xson; } }
         public float kasa_yukseklik { get; set; }
         public float kasa_derinlik { get; set; }
         public bool kanallialtlik { get; set; }
