@@ -1001,7 +1001,7 @@ namespace RalveVel
             int ckli = 0;
             for (int i = 1; i <= gorunenctrladet; i++)
             {
-                if (r_chb(i))
+                if (i <= dtm + 1 && r_chb(i))
                 {
                     tt += Convert.ToSingle(r_dtb(i));
                     ckli++;
@@ -1019,8 +1019,8 @@ namespace RalveVel
             klg = klg / Convert.ToSingle(dtm - ckli + 1);
             
             // Locked fields keep what the user typed and only unlocked ones are overwritten. w_dtb
-            // only writes indices 1 to 10, so partitions beyond the visible fields are not updated
-            // here.
+            // only writes indices 1 to 10, so partitions beyond the visible fields take the shared
+            // remaining gap instead.
             for (int i = 1; i <= maksimumctrladet; i++)
             {
                 if (i <= gorunenctrladet)
@@ -1031,6 +1031,7 @@ namespace RalveVel
                 else
                     w_dtb(i, klg.ToString());
             }
+            kalandikmegenislikleri = klg;
             gl_3d.Invalidate();
         }
         /// <summary>
@@ -1053,6 +1054,7 @@ namespace RalveVel
         /// </summary>
         private void tb2_Leave(object sender, EventArgs e)
         {
+            if (tb2.Text.Trim() == string.Empty) tb2.Text = "0";
             bool rchb = r_chb(2);
             chb2.Checked = true;
             tb_Leave();
@@ -1061,6 +1063,7 @@ namespace RalveVel
 
         private void tb3_Leave(object sender, EventArgs e)
         {
+            if (tb3.Text.Trim() == string.Empty) tb3.Text = "0";
             bool rchb = r_chb(3);
             chb3.Checked = true;
             tb_Leave();
@@ -1069,6 +1072,7 @@ namespace RalveVel
 
         private void tb4_Leave(object sender, EventArgs e)
         {
+            if (tb4.Text.Trim() == string.Empty) tb4.Text = "0";
             bool rchb = r_chb(4);
             chb4.Checked = true;
             tb_Leave();
@@ -1077,6 +1081,7 @@ namespace RalveVel
 
         private void tb5_Leave(object sender, EventArgs e)
         {
+            if (tb5.Text.Trim() == string.Empty) tb5.Text = "0";
             bool rchb = r_chb(5);
             chb5.Checked = true;
             tb_Leave();
@@ -1085,6 +1090,7 @@ namespace RalveVel
 
         private void tb6_Leave(object sender, EventArgs e)
         {
+            if (tb6.Text.Trim() == string.Empty) tb6.Text = "0";
             bool rchb = r_chb(6);
             chb6.Checked = true;
             tb_Leave();
@@ -1093,6 +1099,7 @@ namespace RalveVel
 
         private void tb7_Leave(object sender, EventArgs e)
         {
+            if (tb7.Text.Trim() == string.Empty) tb7.Text = "0";
             bool rchb = r_chb(7);
             chb7.Checked = true;
             tb_Leave();
@@ -1101,6 +1108,7 @@ namespace RalveVel
 
         private void tb8_Leave(object sender, EventArgs e)
         {
+            if (tb8.Text.Trim() == string.Empty) tb8.Text = "0";
             bool rchb = r_chb(8);
             chb8.Checked = true;
             tb_Leave();
@@ -1109,6 +1117,7 @@ namespace RalveVel
 
         private void tb9_Leave(object sender, EventArgs e)
         {
+            if (tb9.Text.Trim() == string.Empty) tb9.Text = "0";
             bool rchb = r_chb(9);
             chb9.Checked = true;
             tb_Leave();
@@ -1192,6 +1201,7 @@ namespace RalveVel
         /// </summary>
         private void tb10_Leave(object sender, EventArgs e)
         {
+            if (tb10.Text.Trim() == string.Empty) tb10.Text = "0";
             bool rchb = r_chb(gorunenctrladet);
             chb10.Checked = true;
             tb_Leave();
