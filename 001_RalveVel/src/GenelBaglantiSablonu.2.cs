@@ -661,9 +661,9 @@ namespace RalveVel
                 }
                 tb_baglanti5.Text = kabin.bsablon.Find(t => t.parca1 == parca1 && t.parca2 == "dikeykayıt").ortabaglanti;
                 nud_olcu5.Value = (TipDonusum.ToDecimal(kabin.bsablon.Find(t => t.parca1 == parca1 && t.parca2 == "dikeykayıt").artim));
-                // Mode 15 is not in this test, so for a shelf the front middle pair always comes
-                // from the template, even when the shelf has its own values.
-                if (gosterimsekli == 12 || gosterimsekli == 14)
+                // For a selected part, the front middle pair uses the part's own values where it
+                // has them, and the template otherwise.
+                if (gosterimsekli == 12 || gosterimsekli == 14 || gosterimsekli == 15)
                 {
                     if (yatay.on_ortabaglanti == null) tb_baglanti5.Text = kabin.bsablon.Find(t => t.parca1 == parca1 && t.parca2 == "dikeykayıt").ortabaglanti; else tb_baglanti5.Text = yatay.on_ortabaglanti;
                     if (yatay.on_ortaartim == 0) nud_olcu5.Value = (TipDonusum.ToDecimal(kabin.bsablon.Find(t => t.parca1 == parca1 && t.parca2 == "dikeykayıt").artim)); else nud_olcu5.Value = (TipDonusum.ToDecimal(yatay.on_ortaartim));
