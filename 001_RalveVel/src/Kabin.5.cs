@@ -22,8 +22,8 @@ namespace RalveVel
         private void KoseDolapOlustur()
 		{
 			// The check for a value below 50 on the first corner size depends on the type. For
-			// type 3 the message is shown but there is no return, so the build goes on with the
-			// short value. For type 0 nothing is reported at all.
+			// type 3 the message is shown and the method returns, like the other types. For type
+			// 0 nothing is reported at all.
 			bool flag = nud_acilikosedolap_a.Value < new decimal(50);
 			if (flag)
 			{
@@ -43,6 +43,7 @@ namespace RalveVel
 				if (flag4)
 				{
 					MessageBox.Show(CVR("L köşe dolap derinlik 2 değeri uygun değil."));
+					return;
 				}
 			}
 			// The second corner size is checked only for the L type. The angled type uses it as
