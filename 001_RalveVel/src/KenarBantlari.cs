@@ -308,7 +308,10 @@ namespace RalveVel
                 else
                 {
                     if (MessageBox.Show(lv_kenarbanti.SelectedItems[0].SubItems[0].Text + " " + CVR("kodlu kenar bantı kaydı silinecek. Emin misiniz?"), CVR("Silmeyi onaylayın"), MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    {
                         sbt.kenarbantlari.Remove(sbt.kenarbantlari.Find(x => x.kod == Convert.ToInt32(lv_kenarbanti.SelectedItems[0].SubItems[0].Text)));
+                        islem.sabitlerikaydet(sbt);
+                    }
 
                     // The list is reloaded whether the user answers Yes or No.
                     lv_kenarbanti_Doldur();
