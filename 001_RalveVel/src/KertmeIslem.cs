@@ -557,7 +557,7 @@ namespace RalveVel
                         if (db.ybas - krt.ybas > 0)
                             y = y + db.ybas - krt.ybas;
 
-                        float yuk = krt.yukseklik - db.ybas + krt.ybas;
+                        float yuk = krt.yukseklik - (y - krt.ybas);
                         float der = krt.derinlik + krt.malzeme.kalinlik+ db.arkaek;
                         if(db.xbas==0 || db.xson==kabin.en)
                             der -= krt.malzeme.kalinlik;
