@@ -174,12 +174,12 @@ namespace RalveVel
             }
             else if (cekmece != null)
             {
-                if (rb_dikeykulp.Checked)
+                if (rb_yataykulp.Checked)
                 {
                     nud_dikeymesafe.Maximum = TipDonusum.ToDecimal(cekmece.kapak_yukseklik - 10);
                     nud_yataymesafe.Maximum = TipDonusum.ToDecimal(cekmece.kapak_genislik - ikideliklarasi - 10);
                 }
-                else if (rb_yataykulp.Checked)
+                else if (rb_dikeykulp.Checked)
                 {
                     nud_dikeymesafe.Maximum =TipDonusum.ToDecimal(cekmece.kapak_yukseklik - ikideliklarasi - 10);
                     nud_yataymesafe.Maximum = TipDonusum.ToDecimal(cekmece.kapak_genislik - 10);
