@@ -12,10 +12,10 @@ namespace RalveVel
 
 		public static void OlayEkle(mutfakmodulutipi mtf)
 		{
-			// Drops only the one entry just after the position before the new snapshot is
+			// Drops every entry after the position before the new snapshot is
 			// appended.
 			if (pozisyon < mutfakolay.Count - 1)
-				mutfakolay.RemoveAt(pozisyon + 1);
+				mutfakolay.RemoveRange(pozisyon + 1, mutfakolay.Count - pozisyon - 1);
 			string str = string.Empty;
 			MemoryStream ser = new MemoryStream();
 			var bformatter = new BinaryFormatter();
