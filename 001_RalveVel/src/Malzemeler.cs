@@ -130,6 +130,8 @@ namespace RalveVel
             if (sbt.malzemeler.Count == 0) tb_kod.Text = "1";
             else tb_kod.Text = (sbt.malzemeler.FindLast(x => x.kod > 0).kod + 1).ToString();
             tb_kisakod.Text = tb_ad.Text = string.Empty;
+            pb_resim.Image = null;
+            resimyolu = string.Empty;
             nud_panelbfiyat.Value = 0;
             nud_kalinlik.Value = 18;
             chb_desenli.Checked = true;
@@ -329,6 +331,7 @@ namespace RalveVel
             if (MessageBox.Show(lv_malzeme.SelectedItems[0].SubItems[0].Text + " " + CVR("kodlu malzeme kaydı silinecek. Emin misiniz?"), CVR("Silmeyi onaylayın"), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 sbt.malzemeler.Remove(sbt.malzemeler.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text)));
+                islem.sabitlerikaydet(sbt);
             }
             pb_resim.Image = null;
             resimyolu = string.Empty;
