@@ -188,10 +188,10 @@ namespace RalveVel
             Y = dlk.Y;
             Z = dlk.Z;
 
-            // The backing fields are copied directly, so fDelikCapi and fDerinlik stay 0 until
-            // Refresh is called.
-            delikcapi = dlk.delikcapi;
-            derinlik = dlk.derinlik;
+            // The formulas go through their setters, so fDelikCapi and fDerinlik are computed
+            // against the copied panel sizes.
+            DelikCapi = dlk.DelikCapi;
+            Derinlik = dlk.Derinlik;
             takimno = dlk.takimno;
         }
 
