@@ -36,7 +36,7 @@ namespace RalveVel
 				}
 				else
 				{
-					GL.Color4(clr.R, clr.G, clr.B, A);
+					GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, A);
 				}
 				Cizimi_Yap(gtip, _texturetipi, clr, x, y, z, genislik, yukseklik, derinlik, sokrasina, A);
 			}
@@ -71,7 +71,7 @@ namespace RalveVel
 				}
 				else
 				{
-					GL.Color4(clr.R, clr.G, clr.B, A);
+					GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, A);
 				}
 				Cizimi_Yap(gtip, _texturetipi, clr, x, y, z, genislik, yukseklik, derinlik, sokrasina, A);
 
