@@ -142,7 +142,7 @@ namespace RalveVel
 
             //altk
             OpenTK.Graphics.OpenGL.GL.BindTexture(OpenTK.Graphics.OpenGL.TextureTarget.Texture2D, aktifdesen);
-            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.QuadStrip);
+            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.TriangleFan);
 
             OpenTK.Graphics.OpenGL.GL.Normal3(0.0f, -1, 0.0f);
             OpenTK.Graphics.OpenGL.GL.TexCoord2(0, 0);
@@ -166,7 +166,7 @@ namespace RalveVel
 
             //ustk
             OpenTK.Graphics.OpenGL.GL.BindTexture(OpenTK.Graphics.OpenGL.TextureTarget.Texture2D, aktifdesen);
-            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.QuadStrip);
+            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.TriangleFan);
 
             OpenTK.Graphics.OpenGL.GL.Normal3(0.0f, 1, 0.0f);
             OpenTK.Graphics.OpenGL.GL.TexCoord2(0, 0);
@@ -362,7 +362,7 @@ namespace RalveVel
 
             //altk
             OpenTK.Graphics.OpenGL.GL.BindTexture(OpenTK.Graphics.OpenGL.TextureTarget.Texture2D, aktifdesen);
-            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.QuadStrip);
+            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.TriangleFan);
 
             OpenTK.Graphics.OpenGL.GL.Normal3(0.0f, -1, 0.0f);
             OpenTK.Graphics.OpenGL.GL.TexCoord2(0, 1);
@@ -388,7 +388,7 @@ namespace RalveVel
 
             //ustk
             OpenTK.Graphics.OpenGL.GL.BindTexture(OpenTK.Graphics.OpenGL.TextureTarget.Texture2D, aktifdesen);
-            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.QuadStrip);
+            OpenTK.Graphics.OpenGL.GL.Begin(OpenTK.Graphics.OpenGL.PrimitiveType.TriangleFan);
 
             OpenTK.Graphics.OpenGL.GL.Normal3(0.0f, 1, 0.0f);
             OpenTK.Graphics.OpenGL.GL.TexCoord2(0, 1);
