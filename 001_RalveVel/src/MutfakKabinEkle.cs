@@ -619,8 +619,18 @@ namespace RalveVel
                 //Klasör seçili dosyaları alalım
                 //-----------------------------
                 DirectoryInfo info = new DirectoryInfo(yolu);
-                FileInfo[] dosyalar = info.GetFiles(uzanti).OrderByDescending(a => a.CreationTime).ToArray();
-                DirectoryInfo[] klasorler = info.GetDirectories().OrderByDescending(a => a.CreationTime).ToArray();
+                FileInfo[] dosyalar;
+                DirectoryInfo[] klasorler;
+                try
+                {
+                    dosyalar = info.GetFiles(uzanti).OrderByDescending(a => a.CreationTime).ToArray();
+                    klasorler = info.GetDirectories().OrderByDescending(a => a.CreationTime).ToArray();
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    dosyalar = new FileInfo[0];
+                    klasorler = new DirectoryInfo[0];
+                }
 
                 //----------------------------
                 ListViewItem erke = lv_dosyalar.Items.Add("..", 1);
