@@ -279,9 +279,9 @@ namespace RalveVel
                 }
                 if (kabin.tip == 3 && kapak.zeksilt == 0)
                 {
-                    kmak = xk;
-                    kmz = zk;
-                    zk = kabin.kapaklar[0].malzeme.kalinlik;
+                    kmak = kapak.xbas - kabin.en / 2;
+                    kmz = patlat + kapak.zbas + kabin.derinlik / 2;
+                    zk = kapak.malzeme.kalinlik;
                     xk = 0;
                     OpenTK.Graphics.OpenGL.GL.PushMatrix();
                     OpenTK.Graphics.OpenGL.GL.Translate(kmak + kapak.soleksilt, 0, kmz+kapak.soleksilt);
