@@ -32,11 +32,11 @@ namespace RalveVel
         {            
             pclist.Clear();
 
-            if ((!ap.govde && !ap.arkalik && !ap.kapak)) return true;
-
             akt.paneller.Clear();
             akt.parcalar.Clear();
             akt.takimlar.Clear();
+
+            if ((!ap.govde && !ap.arkalik && !ap.kapak)) return true;
             akt.ebtk = ap.ebtk;            
             akt.kesimderinligi_ilkgecis = ap.kesimderinligi_ilkgecis;
             akt.kesimderinligi_songecis = ap.kesimderinligi_songecis;
@@ -388,14 +388,14 @@ namespace RalveVel
                             {
                                 if(knl.x1>0 && knl.x1-tk.cap/2<=3)
                                     knl.x1 = knl.x1 + tk.cap / 2;
-                                if (knl.x2 < p.boy && knl.x2 + tk.cap / 2 >= 3)
+                                if (knl.x2 < p.boy && knl.x2 + tk.cap / 2 >= p.boy - 3)
                                     knl.x2 = knl.x2 - tk.cap / 2;
                             }
                             else
                             {
                                 if (knl.y1 > 0 && knl.y1 - tk.cap / 2 <= 3)
                                     knl.y1 = knl.y1 + tk.cap / 2;
-                                if (knl.y2 < p.en && knl.y2 + tk.cap / 2 >= 3)
+                                if (knl.y2 < p.en && knl.y2 + tk.cap / 2 >= p.en - 3)
                                     knl.y2 = knl.y2 - tk.cap / 2;
                             }
                         }
@@ -585,7 +585,7 @@ namespace RalveVel
         }
 
         /// <summary>
-        /// Swaps boy and en and turns hole coordinates 90°: new x = new boy − old y, new y = old x.
+        /// Swaps boy and en and turns hole coordinates 90°: new x = old boy − old y, new y = old x.
         /// With boy 700 / en 400, a hole at (50, 100) becomes (600, 50) on a part of boy 400 / en
         /// 700. Grooves and milling are not turned.
         /// </summary>
@@ -602,7 +602,7 @@ namespace RalveVel
                     float ax, ay;
                     ax = ((p.x * 0f) - (p.y * 1f));
                     ay = ((p.x * 1f) + (p.y * 0f));
-                    p.x = ax + prc.boy;
+                    p.x = ax + t;
                     p.y = ay;
                 }
                 foreach (deliktipi p in prc.deliklist2)
@@ -610,7 +610,7 @@ namespace RalveVel
                     float ax, ay;
                     ax = ((p.x * 0f) - (p.y * 1f));
                     ay = ((p.x * 1f) + (p.y * 0f));
-                    p.x = ax + prc.boy;
+                    p.x = ax + t;
                     p.y = ay;
                 }
             }
