@@ -365,7 +365,7 @@ namespace RalveVel
                 case 15:
                     if (p.delikyuzu == 1) return CVR("Çekmece Ön") + " " + CVR("(Arka Yüzey)"); else return CVR("Çekmece Ön") + " " + CVR("(Ön Yüzey)");
                 case 16:
-                    if (p.delikyuzu == 1) return CVR("Çekmece Arka") + " " + CVR("(Arka Yüzey)"); else return CVR("Çekmece Arka") + " " + CVR("(Arka Yüzey)");
+                    if (p.delikyuzu == 1) return CVR("Çekmece Arka") + " " + CVR("(Arka Yüzey)"); else return CVR("Çekmece Arka") + " " + CVR("(Ön Yüzey)");
                 case 17:
                     if (p.delikyuzu == 1) return CVR("Çekmece Taban") + " " + CVR("(Üst Yüzey)"); else return CVR("Çekmece Taban") + " " + CVR("(Alt Yüzey)");
                 default:
