@@ -207,11 +207,11 @@ namespace RalveVel
 
         private void BaglantiFrezeOlustur(parcatipi prc, float b, float bx, float by, string baglantifreze, BaglantiYonu yon)
         {
-            // Fields are "version;tool;depth;x;y;x;y;..." separated by ';'. Dots become commas
-            // before Convert parses with the current culture, so "8.5" reads as 8,5 under a
-            // comma-decimal culture. For example, "1;5;8.5;0;0;10;0;10;20" gives version 1, tool
+            // Fields are "version;tool;depth;x;y;x;y;..." separated by ';'. Dots and commas become
+            // the current culture's decimal separator before Convert parses with that culture, so
+            // "8.5" reads as 8.5 under any culture. For example, "1;5;8.5;0;0;10;0;10;20" gives version 1, tool
             // 5, depth 8.5 and the points (0,0), (10,0), (10,20).
-            string[] array = baglantifreze.Replace(".", ",").Split(new char[]
+            string[] array = baglantifreze.Replace(",", ".").Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator).Split(new char[]
             {
                 ';'
             });
