@@ -371,7 +371,7 @@ namespace RalveVel
         /// </summary>
         private void lv_onyuz_Click(object sender, EventArgs e)
         {
-            if (lv_onyuz.SelectedItems.Count == 0) return;
+            if (lv_onyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi k = sbt.raylar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             // The hole kod is matched as a float parsed from the first column, so it must read
             // back in the current culture.
@@ -393,7 +393,7 @@ namespace RalveVel
 
         private void lv_karsiyuz_Click(object sender, EventArgs e)
         {
-            if (lv_karsiyuz.SelectedItems.Count == 0) return;
+            if (lv_karsiyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi k = sbt.raylar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             baglantideliktipi bdlk = k.karsiyuzdeliklist.Find(x => x.kod == Convert.ToSingle(lv_karsiyuz.SelectedItems[0].SubItems[0].Text));
             nud_karsiyuz_a.Value = TipDonusum.ToDecimal(bdlk.a);
@@ -438,7 +438,7 @@ namespace RalveVel
 
         private void lv_yanyuz_Click(object sender, EventArgs e)
         {
-            if (lv_yanyuz.SelectedItems.Count == 0) return;
+            if (lv_yanyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi k = sbt.raylar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             baglantideliktipi bdlk = k.yanyuzdeliklist.Find(x => x.kod == Convert.ToSingle(lv_yanyuz.SelectedItems[0].SubItems[0].Text));
             nud_yanyuz_a.Value = TipDonusum.ToDecimal(bdlk.a);
@@ -526,18 +526,18 @@ namespace RalveVel
         }
 
         /// <summary>
-        /// Requires sbt.takimlar to hold a tool for each number currently in the three tool
-        /// spinners, 1 from the designer. Unlike the ValueChanged handlers, there is no fallback to
-        /// 0 here.
+        /// Reads the diameter of the tool for each number currently in the three tool
+        /// spinners, 1 from the designer. As in the ValueChanged handlers, a missing tool falls
+        /// back to 0.
         /// </summary>
         void TakimIlkCaplariniOku()
         {
             takimtipi takim = sbt.takimlar.Find(x => x.takimno == TipDonusum.ToInt32(nud_onyuztakim.Value));
-            nud_onyuz_cap.Value = TipDonusum.ToDecimal(takim.cap);
+            nud_onyuz_cap.Value = takim != null ? TipDonusum.ToDecimal(takim.cap) : 0;
             takim = sbt.takimlar.Find(x => x.takimno == TipDonusum.ToInt32(nud_yanyuztakim.Value));
-            nud_yanyuz_cap.Value = TipDonusum.ToDecimal(takim.cap);
+            nud_yanyuz_cap.Value = takim != null ? TipDonusum.ToDecimal(takim.cap) : 0;
             takim = sbt.takimlar.Find(x => x.takimno == TipDonusum.ToInt32(nud_karsiyuztakim.Value));
-            nud_karsiyuz_cap.Value = TipDonusum.ToDecimal(takim.cap);
+            nud_karsiyuz_cap.Value = takim != null ? TipDonusum.ToDecimal(takim.cap) : 0;
         }
     }
 }
