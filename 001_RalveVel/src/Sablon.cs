@@ -35,7 +35,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -91,7 +92,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -147,7 +149,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -208,7 +211,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -270,7 +274,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -325,7 +330,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -380,7 +386,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -435,7 +442,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
@@ -518,7 +526,8 @@ namespace RalveVel
                 Sonuc = false;
             }
 
-            streamFile.Close();
+            if (streamFile != null)
+                streamFile.Close();
 
             return Sonuc;
         }
