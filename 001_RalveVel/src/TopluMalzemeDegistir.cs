@@ -213,7 +213,7 @@ namespace RalveVel
                     if (malzeme.kalinlik == kabin.dikeykayitlar[0].malzeme.kalinlik)
                         kabin.dikeykayitlar[0].malzeme = malzeme;
                 }
-                else
+                else if (kabin.dikeykayitlar.Count > 1)
                 {
                     if (kabin.dikeykayitlar[0].zbas == -18f && kabin.dikeykayitlar[0].genislik < 200) // K KABİNDE ÖN KAPAK KAYDI İÇİN
                     {
@@ -250,7 +250,7 @@ namespace RalveVel
                         {
                             // K KABİNDE TEK BÖLME VARDIR
                             // KOŞEYER KAPAĞI TARAFI
-                            if (malzeme.kalinlik == db[0].malzeme.kalinlik)
+                            if (db.Count > 0 && malzeme.kalinlik == db[0].malzeme.kalinlik)
                                 db[0].malzeme = malzeme;
                         }
                     }
