@@ -69,7 +69,7 @@ namespace RalveVel
             if (dbi != null)
             {
                 nud_ustten.Value = TipDonusum.ToDecimal(dbi.ybas);
-                nud_arkadan.Value = TipDonusum.ToDecimal(kabin.derinlik - (-dbi.zbas + 9));
+                nud_arkadan.Value = TipDonusum.ToDecimal(kabin.derinlik - (dbi.zbas + 9));
             }
 
             float tmmderinlik = kabin.derinlik, xtmp = 0, ytmp = 0;
@@ -122,10 +122,10 @@ namespace RalveVel
                 }
             }
 
-            // Runs in every case and overwrites the defaults set above. Half the shallowest side
+            // Runs only for a new rail and overwrites the default set above. Half the shallowest side
             // depth, less that side's back offset: with 560 and 10 it gives 270. The control
             // accepts 0 to 1000 and throws outside that range.
-            nud_arkadan.Value = TipDonusum.ToDecimal((tmmderinlik / 2) - xtmp);
+            if (dbi == null) nud_arkadan.Value = TipDonusum.ToDecimal((tmmderinlik / 2) - xtmp);
 
         }
 
