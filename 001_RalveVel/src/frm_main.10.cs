@@ -484,9 +484,10 @@ namespace RalveVel
             // For the cursor at x = 300 and a scale going from 1.0 to 1.02, the drawing position
             // under the cursor goes from 300 to about 294.12. The origin moves by 5.88 so that
             // this point stays under the cursor.
-            float eskiekranx = e.X / kabin.oran; float eskiekrany = e.Y / kabin.oran;
+            var pbkonum = pb_cizim.PointToClient(Cursor.Position);
+            float eskiekranx = pbkonum.X / kabin.oran; float eskiekrany = pbkonum.Y / kabin.oran;
             kabin.oran += Convert.ToSingle(e.Delta) * artiroran;
-            float yeniekranx = e.X / kabin.oran; float yeniekrany = e.Y / kabin.oran;
+            float yeniekranx = pbkonum.X / kabin.oran; float yeniekrany = pbkonum.Y / kabin.oran;
             xbaslangic -= (eskiekranx - yeniekranx);
             ybaslangic -= (eskiekrany - yeniekrany);
             pb_cizim.Invalidate();
@@ -503,9 +504,10 @@ namespace RalveVel
             if (e.Delta < 0 && mmodul.oran < 0.10f) return;
             float artiroran = 0.0002f;
             float oranonceki = mmodul.oran;
-            float eskiekranx = e.X / mmodul.oran; float eskiekrany = e.Y / mmodul.oran;
+            var pbkonum = pb_mutfakmodulu.PointToClient(Cursor.Position);
+            float eskiekranx = pbkonum.X / mmodul.oran; float eskiekrany = pbkonum.Y / mmodul.oran;
             mmodul.oran += Convert.ToSingle(e.Delta) * artiroran;
-            float yeniekranx = e.X / mmodul.oran; float yeniekrany = e.Y / mmodul.oran;
+            float yeniekranx = pbkonum.X / mmodul.oran; float yeniekrany = pbkonum.Y / mmodul.oran;
             mmodul.xbas -= (eskiekranx - yeniekranx);
             mmodul.ybas -= (eskiekrany - yeniekrany);
             pb_mutfakmodulu.Invalidate();
