@@ -53,10 +53,10 @@ namespace RalveVel
                             mousekonum = e.Location;
                             if(hareketdegeri<0)//Sola Doğru
                             {
-                                // An empty box is written as "0" first so that Convert.ToSingle
-                                // doesn't throw on the empty text.
+                                // An empty box is written as "0" first so that it reads as a
+                                // zero gap.
                                 if(tb_solmesafe.Text==string.Empty) tb_solmesafe.Text = "0";
-                                float deger = Convert.ToSingle(tb_solmesafe.Text);
+                                float deger; float.TryParse(tb_solmesafe.Text, out deger);
                                 // The left gap box holds the free space still left on that side.
                                 // When it is zero or negative the divider can't move left, so
                                 // nothing is staged.
@@ -74,7 +74,7 @@ namespace RalveVel
                             else if (hareketdegeri > 0)//Sağa Doğru
                             {
                                 if (tb_sagmesafe.Text == string.Empty) tb_sagmesafe.Text = "0";
-                                float deger = Convert.ToSingle(tb_sagmesafe.Text);
+                                float deger; float.TryParse(tb_sagmesafe.Text, out deger);
                                 if (deger > 0)
                                 {
                                     yon = false;//Sağ
@@ -110,7 +110,7 @@ namespace RalveVel
                             if (hareketdegeri < 0)//Yukarı Doğru
                             {                                
                                 if (tb_ustmesafe.Text == string.Empty) tb_ustmesafe.Text = "0";
-                                float deger = Convert.ToSingle(tb_ustmesafe.Text);
+                                float deger; float.TryParse(tb_ustmesafe.Text, out deger);
                                 if (deger > 0)
                                 {
                                     yon = true;//Üst
@@ -122,7 +122,7 @@ namespace RalveVel
                             else if (hareketdegeri > 0)//Aşağı Doğru
                             {
                                 if (tb_altmesafe.Text == string.Empty) tb_altmesafe.Text = "0";
-                                float deger = Convert.ToSingle(tb_altmesafe.Text);
+                                float deger; float.TryParse(tb_altmesafe.Text, out deger);
                                 if (deger > 0)
                                 {
                                     yon = false;//Alt
@@ -732,8 +732,8 @@ namespace RalveVel
 
         /// <summary>
         /// In plan mode the zoom step is proportional to the current value, which gives smooth
-        /// exponential zoom. Example: at 1.0, one 120 notch adds 0.036. The step always uses
-        /// mesafecarpani, even when the kitchen multiplier is the one changing.
+        /// exponential zoom. Example: at 1.0, one 120 notch adds 0.036. The step uses the
+        /// multiplier of the view being zoomed.
         /// </summary>
         private void gl_3d_MouseWheel(object sender, MouseEventArgs e)
         {
@@ -741,7 +741,7 @@ namespace RalveVel
             if(sbt.planmodu)
             {
                 float fark = 0.0003f;
-                fark *= mesafecarpani;
+                fark *= mutfakm ? mmesafecarpani : mesafecarpani;
                 if (!mutfakm) mesafecarpani += e.Delta * fark; else mmesafecarpani += e.Delta * fark;
             }
             else
