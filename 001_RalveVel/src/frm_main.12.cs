@@ -589,7 +589,7 @@ namespace RalveVel
                     float yenimesafe = Convert.ToSingle(tb_altmesafe.Text);
                     float fark = kalmesafebas - yenimesafe;
                     yb.tybas = yb.ybas + fark;
-                    yb.tyson = yb.ybas + yb.kalinlik;
+                    yb.tyson = yb.tybas + yb.kalinlik;
                     if (tb_ustmesafe.Text == string.Empty) tb_ustmesafe.Text = "0";
                     tb_ustmesafe.Text = (Convert.ToSingle(tb_ustmesafe.Text) + fark).ToString();
                     pb_cizim.Invalidate();
