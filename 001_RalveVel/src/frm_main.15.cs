@@ -75,6 +75,12 @@ namespace RalveVel
             {
                 kabin.oran = goruntugenisligi / 2 / kabin.en;
             }
+            // The height is held to the same half width, so the parts table below the drawing
+            // still fits on the page for a tall, narrow cabinet.
+            if (kabin.boy * kabin.oran > goruntugenisligi / 2)
+            {
+                kabin.oran = goruntugenisligi / 2 / kabin.boy;
+            }
             kabin.KabiniCiz(sbt.parcanoyazdir, true, true, true, true, false, chb_cekmecekapakgorunur.Checked
                 , chb_dikeybolme.Checked, chb_dikeykayitsecilebilir.Checked, chb_yataykayitlarsecilebilir.Checked
                 , chb_yataybolme.Checked, chb_raf.Checked, chb_cekmecegorunur.Checked, sbt, e.Graphics,50f/kabin.oran,60f/kabin.oran);
