@@ -368,10 +368,10 @@ namespace Testler
                 Tus(f, "btn_projedenekle");
                 mmkabintipi alt = M(f).kbnlist[0], boy = M(f).kbnlist[1];
                 Assert.Equal(modultipi.boy, boy.mtip);
-                // Mutfak ölçüleri: alt dolap yüksekliğindeki fark bütün kabinlere uygulanır.
+                // Mutfak ölçüleri: alt dolap yüksekliğindeki fark alt dolaplara uygulanır, boy dolap olduğu gibi kalır.
                 Olculer(f, 900);
                 Assert.Equal(900, M(f).altdolapyuksekligi);
-                Assert.Equal(new[] { 900f, 2240f }, new[] { alt.kabin.boy, boy.kabin.boy });
+                Assert.Equal(new[] { 900f, 2200f }, new[] { alt.kabin.boy, boy.kabin.boy });
                 // Kabin bilgi adetini değiştirir.
                 Surukle(f, alt, 0, 0);
                 Diyalog<KabinAdetveAck>(d => { Alan<NumericUpDown>(d, "nud_adet").Value = 3; Tus(d, "btn_guncelle"); });

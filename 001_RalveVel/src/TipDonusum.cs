@@ -70,12 +70,13 @@ namespace RalveVel
 
         public static float S2(this float sayi)
         {
-            // The "#.##" format gives an empty string for zero, and Convert.ToSingle would throw
-            // on that, so zero is returned unchanged.
-            if (sayi == 0)
-                return sayi;
+            // The "#.##" format gives an empty string for zero and for a value that rounds to zero,
+            // and Convert.ToSingle would throw on that, so zero is returned.
+            string yazi = sayi.ToString("#.##");
+            if (yazi == string.Empty)
+                return 0;
             else
-                return Convert.ToSingle(sayi.ToString("#.##"));
+                return Convert.ToSingle(yazi);
         }
         public static string S(this float x)
         {

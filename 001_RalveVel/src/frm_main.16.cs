@@ -116,10 +116,11 @@ namespace RalveVel {
                     oncekiobj = b;
                     oncekinident = b;
                 }
-                // The final gap up to the right bound gets its share. It is not zeroed by a right
-                // lock on the last divider; it was left out of myyeri instead.
+                // The final gap up to the right bound gets its share. A right lock on the last
+                // divider zeroes it; that gap was also left out of myyeri.
                 dberson = (xbas - a) / myyeri;
                 float sonartis = TipDonusum.S2(fark * dberson);
+                if (oncekinident.sagkilit) sonartis = 0;
                 eblist = EniBoyutlandir(eblist, onceki, sonartis, oncekiobj, saguc, ustuc, altuc);
 
             }
@@ -230,10 +231,9 @@ namespace RalveVel {
                     oncekinident = b;
                 }
                 dberson = (ybas - a) / myyeri;
-                // Unlike the other shares, this one is rounded by formatting with "#.##" and
-                // parsing back. An exact zero product formats as an empty string, which
-                // Convert.ToSingle cannot parse.
-                float sonartis = Convert.ToSingle((fark * dberson).ToString("#.##"));
+                // Like the other shares, this one is rounded to two decimals by S2.
+                float sonartis = TipDonusum.S2(fark * dberson);
+                if (oncekinident.altkilit) sonartis = 0;
                 eblist = BoyuBoyutlandir(eblist, onceki, sonartis, soluc, saguc, oncekiobj, altuc);
             }
             else {
@@ -397,30 +397,30 @@ namespace RalveVel {
             frmmutfak.ShowDialog();
             if (mmodul.dolapolculerinidegistir == true) {
                 foreach (mmkabintipi ident in mmodul.kbnlist) {
-                    if (mmodul.altdolapyuksekligi != ayuk) {
+                    if (ident.mtip == modultipi.alt && mmodul.altdolapyuksekligi != ayuk) {
                         // `kabin` is the field the resize methods work on, so it must be pointed
                         // at each cabinet before resizing. Note that it is left pointing at the
-                        // last cabinet in the list.
+                        // last cabinet resized.
                         kabin = ident.kabin;
-                        // Both the lower and the upper height changes are applied to every cabinet
-                        // whatever its module type, one after the other.
+                        // Lower changes are applied only to lower cabinets and upper changes only
+                        // to upper cabinets; tall cabinets are left as they are.
                         BoyuYenidenBoyutlandir(mmodul.altdolapyuksekligi - ayuk);
                         kabin.ParcaKonumuHesapla();
                         CiftKapaklariDuzelt();
                     }
-                    if (mmodul.altdolapderinligi != ader) {
+                    if (ident.mtip == modultipi.alt && mmodul.altdolapderinligi != ader) {
                         kabin = ident.kabin;
                         DerinligiYenidenBoyutlandir(mmodul.altdolapderinligi - ader);
                         kabin.ParcaKonumuHesapla();
                         CiftKapaklariDuzelt();
                     }
-                    if (mmodul.ustdolapyuksekligi != uyuk) {
+                    if (ident.mtip == modultipi.üst && mmodul.ustdolapyuksekligi != uyuk) {
                         kabin = ident.kabin;
                         BoyuYenidenBoyutlandir(mmodul.ustdolapyuksekligi - uyuk);
                         kabin.ParcaKonumuHesapla();
                         CiftKapaklariDuzelt();
                     }
-                    if (mmodul.ustdolapderinligi != uder) {
+                    if (ident.mtip == modultipi.üst && mmodul.ustdolapderinligi != uder) {
                         kabin = ident.kabin;
                         DerinligiYenidenBoyutlandir(mmodul.ustdolapderinligi - uder);
                         kabin.ParcaKonumuHesapla();
@@ -576,7 +576,7 @@ namespace RalveVel {
                 dosyayolu = KabinEkleTransfer.bilgi;
                 if (KabinEkleTransfer.tip == 3) bilgi = "Aksesuar"; else bilgi = "Boy Dolap";
             }
-            else dosyayolu = e.Data.GetData(DataFormats.Text).ToString();
+            else dosyayolu = Convert.ToString(e.Data.GetData(DataFormats.Text));
             if (bilgi != "Aksesuar") {
                 // Catalog items are dragged by their preview image, so the path is changed back to
                 // the .fit project file. Accessories use an .inc file instead.
