@@ -172,7 +172,7 @@ namespace RalveVel
                             // The tip 2 body pass changes only part of the dividers ending at zson
                             // -18, sorted left to right by xbas. Without the corner flag and with
                             // exactly two of them, only the right-hand one is changed. In every
-                            // other case the first one is changed. This list is a new list built
+                            // other case the first one, if any, is changed. This list is a new list built
                             // by ToList, so clearing it later leaves kabin.dikeybolmeler
                             // untouched.
                             List<dikeybolmetipi> cektirilen = kabin.dikeybolmeler.FindAll(t => t.zson == -18).OrderBy(a => a.xbas).ToList();
@@ -183,13 +183,13 @@ namespace RalveVel
                                     if (secilenmalzeme.kalinlik == cektirilen[1].malzeme.kalinlik)
                                         cektirilen[1].malzeme = secilenmalzeme;
                                 }
-                                else
+                                else if (cektirilen.Count > 0)
                                 {
                                     if (secilenmalzeme.kalinlik == cektirilen[0].malzeme.kalinlik)
                                         cektirilen[0].malzeme = secilenmalzeme;
                                 }
                             }
-                            else
+                            else if (cektirilen.Count > 0)
                             {
                                 if (secilenmalzeme.kalinlik == cektirilen[0].malzeme.kalinlik)
                                     cektirilen[0].malzeme = secilenmalzeme;
@@ -264,12 +264,12 @@ namespace RalveVel
                                 if (secilenmalzeme.kalinlik == kabin.dikeykayitlar[0].malzeme.kalinlik)
                                     kabin.dikeykayitlar[0].malzeme = secilenmalzeme;
                             }
-                            else
+                            else if (kabin.dikeykayitlar.Count > 1)
                             {
                                 // On tip 2 cabinets the cover pass treats a dikeykayit as
                                 // front-facing only when zbas is -18 and it is narrower than 200.
-                                // A single dikeykayit is changed without these checks. With any
-                                // count other than one, indexes 0 and 1 are both read.
+                                // A single dikeykayit is changed without these checks. With two
+                                // or more, indexes 0 and 1 are both read.
                                 if ((kabin.dikeykayitlar[0].zbas == -18) && (kabin.dikeykayitlar[0].genislik < 200))
                                 {
                                     if (secilenmalzeme.kalinlik == kabin.dikeykayitlar[0].malzeme.kalinlik)
@@ -287,7 +287,7 @@ namespace RalveVel
                                 // This is the same left-to-right selection of dividers ending at
                                 // zson -18 as in the body pass. Here a count of zero changes
                                 // nothing in the non-corner branch. With the corner flag set, the
-                                // first element is read without a count check.
+                                // first element is read when one exists.
                                 List<dikeybolmetipi> cektirilen = kabin.dikeybolmeler.FindAll(t => t.zson == -18).OrderBy(a => a.xbas).ToList();
                                 if (!kabin.korkoseyer)
                                 {
@@ -302,7 +302,7 @@ namespace RalveVel
                                             cektirilen[0].malzeme = secilenmalzeme;
                                     }
                                 }
-                                else
+                                else if (cektirilen.Count > 0)
                                 {
                                     if (secilenmalzeme.kalinlik == cektirilen[0].malzeme.kalinlik)
                                         cektirilen[0].malzeme = secilenmalzeme;
@@ -405,7 +405,7 @@ namespace RalveVel
                                 if (secilenmalzeme.kalinlik == kabin.dikeykayitlar[0].malzeme.kalinlik)
                                     kabin.dikeykayitlar[0].malzeme = secilenmalzeme;
                             }
-                            else
+                            else if (kabin.dikeykayitlar.Count > 1)
                             {
                                 if ((kabin.dikeykayitlar[0].zbas == -18) && (kabin.dikeykayitlar[0].genislik < 200))
                                 {
@@ -435,7 +435,7 @@ namespace RalveVel
                                             cektirilen[0].malzeme = secilenmalzeme;
                                     }
                                 }
-                                else
+                                else if (cektirilen.Count > 0)
                                 {
                                     if (secilenmalzeme.kalinlik == cektirilen[0].malzeme.kalinlik)
                                         cektirilen[0].malzeme = secilenmalzeme;
@@ -552,7 +552,7 @@ namespace RalveVel
                                 if (secilenmalzeme.kalinlik == kabin.dikeykayitlar[0].malzeme.kalinlik)
                                     kabin.dikeykayitlar[0].malzeme = secilenmalzeme;
                             }
-                            else
+                            else if (kabin.dikeykayitlar.Count > 1)
                             {
                                 if ((kabin.dikeykayitlar[0].zbas == -18) && (kabin.dikeykayitlar[0].genislik < 200))
                                 {
@@ -582,7 +582,7 @@ namespace RalveVel
                                             cektirilen[0].malzeme = secilenmalzeme;
                                     }
                                 }
-                                else
+                                else if (cektirilen.Count > 0)
                                 {
                                     if (secilenmalzeme.kalinlik == cektirilen[0].malzeme.kalinlik)
                                         cektirilen[0].malzeme = secilenmalzeme;
@@ -773,9 +773,10 @@ namespace RalveVel
                 if (!File.Exists(dosyayol))
                     return;
 
-                // If the project file fails to load, kbn is null. The template copy is skipped,
-                // but the next steps still read kbn.derinlik and kbn.en.
+                // If the project file fails to load, kbn is null and that file is skipped.
                 kabintipi kbn = islem.ProjeDosyasiAc(dosyayol, sbt);
+                if (kbn == null)
+                    continue;
 
                 if (kbn != null)
                 {
