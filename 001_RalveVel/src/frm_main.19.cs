@@ -44,7 +44,7 @@ namespace RalveVel
                 }
                 else
                 {
-                    GL.Color4(clr.R, clr.G, clr.B, A);
+                    GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, A);
                 }
             }
 
@@ -110,12 +110,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3((points[index].X - mx - radius / 2) / (radius / 2), (points[index].Y - my - radius / 2) / (radius / 2), 0f);
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
@@ -158,12 +167,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3((points[index].X - mx - radius / 2) / (radius / 2), (points[index].Y - my - radius / 2) / (radius / 2), 0f);
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
@@ -206,12 +224,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3(0f, (points[index].Y - my - radius / 2) / (radius / 2), (points[index].Z - mz - radius / 2) / (radius / 2));
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
@@ -254,12 +281,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3(0f, (points[index].Y - my - radius / 2) / (radius / 2), (points[index].Z - mz - radius / 2) / (radius / 2));
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
@@ -302,12 +338,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3((points[index].X - mx - radius / 2) / (radius / 2), 0f, (points[index].Z - mz - radius / 2) / (radius / 2));
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
@@ -349,12 +394,21 @@ namespace RalveVel
                 {
                     GL.Vertex3(points[index]);
                     GL.TexCoord2(0, 0);
-                    GL.Normal3((points[index].X / radius), (points[index].Y / radius), 0);
+                    GL.Normal3((points[index].X - mx - radius / 2) / (radius / 2), 0f, (points[index].Z - mz - radius / 2) / (radius / 2));
                 }
                 GL.End();
 
                 GL.Begin(PrimitiveType.Polygon);
-                for (int i = 0; i < points.Count; i += 3)
+                for (int i = 0; i < SilindirSegment; i++)
+                {
+                    GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
+                    GL.TexCoord2(0, 0);
+                    GL.Normal3(0f, 1f, 0f);
+                }
+                GL.End();
+
+                GL.Begin(PrimitiveType.Polygon);
+                for (int i = SilindirSegment; i < points.Count; i++)
                 {
                     GL.Vertex3(points[i].X, points[i].Y, points[i].Z);
                     GL.TexCoord2(0, 0);
