@@ -234,7 +234,7 @@ namespace RalveVel
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
                         SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
@@ -621,10 +621,10 @@ namespace RalveVel
             {
                 if (onyuzgoster)
                 {
-                    // The on-face x here uses + xx.cap/2 where the other branches use - xx.cap/2,
-                    // so the hole is centered at xx.b + xx.cap rather than xx.b.
+                    // The on-face x uses - xx.cap/2 like the other branches, so the hole is
+                    // centered at xx.b.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b + xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
                         SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
