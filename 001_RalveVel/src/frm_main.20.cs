@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Vector2 = OpenTK.Vector2;
@@ -162,12 +163,11 @@ namespace RalveVel
                         s = reader.ReadLine();
                         s = s.Replace("<", "").Replace(">", "");
                         string[] ss = s.Split(',');
-                        // float.Parse uses the current culture, and the dot is turned into a comma
-                        // first, so "1.5" parses as 1.5 only where the comma is the decimal
-                        // separator.
-                        Vector3 temp = new Vector3(float.Parse(ss[0].Replace(".", ",")),
-                            float.Parse(ss[1].Replace(".", ",")),
-                            float.Parse(ss[2].Replace(".", ",")));
+                        // float.Parse uses the invariant culture, so "1.5" parses as 1.5 whatever
+                        // the system's decimal separator is.
+                        Vector3 temp = new Vector3(float.Parse(ss[0], CultureInfo.InvariantCulture),
+                            float.Parse(ss[1], CultureInfo.InvariantCulture),
+                            float.Parse(ss[2], CultureInfo.InvariantCulture));
 
                         ci.vertices.Add(temp);
                         // The extents start at 0, not at the first vertex, so the box always
@@ -195,9 +195,9 @@ namespace RalveVel
                         s = reader.ReadLine();
                         s = s.Replace("<", "").Replace(">", "");
                         string[] ss = s.Split(',');
-                        Vector3 temp = new Vector3(float.Parse(ss[0].Replace(".", ",")),
-                            float.Parse(ss[1].Replace(".", ",")),
-                            float.Parse(ss[2].Replace(".", ",")));
+                        Vector3 temp = new Vector3(float.Parse(ss[0], CultureInfo.InvariantCulture),
+                            float.Parse(ss[1], CultureInfo.InvariantCulture),
+                            float.Parse(ss[2], CultureInfo.InvariantCulture));
                         ci.normals.Add(temp);
                     }
                     s = reader.ReadLine();
@@ -213,8 +213,8 @@ namespace RalveVel
                         s = reader.ReadLine();
                         s = s.Replace("<", "").Replace(">", "");
                         string[] ss = s.Split(',');
-                        Vector2 temp = new Vector2(float.Parse(ss[0].Replace(".", ",")),
-                            float.Parse(ss[1].Replace(".", ",")));
+                        Vector2 temp = new Vector2(float.Parse(ss[0], CultureInfo.InvariantCulture),
+                            float.Parse(ss[1], CultureInfo.InvariantCulture));
 
                         ci.textures.Add(temp);
                     }
@@ -419,7 +419,7 @@ namespace RalveVel
                     m.ad = s;
                     continue;
                 }
-                else
+                else if (m != null)
                     m.degerler.Add(s);
             }
             reader.Close();
@@ -548,7 +548,7 @@ namespace RalveVel
                 {
                     // The double space before uv_mapping is part of the format the loader splits
                     // on, so it must be kept.
-                    writer.WriteLine("object{" + ic.icnesneadi + "  uv_mapping material{" + ic.materyal.ad + "}}");
+                    writer.WriteLine("object{" + ic.icnesneadi + (ic.materyal != null ? "  uv_mapping material{" + ic.materyal.ad + "}" : "") + "}");
                 }
 
 
