@@ -345,10 +345,10 @@ namespace RalveVel
                     // unbalanced.
                     if (kabin.tip == 3 && item.zeksilt==0)
                     {
-                        kpix = kapaksola;
-                        kpiz = kapaksol;
+                        kpix = x + item.xbas - kabin.en / 2;
+                        kpiz = z + yaklasikdeger + item.zbas + kabin.derinlik / 2;
 
-                        kapaksol = kabin.kapaklar[0].malzeme.kalinlik;
+                        kapaksol = item.malzeme.kalinlik;
                         kapaksola = 0;
                         GL.PushMatrix();
                         GL.Translate(kpix+ item.soleksilt, 0, kpiz + item.soleksilt);  
@@ -456,7 +456,7 @@ namespace RalveVel
                     {
                         RayKapakCiz(0, 1, item, yaklasikdeger, x, y, z);
                         RayKapakCiz(0, 2, item, yaklasikdeger, x, y, z);
-                        RayKapakCiz(0, 3, item, yaklasikdeger, 0, 0, 0);
+                        RayKapakCiz(0, 3, item, yaklasikdeger, x, y, z);
                         RayKapakCiz(0, 4, item, yaklasikdeger, x, y, z);
                     }
                     // ÖN
@@ -525,7 +525,7 @@ namespace RalveVel
                                 {
                                     gl_3d_nesneciz(GovdeTipi.Tekdeliklikulp, 1, Renk(secili), x + kabin.sol_xbas - kabin.en / 2 + temp.xbas, y + -kabin.boy / 2 + temp.ybas, z + yaklasikdeger + cekmeceyakla + item.kapak_kalinlik - item.geriyecek + kabin.derinlik / 2 + 30, 8, temp.kulpikidelikarasi, 10, false, kulpA);
                                     gl_3d_nesneciz(GovdeTipi.Tekdeliklikulp, 1, Renk(secili), x + kabin.sol_xbas - kabin.en / 2 + temp.xbas, y + -kabin.boy / 2 + temp.ybas - 4, z + yaklasikdeger + cekmeceyakla + item.kapak_kalinlik - item.geriyecek + kabin.derinlik / 2 + 20, 8, 8, item.kapak_kalinlik + 20, false, kulpA);
-                                    gl_3d_nesneciz(GovdeTipi.Tekdeliklikulp, 1, Renk(secili), x + kabin.sol_xbas - kabin.en / 2 + temp.xbas, y + -kabin.boy / 2 + temp.yson - 4, z + yaklasikdeger + cekmeceac + item.kapak_kalinlik - item.geriyecek + kabin.derinlik / 2 + 20, 8, 8, item.kapak_kalinlik + 20, false, kulpA);
+                                    gl_3d_nesneciz(GovdeTipi.Tekdeliklikulp, 1, Renk(secili), x + kabin.sol_xbas - kabin.en / 2 + temp.xbas, y + -kabin.boy / 2 + temp.yson - 4, z + yaklasikdeger + cekmeceyakla + item.kapak_kalinlik - item.geriyecek + kabin.derinlik / 2 + 20, 8, 8, item.kapak_kalinlik + 20, false, kulpA);
                                 }
                             }
                         }
