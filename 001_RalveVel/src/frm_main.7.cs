@@ -209,7 +209,7 @@ namespace RalveVel
                 GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Fill);
                 // Color3 is used when the panel is fully opaque. Otherwise the alpha is passed
                 // with the colour.
-                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R, clr.G, clr.B, alfa);
+                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, alfa);
                 LKoseDolapYatay_CizimiYap(alttabla, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, a, b);
             }
             else if (sbt.cizimmodu == 2)
@@ -232,7 +232,7 @@ namespace RalveVel
                 // black.
                 if (clr == Color.LightGreen) alfa = 1f;
                 GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Fill);
-                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R, clr.G, clr.B, alfa);
+                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, alfa);
                 LKoseDolapYatay_CizimiYap(alttabla, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, a, b);
 
 
@@ -420,7 +420,7 @@ namespace RalveVel
             {
                 if (clr == Color.LightGreen) alfa = 1f;
                 GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Fill);
-                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R, clr.G, clr.B, alfa);
+                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, alfa);
                 LKoseDolapYatayYB_CizimiYap(yb, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, a, b);
             }
             else if (sbt.cizimmodu == 2)
@@ -442,7 +442,7 @@ namespace RalveVel
                 // LightGreen again forces an opaque fill.
                 if (clr == Color.LightGreen) alfa = 1f;
                 GL.PolygonMode(MaterialFace.FrontAndBack, PolygonMode.Fill);
-                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R, clr.G, clr.B, alfa);
+                if (alfa == 1f) GL.Color3(clr); else GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, alfa);
                 LKoseDolapYatayYB_CizimiYap(yb, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, a, b);
 
 
