@@ -301,7 +301,7 @@ namespace RalveVel
                 }
                 else
                 {
-                    GL.Color4((float)clr.R, (float)clr.G, (float)clr.B, A);
+                    GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, A);
                 }
                 Cizimi_Yap(gtip, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, sokrasina, A);
             }
@@ -337,7 +337,7 @@ namespace RalveVel
                 }
                 else
                 {
-                    GL.Color4((float)clr.R, (float)clr.G, (float)clr.B, A);
+                    GL.Color4(clr.R / 255f, clr.G / 255f, clr.B / 255f, A);
                 }
                 Cizimi_Yap(gtip, texturedesen, clr, x, y, z, genislik, yukseklik, derinlik, sokrasina, A);
 
