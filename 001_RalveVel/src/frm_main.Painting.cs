@@ -386,9 +386,9 @@ namespace RalveVel
                         if (kabin.tip == 3 && af.zeksilt == 0)
                         {
 
-                            kaydirx = kapakx;
-                            kaydirz = kapakz;
-                            kapakz = kabin.kapaklar[0].malzeme.kalinlik;
+                            kaydirx = af.xbas - kabin.en / 2;
+                            kaydirz = patlat + af.zbas + kabin.derinlik / 2;
+                            kapakz = af.malzeme.kalinlik;
                             kapakx = 0;
                             GL.PushMatrix();
                             // The soleksilt setback is added to both x and z, so the pivot moves
@@ -827,9 +827,9 @@ namespace RalveVel
                     else if (af.yon == yontipi.Önde && mmodul.onduvar)
                         gl_3d_nesneciz(GovdeTipi.Duvar, 1, Renk(false), -mmodul.genislik / 2 + af.solbaslangic, mmodul.yukseklik / 2 - af.altbaslangic - af.yukseklik, mmodul.uzunluk / 2 - dk, af.genislik, af.yukseklik, af.derinlik, false, duvarA);
                     else if (af.yon == yontipi.Solda && mmodul.solduvar)
-                        gl_3d_nesneciz(GovdeTipi.Duvar, 1, Renk(false), -mmodul.genislik / 2, -mmodul.yukseklik / 2, mmodul.uzunluk / 2 - af.solbaslangic, af.derinlik, af.yukseklik, af.genislik, false, duvarA);
+                        gl_3d_nesneciz(GovdeTipi.Duvar, 1, Renk(false), -mmodul.genislik / 2, mmodul.yukseklik / 2 - af.altbaslangic - af.yukseklik, mmodul.uzunluk / 2 - af.solbaslangic, af.derinlik, af.yukseklik, af.genislik, false, duvarA);
                     else if (af.yon == yontipi.Sağda && mmodul.sagduvar)
-                        gl_3d_nesneciz(GovdeTipi.Duvar, 1, Renk(false), -af.derinlik + mmodul.genislik / 2, -mmodul.yukseklik / 2, mmodul.uzunluk / 2 - af.solbaslangic, af.derinlik, af.yukseklik, af.genislik, false, duvarA);
+                        gl_3d_nesneciz(GovdeTipi.Duvar, 1, Renk(false), -af.derinlik + mmodul.genislik / 2, mmodul.yukseklik / 2 - af.altbaslangic - af.yukseklik, mmodul.uzunluk / 2 - af.solbaslangic, af.derinlik, af.yukseklik, af.genislik, false, duvarA);
 
                 }
                 // The floor is a 1-thick slab at the bottom of the room. Y grows downward because
