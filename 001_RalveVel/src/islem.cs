@@ -1594,13 +1594,13 @@ namespace RalveVel
                 f.frz = f.frz.OrderBy(t => t.sirano).ToList();
 
                 //son frezeleme tamam ise parcaya degdirdikten sonra diger pasada gec.
-                if ((UctaEsitmi(f.frz[2].x1, 0) || UctaEsitmi(f.frz[2].x1, p.boy) && UctaEsitmi(f.frz[2].x1, f.frz[2].x2)
-                    || UctaEsitmi(f.frz[2].y1, 0) || UctaEsitmi(f.frz[2].y1, p.en) && UctaEsitmi(f.frz[2].y1, f.frz[2].y2)))
+                if (((UctaEsitmi(f.frz[2].x1, 0) || UctaEsitmi(f.frz[2].x1, p.boy)) && UctaEsitmi(f.frz[2].x1, f.frz[2].x2)
+                    || (UctaEsitmi(f.frz[2].y1, 0) || UctaEsitmi(f.frz[2].y1, p.en)) && UctaEsitmi(f.frz[2].y1, f.frz[2].y2)))
                 {
                     f.frz.RemoveAll(t => t.sirano > 2);
                 }
-                else if ((UctaEsitmi(f.frz[3].x1, 0) || UctaEsitmi(f.frz[3].x1, p.boy) && UctaEsitmi(f.frz[3].x1, f.frz[3].x2)
-                    || UctaEsitmi(f.frz[3].y1, 0) || UctaEsitmi(f.frz[3].y1, p.en) && UctaEsitmi(f.frz[3].y1, f.frz[3].y2)))
+                else if (((UctaEsitmi(f.frz[3].x1, 0) || UctaEsitmi(f.frz[3].x1, p.boy)) && UctaEsitmi(f.frz[3].x1, f.frz[3].x2)
+                    || (UctaEsitmi(f.frz[3].y1, 0) || UctaEsitmi(f.frz[3].y1, p.en)) && UctaEsitmi(f.frz[3].y1, f.frz[3].y2)))
                 {
                     f.frz.RemoveAll(t => t.sirano == 4);
                 }
