@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -83,9 +84,9 @@ namespace RalveVel
                             // culture that uses a comma as decimal separator. A value outside the
                             // control's 0-1 range throws when it is assigned.
                             filterdizi[1] = filterdizi[1].Trim().Replace(".", ",");
-                            nud_filter.Value = Decimal.Parse(filterdizi[1]);
+                            nud_filter.Value = Decimal.Parse(filterdizi[1], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                             filterdizi[3] = filterdizi[3].Trim().Replace(".", ",");
-                            nud_transmit.Value = Decimal.Parse(filterdizi[3]);
+                            nud_transmit.Value = Decimal.Parse(filterdizi[3], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                         }
                         else if (mey.degerler[0].IndexOf("image_map") > -1)
                         {
@@ -99,7 +100,7 @@ namespace RalveVel
                             // value and the "}" that closes the pigment.
                             string olcek = mey.degerler[0].Substring(ind + 6);
                             olcek = olcek.Trim().Replace("}", "").Replace(".", ",");
-                            nud_desenoran.Value = Decimal.Parse(olcek);
+                            nud_desenoran.Value = Decimal.Parse(olcek, NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                             ind = mey.degerler[0].IndexOf("rotate");
                             // Only the presence of "rotate" is read back. The angle is always
                             // written as <0,0,90>.
@@ -108,11 +109,11 @@ namespace RalveVel
                             // A, B and C sit at indexes 1, 3 and 5.
                             string[] finish = mey.degerler[1].Replace("finish {", "").Replace("}", "").Split(new char[] { ' ' });
                             finish[1] = finish[1].Trim().Replace(".", ",");
-                            nud_phong.Value = Decimal.Parse(finish[1]);
+                            nud_phong.Value = Decimal.Parse(finish[1], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                             finish[3] = finish[3].Trim().Replace(".", ",");
-                            nud_ambient.Value = Decimal.Parse(finish[3]);
+                            nud_ambient.Value = Decimal.Parse(finish[3], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                             finish[5] = finish[5].Trim().Replace(".", ",");
-                            nud_reflection.Value = Decimal.Parse(finish[5]);
+                            nud_reflection.Value = Decimal.Parse(finish[5], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                         }
                     }
                 }
