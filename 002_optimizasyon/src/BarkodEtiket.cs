@@ -40,12 +40,13 @@ namespace optimizasyon
 				
 				string g = Application.StartupPath + "\\etiket.xml";
 				if (File.Exists(g)) {
-					using (System.IO.Stream stream = System.IO.File.Open(g, FileMode.Open)) {
+					using (System.IO.Stream stream = System.IO.File.Open(g, FileMode.Open, FileAccess.Read)) {
 						try {
 							XmlSerializer xs1 = new XmlSerializer(typeof(betiket));
 							etiket = (betiket)xs1.Deserialize(stream);
 						}catch (System.Exception) {
 							MessageBox.Show(Resources.sablonokumadahataolustu);
+							etiket = new betiket();
 						}finally {
 							stream.Close();
 						}
