@@ -15,7 +15,7 @@ namespace optimizasyon
 
         int sutunadedi = 0;
 
-        Encoding sayfakodlama = Encoding.UTF7;
+        Encoding sayfakodlama = Encoding.UTF8;
 
         List<csvsablon> csvsablonlari = new List<csvsablon>();
         
@@ -58,7 +58,7 @@ namespace optimizasyon
             string path = Application.StartupPath + "\\csvsablonlar.xml";
             if (File.Exists(path))
             {
-                using (Stream reader = File.Open(path, FileMode.Open))
+                using (Stream reader = File.Open(path, FileMode.Open, FileAccess.Read))
                 {
                     try
                     {
@@ -172,6 +172,8 @@ namespace optimizasyon
                 while (reader.Peek() != -1)
                 {
                     string line = reader.ReadLine();
+                    if (line.Length == 0)
+                        continue;
                     kayitsayisi += 1;
                     // A line starting with a NUL character loses that first character before
                     // splitting.
@@ -281,7 +283,8 @@ namespace optimizasyon
             {
                 // The separator boxes are trimmed before reading, so values typed with spaces
                 // match the template and the file.
-                tb_ayirici.Text = tb_ayirici.Text.Trim();
+                if (tb_ayirici.Text.Trim() != string.Empty)
+                    tb_ayirici.Text = tb_ayirici.Text.Trim();
                 tb_textayirici.Text = tb_textayirici.Text.Trim();
                 tb_cevirdogru.Text = tb_cevirdogru.Text.Trim();
                 tanimlar.csvdenyenimalzemeeklendi = false;
@@ -307,6 +310,8 @@ namespace optimizasyon
                     {
                        
                         string line = reader.ReadLine();
+                        if (line.Length == 0)
+                            continue;
                         if (line[0] == 0)
                             line = line.Substring(1, line.Length - 1);
                         string[] ayrilmis = line.Split(new char[] { tb_ayirici.Text[0] });
@@ -470,13 +475,13 @@ namespace optimizasyon
         /// Converts a size from the unit picked for the file (cmb_olcubirimi) to the program's unit
         /// (tanimlar.olcubirimi). With a cm program and an mm file, "1850" becomes 185. With an mm
         /// program and a cm file, "18.5" becomes 185. When the units match, or the text doesn't
-        /// parse, the only change is that dots become commas, and the caller then parses that with
+        /// parse, the only change is that dots become the current culture's decimal separator, and the caller then parses that with
         /// the current culture.
         /// </summary>
         string MM2CM(string deger)
         {
             string donecek = deger;
-            donecek = donecek.Replace(".", ",");
+            donecek = donecek.Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             decimal birsayi;
             if (tanimlar.olcubirimi == "cm")
             {
@@ -861,60 +866,60 @@ namespace optimizasyon
                             // barcodes.
                             if (sr2.anahtar == Resources.boy)
                             {
-                                satir += tb_ayirici.Text + S1(dr.Cells[1].Value.ToString());
+                                satir += tb_ayirici.Text + S1(Convert.ToString(dr.Cells[1].Value));
                             }
                             else if (sr2.anahtar == Resources.en)
                             {
-                                satir += tb_ayirici.Text + S1(dr.Cells[2].Value.ToString());
+                                satir += tb_ayirici.Text + S1(Convert.ToString(dr.Cells[2].Value));
                             }
                             else if (sr2.anahtar == Resources.adet)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[3].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[3].Value);
                             }
                             else if (sr2.anahtar == Resources.malzeme)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[9].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[9].Value);
                             }
                             else if (sr2.anahtar == Resources.cevir)
                             {
                                 // Rotate is written using the same true and false texts used for
                                 // import, so the file can be read back with the same template.
-                                if (dr.Cells[10].Value.ToString()=="True")
+                                if (Convert.ToString(dr.Cells[10].Value)=="True")
                                     satir += tb_ayirici.Text + tb_cevirdogru.Text.Trim();
                                 else
                                     satir += tb_ayirici.Text + tb_ceviryanlis.Text.Trim();
                             }
                             else if (sr2.anahtar == Resources.aciklama)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[8].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[8].Value);
                             }
                             else if (sr2.anahtar == Resources.kenarbantiboy1)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[4].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[4].Value);
                             }
                             else if (sr2.anahtar == Resources.kenarbantiboy2)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[5].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[5].Value);
                             }
                             else if (sr2.anahtar == Resources.kenarbantien1)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[6].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[6].Value);
                             }
                             else if (sr2.anahtar == Resources.kenarbantien2)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[7].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[7].Value);
                             }
                             else if (sr2.anahtar == Resources.aciklama2)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[13].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[13].Value);
                             }
                             else if (sr2.anahtar == Resources.barkod1)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[14].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[14].Value);
                             }
                             else if (sr2.anahtar == Resources.barkod2)
                             {
-                                satir += tb_ayirici.Text + dr.Cells[15].Value.ToString();
+                                satir += tb_ayirici.Text + Convert.ToString(dr.Cells[15].Value);
                             }
 
                         }
