@@ -768,16 +768,17 @@ namespace optimizasyon
                 kesim k = kesimler[kesimno - 1];
                 pnl_isaretci.Left = picpnl.Left + Convert.ToInt32(k.x * tanimlar.kyboycarpan);
                 pnl_isaretci.Top = picpnl.Top + Convert.ToInt32(k.y * tanimlar.kyencarpan);
-                // A vertical cut gives a 3-pixel-wide marker as tall as the cut. The y value of a
-                // vertical cut is not mirrored.
+                // A vertical cut gives a 3-pixel-wide marker as tall as the cut. For bottom-left
+                // drawing its top is mirrored as pnl.en - k.y - k.mesafe.
                 if (k.kesimyonu == KesimYonu.Dikey)
                 {
+                    if (tanimlar.cizimsolalttan) pnl_isaretci.Top = picpnl.Top + Convert.ToInt32((pnl.en - k.y - k.mesafe) * tanimlar.kyencarpan);
                     pnl_isaretci.Height = Convert.ToInt32(k.mesafe * tanimlar.kyencarpan);
                     pnl_isaretci.Width = 3;
                 }
                 else
                 {
-                    // Only horizontal cuts are mirrored for bottom-left drawing, using pnl.en -
+                    // Horizontal cuts are mirrored for bottom-left drawing, using pnl.en -
                     // k.y.
                     if (tanimlar.cizimsolalttan) pnl_isaretci.Top = picpnl.Top + Convert.ToInt32((pnl.en - k.y) * tanimlar.kyencarpan);
                     pnl_isaretci.Width =  Convert.ToInt32(k.mesafe * tanimlar.kyboycarpan);
