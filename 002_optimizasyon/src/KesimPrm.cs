@@ -191,6 +191,7 @@ namespace optimizasyon
             this.klm = tanimlar.KalemTakiminiYukle();
             this.nud_kalemtakimno.Value = Convert.ToDecimal(this.klm.kalemtakimno);
             this.nud_kalemcarpani.Value = Convert.ToDecimal(this.klm.kalemcarpani);
+            this.nud_kalemderinlik.Value = Convert.ToDecimal(this.klm.derinlik);
             chb_aciklama.Checked = this.klm.aciklama;
             chb_barkod1.Checked = this.klm.barcode1;
             chb_barkod2.Checked = this.klm.barcode2;
