@@ -40,7 +40,7 @@ namespace optimizasyon
                     }
                 }
                 else
-                    GrupElemanlariniYerlestir(grupparca, spn.y.y);
+                    GrupElemanlariniYerlestir(grupparca, spn.y);
             }
             if (spn.s != null) GrupElemanlariniYerlestir(grupparca, spn.s);
             if (spn.a != null) GrupElemanlariniYerlestir(grupparca, spn.a);
