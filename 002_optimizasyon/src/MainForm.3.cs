@@ -244,16 +244,14 @@ namespace optimizasyon
         private void TanimlariDegistir(int i)
         {
             string eskidosya = tanimlar.dosyaadi;
-            // With no open project a scratch file in the start-up folder is used, and any leftover
-            // copy and its "d" companion are deleted first so stale hole data is not read back.
-            if (tanimlar.dosyaadi == string.Empty)
-            {
-                tanimlar.dosyaadi = Application.StartupPath + "\\tmpdosya.fcf";
-                if (File.Exists(tanimlar.dosyaadi))
-                    File.Delete(tanimlar.dosyaadi);
-                if (File.Exists(tanimlar.dosyaadi + "d"))
-                    File.Delete(tanimlar.dosyaadi + "d");
-            }
+            // A scratch file in the start-up folder is always used, so an open project's file is
+            // not written; any leftover copy and its "d" companion are deleted first so stale hole
+            // data is not read back.
+            tanimlar.dosyaadi = Application.StartupPath + "\\tmpdosya.fcf";
+            if (File.Exists(tanimlar.dosyaadi))
+                File.Delete(tanimlar.dosyaadi);
+            if (File.Exists(tanimlar.dosyaadi + "d"))
+                File.Delete(tanimlar.dosyaadi + "d");
             if (!tanimlar.NoktaKontrolu())
                 tanimlar.SayisalNoktaDuzelt();
             tanimlar.WriteToXml(dgw_malzemeler, dgw_hasar, dgw_parcalar,
@@ -288,9 +286,9 @@ namespace optimizasyon
                 return;
             }
             
-            akt = tanimlar.DelikBilgisiOku(tanimlar.dosyaadi + "d");
-            // The previous name is restored only after the hole file has been read from the path
-            // just written.
+            akt = tanimlar.DelikBilgisiOku((eskidosya != string.Empty ? eskidosya : tanimlar.dosyaadi) + "d");
+            // The previous name is restored only after the hole file has been read, from the open
+            // project's path or else the scratch path.
             tanimlar.dosyaadi = eskidosya;
             if (takim1 != string.Empty)
                 lbl_takim.Text = takim1;
