@@ -421,11 +421,11 @@ namespace optimizasyon
                 return;
             }
             // If etiket.xml is missing, a default template is used. If it cannot be read, the
-            // error is shown and the previous template is kept.
+            // error is shown and the previous template is kept, or a default one if there is none.
             string etiketxmldosya = System.Windows.Forms.Application.StartupPath + "\\etiket.xml";
             if (System.IO.File.Exists(etiketxmldosya))
             {
-                using (Stream sitem1 = File.Open(etiketxmldosya, FileMode.Open))
+                using (Stream sitem1 = File.Open(etiketxmldosya, FileMode.Open, FileAccess.Read))
                 {
                     try
                     {
@@ -435,6 +435,7 @@ namespace optimizasyon
                     catch (Exception)
                     {
                         MessageBox.Show(res.sablonokumadahataolustu);
+                        if (etiket == null) etiket = new betiket();
                     }
                     finally
                     {
@@ -505,6 +506,7 @@ namespace optimizasyon
             // The label's second option can take the text after the first '-' in the part note.
             // With "A-B-C" that is "B"; with no '-' the option keeps its template value.
             string[] pvcadi = prc.yazi.Split('-');
+            etiket.opsiyon2.value=etiketops2;
             if(etiketops2.IndexOf("{cname}") > -1 && pvcadi.Length>1)
             {
                 etiket.opsiyon2.value=pvcadi[1];
