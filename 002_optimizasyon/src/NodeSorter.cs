@@ -38,11 +38,11 @@ namespace optimizasyon
             else
                 bBiggerThan = 1;
 
-            // The trimming check overrides the numeric result, so two trimming entries always
-            // report x as smaller.
-            if (tx.Text.IndexOf("Traşlama") > -1)
+            // The trimming check overrides the numeric result when only one of the entries is a
+            // trimming entry.
+            if (tx.Text.IndexOf("Traşlama") > -1 && ty.Text.IndexOf("Traşlama") == -1)
                 bBiggerThan = -1;
-            else if (ty.Text.IndexOf("Traşlama") > -1)
+            else if (ty.Text.IndexOf("Traşlama") > -1 && tx.Text.IndexOf("Traşlama") == -1)
                 bBiggerThan = 1;
                 
             return bBiggerThan;
