@@ -206,8 +206,8 @@ namespace optimizasyon
                     item.sirano = i;
                     item.orjy = y;
                     item.orjx = x;
-                    x += tanimlar.testere + item.boy;
                     item.AltDilimKonumlariniGüncelle(x, y);
+                    x += tanimlar.testere + item.boy;
                 }
             }
             else
@@ -223,8 +223,8 @@ namespace optimizasyon
                     item.sirano = i;
                     item.orjx = x;
                     item.orjy = y;
-                    y += tanimlar.testere + item.en;
                     item.AltDilimKonumlariniGüncelle(x, y);
+                    y += tanimlar.testere + item.en;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace optimizasyon
                         yerlesti = true;
                     }
                     else
-                        if (pen == kalanen)
+                        if (pen == dlm.kalanen)
                     {
                         dlm.parcaid = parcano;
                         yerlesti = true;
@@ -297,7 +297,7 @@ namespace optimizasyon
                         yerlesti = true;
                     }
                     else
-                        if (pboy == kalanboy)
+                        if (pboy == dlm.kalanboy)
                     {
                         dlm.parcaid = parcano;
                         yerlesti = true;
