@@ -94,8 +94,9 @@ namespace optimizasyon
             // dialog stays open on bad input.
             tanimlar.raporyazicisi = cmb_raporyazicisi.Text;
 
-            // The second parse runs only when the first succeeds. On either failure the message
+            // Each parse runs only when the ones before it succeed. On any failure the message
             // shows, the dialog stays open, and none of the assignments below take effect.
+            decimal kbantifiresi;
             if (!decimal.TryParse(tb_apminparca.Text, out tanimlar.apminparca))
             {
                 MessageBox.Show(Resources.msg2);
@@ -103,6 +104,10 @@ namespace optimizasyon
             else if (!decimal.TryParse(tb_apminalan.Text, out tanimlar.apminalan))
             {
                 MessageBox.Show(Resources.msg3);
+            }
+            else if (!decimal.TryParse(tb_kbantifiresi.Text, out kbantifiresi))
+            {
+                MessageBox.Show("Invalid edge band waste value.");
             }
             else
             {
@@ -123,7 +128,7 @@ namespace optimizasyon
                 tanimlar.ebatlamaadi = cmb_ebatlamaadi.Text;
                 tanimlar.dil = cmb_dil.Text;
                 tanimlar.makinedosyasiyeri = tb_makinedosyasiyeri.Text;
-                tanimlar.kbantifiresi = Convert.ToDecimal(tb_kbantifiresi.Text);
+                tanimlar.kbantifiresi = kbantifiresi;
                 tanimlar.katlikesimizinli = chb_katlikesimizinli.Checked;
                 tanimlar.ictraslama = nud_ictraslama.Value;
 
