@@ -688,16 +688,18 @@ namespace optimizasyon
 
         public static string SifirSil(decimal sayi)
         {
-            string ret = sayi.ToString().Replace(",00", "");
-            if (ret.IndexOf(",0") > -1) ret = ret.Replace(",0", "");
+            string ret = sayi.ToString();
+            if (ret.EndsWith(",00")) ret = ret.Substring(0, ret.Length - 3);
+            else if (ret.EndsWith(",0")) ret = ret.Substring(0, ret.Length - 2);
 
             return ret;
         }
 
         public static string SifirSil(float sayi)
         {
-            string ret = sayi.ToString().Replace(",00", "");
-            if (ret.IndexOf(",0") > -1) ret = ret.Replace(",0", "");
+            string ret = sayi.ToString();
+            if (ret.EndsWith(",00")) ret = ret.Substring(0, ret.Length - 3);
+            else if (ret.EndsWith(",0")) ret = ret.Substring(0, ret.Length - 2);
 
             return ret;
         }
@@ -911,13 +913,13 @@ namespace optimizasyon
                 readerFileStream = new FileStream(dosyaadi, FileMode.Open);
                 akt = (aktarimnesnesitipi)binaryFormatter.Deserialize(readerFileStream);
                 readerFileStream.Close();                
+                TakimlariKaydet(akt.takimlar);
 
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);                
             }
-            TakimlariKaydet(akt.takimlar);
             return akt;
             
         }
@@ -948,7 +950,8 @@ namespace optimizasyon
                 ret = false;
                 
             }
-            readerFileStream.Close();
+            if (readerFileStream != null)
+                readerFileStream.Close();
             return ret;
         }
 
@@ -980,7 +983,8 @@ namespace optimizasyon
             }
             finally
             {
-                readerFileStream.Close();
+                if (readerFileStream != null)
+                    readerFileStream.Close();
             }
             return ret;
             
@@ -1058,7 +1062,8 @@ namespace optimizasyon
                 ret = false;
                 
             }
-            readerFileStream.Close();
+            if (readerFileStream != null)
+                readerFileStream.Close();
             return ret;
         }
 
