@@ -1823,6 +1823,10 @@ namespace optimizasyon
 
             {
 
+                if (sp1.y == null && sp2.y != null)
+
+                    return false;
+
                 if (sp1.y != null)
 
                 {
@@ -2150,6 +2154,8 @@ namespace optimizasyon
             kesimlistesi.Clear();
             ustkes = pnl.ustkes;
             solkes = pnl.solkes;
+            altkes = pnl.altkes;
+            sagkes = pnl.sagkes;
             soltrasyapildi = false;
             usttrasyapildi = false;
 
