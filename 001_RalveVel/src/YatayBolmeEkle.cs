@@ -1000,8 +1000,8 @@ namespace RalveVel
             gl_3d.Invalidate();
         }
         /// <summary>
-        /// Only this handler turns empty gap boxes into "0". It runs before tb_Leave because
-        /// Convert.ToSingle in tb_Leave cannot parse an empty box.
+        /// Turns empty gap boxes into "0" before tb_Leave, because Convert.ToSingle in tb_Leave
+        /// cannot parse an empty box. The other gap handlers do the same for their own box.
         /// </summary>
         private void tb1_Leave(object sender, EventArgs e)
         {
@@ -1037,7 +1037,7 @@ namespace RalveVel
             int sabitleriadet = 0;
             for(int i=1;i<=gorunenctrladet;i++)
             {
-                if(r_chb(i))
+                if(i <= dikmeadeti + 1 && r_chb(i))
                 {
                     sabitleriToplami += Convert.ToSingle(r_dtb(i));
                     sabitleriadet++;
@@ -1057,6 +1057,7 @@ namespace RalveVel
                 }
                 else w_dtb(i, kalan.ToString());
             }
+            kalandikmegenislikleri = kalan;
             gl_3d.Invalidate();
         }
         /// <summary>
@@ -1075,6 +1076,7 @@ namespace RalveVel
         /// </summary>
         private void tb2_Leave(object sender, EventArgs e)
         {
+                if (tb2.Text.Trim() == string.Empty) tb2.Text = "0";
                 bool bl = r_chb(2);
                 chb2.Checked = true;
                 tb_Leave();
@@ -1082,6 +1084,7 @@ namespace RalveVel
         }
         private void tb3_Leave(object sender, EventArgs e)
         {
+            if (tb3.Text.Trim() == string.Empty) tb3.Text = "0";
             bool bl = r_chb(3);
             chb3.Checked = true;
             tb_Leave();
@@ -1089,6 +1092,7 @@ namespace RalveVel
         }
         private void tb4_Leave(object sender, EventArgs e)
         {
+            if (tb4.Text.Trim() == string.Empty) tb4.Text = "0";
             bool bl = r_chb(4);
             chb4.Checked = true;
             tb_Leave();
@@ -1096,6 +1100,7 @@ namespace RalveVel
         }
         private void tb5_Leave(object sender, EventArgs e)
         {
+            if (tb5.Text.Trim() == string.Empty) tb5.Text = "0";
             bool bl = r_chb(5);
             chb5.Checked = true;
             tb_Leave();
@@ -1103,6 +1108,7 @@ namespace RalveVel
         }
         private void tb6_Leave(object sender, EventArgs e)
         {
+            if (tb6.Text.Trim() == string.Empty) tb6.Text = "0";
             bool bl = r_chb(6);
             chb6.Checked = true;
             tb_Leave();
@@ -1110,6 +1116,7 @@ namespace RalveVel
         }
         private void tb7_Leave(object sender, EventArgs e)
         {
+            if (tb7.Text.Trim() == string.Empty) tb7.Text = "0";
             bool bl = r_chb(7);
             chb7.Checked = true;
             tb_Leave();
@@ -1117,6 +1124,7 @@ namespace RalveVel
         }
         private void tb8_Leave(object sender, EventArgs e)
         {
+            if (tb8.Text.Trim() == string.Empty) tb8.Text = "0";
             bool bl = r_chb(8);
             chb8.Checked = true;
             tb_Leave();
@@ -1124,6 +1132,7 @@ namespace RalveVel
         }
         private void tb9_Leave(object sender, EventArgs e)
         {
+            if (tb9.Text.Trim() == string.Empty) tb9.Text = "0";
             bool bl = r_chb(9);
             chb9.Checked = true;
             tb_Leave();
@@ -1323,6 +1332,7 @@ namespace RalveVel
         /// </summary>
         private void tb10_Leave(object sender, EventArgs e)
         {
+            if (tb10.Text.Trim() == string.Empty) tb10.Text = "0";
             bool bl = r_chb(gorunenctrladet);
             chb10.Checked = true;
             tb_Leave();
