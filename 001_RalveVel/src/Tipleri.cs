@@ -497,10 +497,10 @@ namespace RalveVel
         /// </summary>
         public static void OlayEkle(kabintipi kbn)
         {
-            // If undo has moved the position back, the entry just after it is removed before the
+            // If undo has moved the position back, every entry after it is removed before the
             // new snapshot goes on the end.
             if (pozisyon < kabinolay.Count - 1)
-                kabinolay.RemoveAt(pozisyon + 1);
+                kabinolay.RemoveRange(pozisyon + 1, kabinolay.Count - pozisyon - 1);
             string xml = string.Empty;
             System.IO.MemoryStream ms = new System.IO.MemoryStream();
             BinaryFormatter bf = new BinaryFormatter();
