@@ -274,14 +274,15 @@ namespace optimizasyon
             if (e.Delta < 0 & oran < 0.1) return;
             float deg = 0.0002F;
 
-            float x1 = e.X / oran;
-            float y1 = e.Y / oran;
+            var pbkonum = pb_sim.PointToClient(Cursor.Position);
+            float x1 = pbkonum.X / oran;
+            float y1 = pbkonum.Y / oran;
 
             // One notch (Delta 120) changes oran by 0.024.
             oran += e.Delta * deg;
 
-            float x2 = e.X / oran;
-            float y2 = e.Y / oran;
+            float x2 = pbkonum.X / oran;
+            float y2 = pbkonum.Y / oran;
 
             // This keeps the board point under the cursor fixed. At oran 0.3 → 0.324 with e.X =
             // 300, x1 = 1000 and x2 ≈ 925.9, so basx drops by about 74.1.
@@ -310,12 +311,13 @@ namespace optimizasyon
         }
 
         /// <summary>
-        /// A value that fails to parse reads as -1.
+        /// The callers turn dots into commas, so the comma is read as the decimal separator under
+        /// any culture. A value that fails to parse reads as -1.
         /// </summary>
         private float DegerOku(string s)
         {
             float sayi = 0;
-            if (!float.TryParse(s, out sayi)) sayi = -1;
+            if (!float.TryParse(s, System.Globalization.NumberStyles.Float, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," }, out sayi)) sayi = -1;
             return sayi;
         }
 
