@@ -412,7 +412,7 @@ namespace RalveVel
         }
         private void lv_onyuz_Click(object sender, EventArgs e)
         {
-            if (lv_onyuz.SelectedItems.Count == 0) return;
+            if (lv_onyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi ox = sbt.baglantilar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             // The hole is matched by parsing column 0 back as a float, so that column must keep
             // the exact text of dlk.kod. A row in lv_malzeme must also still be selected.
@@ -433,7 +433,7 @@ namespace RalveVel
         }
         private void lv_yanyuz_Click(object sender, EventArgs e)
         {
-            if (lv_yanyuz.SelectedItems.Count == 0) return;
+            if (lv_yanyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi ox = sbt.baglantilar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             baglantideliktipi nb = ox.yanyuzdeliklist.Find(x => x.kod == Convert.ToSingle(lv_yanyuz.SelectedItems[0].SubItems[0].Text));
             // All four side-face tool numbers are set before the diameter, because each one's
@@ -452,7 +452,7 @@ namespace RalveVel
         }
         private void lv_karsiyuz_Click(object sender, EventArgs e)
         {
-            if (lv_karsiyuz.SelectedItems.Count == 0) return;
+            if (lv_karsiyuz.SelectedItems.Count == 0 || lv_malzeme.SelectedItems.Count == 0) return;
             baglantitipi ox = sbt.baglantilar.Find(x => x.kod == Convert.ToInt32(lv_malzeme.SelectedItems[0].SubItems[0].Text));
             baglantideliktipi nb = ox.karsiyuzdeliklist.Find(x => x.kod == Convert.ToSingle(lv_karsiyuz.SelectedItems[0].SubItems[0].Text));
             nud_karsiyuz_a.Value = TipDonusum.ToDecimal(nb.a);
