@@ -323,7 +323,7 @@ namespace RalveVel
 
 		private void lv_onyuz_Click(object sender, EventArgs e)
 		{
-			if (this.lv_onyuz.SelectedItems.Count == 0)
+			if (this.lv_onyuz.SelectedItems.Count == 0 || this.lv_malzeme.SelectedItems.Count == 0)
 			{
 				return;
 			}
