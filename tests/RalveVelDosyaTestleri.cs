@@ -172,6 +172,15 @@ namespace Testler
                 Tus(f, "btn_gerial");
                 Tus(f, "btn_ilerial");
                 Assert.Equal(2, Alan<kabintipi>(f, "kabin").dikeybolmeler.Count);
+                // İki adım geri alınıp yeni adım eklenince bırakılan ileri adımlar geçmişten silinir;
+                // geri almak boş kabinde durur, dört bölmeli eski duruma dönmez.
+                BolmeEkle(f, 100, 1000);
+                Tus(f, "btn_gerial");
+                Tus(f, "btn_gerial");
+                BolmeEkle(f, 500, 1000);
+                Tus(f, "btn_gerial");
+                Tus(f, "btn_gerial");
+                Assert.Empty(Alan<kabintipi>(f, "kabin").dikeybolmeler);
             });
         }
 
@@ -190,6 +199,12 @@ namespace Testler
             Assert.Equal(4000, MMOlay.GeriAl(m).genislik);
             Assert.Equal(3000, (m = MMOlay.IleriAl(m)).genislik);
             Assert.Equal(2000, (m = MMOlay.IleriAl(m)).genislik);
+            // İki adım geri alınıp yeni adım eklenince bırakılan 3000 ve 2000 geçmişten silinir.
+            m = MMOlay.GeriAl(MMOlay.GeriAl(m));
+            MMOlay.OlayEkle(m);
+            m.genislik = 1000;
+            Assert.Equal(4000, (m = MMOlay.GeriAl(m)).genislik);
+            Assert.Equal(4000, MMOlay.GeriAl(m).genislik);
             MMOlay.OlaySifirla();
             Assert.Same(m, MMOlay.GeriAl(m));
         }
@@ -332,7 +347,7 @@ namespace Testler
             Calis(f =>
             {
                 string inc = Yol("Katalog", "Aksesuar", "kutu.inc");
-                File.WriteAllText(inc, "#declare Kutu=mesh2{\nvertex_vectors{\n3,\n<0,0,0>,\n<600,0,0>,\n<0,700,500>\n}\nnormal_vectors{\n1,\n<0,0,1>\n}\n"
+                File.WriteAllText(inc, "#declare Kutu=mesh2{\nvertex_vectors{\n3,\n<0,0,0>,\n<600.5,0,0>,\n<0,700,500>\n}\nnormal_vectors{\n1,\n<0,0,1>\n}\n"
                     + "face_indices{\n1,\n<0,1,2>\n}\nnormal_indices{\n1,\n<0,0,0>\n}\n}\n");
                 new System.Drawing.Bitmap(20, 20).Save(Path.ChangeExtension(inc, ".jpg"));
                 Yardimci.DosyaSec(Yol("Katalog", "Alt Dolap", "alt.fit"));
@@ -346,7 +361,7 @@ namespace Testler
                 Alan<ComboBox>(f, "cmb_eklemodulturu").Text = "Aksesuar";
                 Birak(f, Path.ChangeExtension(inc, ".jpg"));
                 nesnetipi n = M(f).nesneler.Single();
-                Assert.Equal(new[] { 600f, 700f, 500f }, new[] { n.orjen, n.orjboy, n.orjderinlik });
+                Assert.Equal(new[] { 600.5f, 700f, 500f }, new[] { n.orjen, n.orjboy, n.orjderinlik });
                 Diyalog<nesneproperty>(d =>
                 {
                     Alan<ListView>(d, "lv_icnesneler").Items[0].Selected = true;
@@ -361,6 +376,11 @@ namespace Testler
                 Assert.Equal("1.1", File.ReadAllLines(Path.ChangeExtension(inc, ".ini"))[3]);
                 Birak(f, Path.ChangeExtension(inc, ".jpg"));
                 Assert.Equal(1.1f, M(f).nesneler[1].scaleX);
+                // Özellikler yeniden kaydedilince .inc ağıyla yazılır ve yeniden açılır.
+                Tus(f, "btn_propertykaydet");
+                Assert.Contains("vertex_vectors", File.ReadAllText(inc));
+                Birak(f, Path.ChangeExtension(inc, ".jpg"));
+                Assert.Equal(3, M(f).nesneler[2].icnesneler.Single().vertices.Count);
                 // Proje dosyasından eklenen kabin boy dolap sayılır.
                 Alan<ComboBox>(f, "cmb_eklemodulturu").Text = "Alt Dolap";
                 Birak(f, Alan<ListView>(f, "lv").Items[0].Text);
