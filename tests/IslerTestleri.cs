@@ -80,7 +80,8 @@ namespace Testler
         static void Csv()
         {
             string csv = Path.Combine(Yardimci.GeciciKlasor(), "p.csv");
-            File.WriteAllText(csv, "500;300;2;Kapak;1;SNT18;;;;;;;\n400;200;1;Raf;0;SNT18;;;;;;;\n");
+            // Türkçe harf ve '+' bozulmadan, satırlar arası boş satır atlanarak, noktalı ölçü ondalık olarak okunur.
+            File.WriteAllText(csv, "500.5;300;2;Kapak+Ön;1;SNT18;;;;;;;\n\n400;200;1;Raf;0;SNT18;;;;;;;\n");
             MainForm f = OptimizasyonTestleri.Ac(Y.Fcf(Y.Pnl(1, 2800, 2100, 1), ""));
             try
             {
@@ -92,12 +93,15 @@ namespace Testler
                     Yardimci.Alan<TextBox>(c, "tb_ayirici").Text = ";";
                     Yardimci.Alan<TextBox>(c, "tb_cevirdogru").Text = "1";
                     Tikla(c, "btn_oku");
+                    // Okuma hatasında pencere açık kalır; mesaj burada görülür.
+                    Assert.Equal("", m.ToString());
                 });
                 Tikla(f, "mncsvdosyadanal");
                 Assert.Equal("", m.ToString());
                 DataGridView d = Yardimci.Alan<DataGridView>(f, "dgw_parcalar");
                 Assert.Equal(2, Satir(d));
-                Assert.Equal("500", d.Rows[0].Cells["kboy"].FormattedValue.ToString());
+                Assert.Equal("500.5", d.Rows[0].Cells["kboy"].FormattedValue.ToString());
+                Assert.Equal("Kapak+Ön", d.Rows[0].Cells["kyazi"].FormattedValue.ToString());
                 Assert.Equal("Raf", d.Rows[1].Cells["kyazi"].FormattedValue.ToString());
                 Assert.Equal("SNT18", d.Rows[1].Cells["kmalzeme"].FormattedValue.ToString());
                 Assert.Equal(new object[] { true, false }, new object[] { Convert.ToBoolean(d.Rows[0].Cells["kcevir"].Value), Convert.ToBoolean(d.Rows[1].Cells["kcevir"].Value) });
@@ -147,14 +151,21 @@ namespace Testler
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
             try
             {
+                // Kaydedilmemiş düzenleme ızgarada kalır, açık projenin dosyasına yazılmaz.
+                string dosya = tanimlar.dosyaadi;
+                byte[] once = File.ReadAllBytes(dosya);
+                DataGridView d = Yardimci.Alan<DataGridView>(f, "dgw_parcalar");
+                d.Rows[0].Cells["kadet"].Value = 9;
                 Yardimci.Diyalog<paneltanimlari>(p =>
                 {
                     Yardimci.Alan<DataGridView>(p, "dgw").Rows.Add("MDF18", "MDF 18", 12, 18, 1);
                     Tikla(p, "btn_kaydet");
                 });
                 Tikla(f, "mnpaneltanim");
+                Assert.Equal(once, File.ReadAllBytes(dosya));
+                Assert.Equal(9, Convert.ToInt32(d.Rows[0].Cells["kadet"].Value));
                 Assert.Contains("MDF18", Yardimci.Alan<ComboBox>(f, "cmb_malzeme").Items.Cast<object>().Select(o => o.ToString()));
-                Assert.Equal(2, Satir(Yardimci.Alan<DataGridView>(f, "dgw_parcalar")));
+                Assert.Equal(2, Satir(d));
                 Tikla(f, "yeniHataTanımıEkleToolStripMenuItem");
                 Assert.Equal(1, Satir(Yardimci.Alan<DataGridView>(f, "dgw_hasar")));
             }
@@ -334,12 +345,22 @@ namespace Testler
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
             try
             {
+                string bosfire = null;
                 Yardimci.Diyalog<parametreler>(p =>
                 {
+                    // Kenar bandı firesi boşken kaydet, istisna yerine mesaj verir; pencere açık kalır.
+                    TextBox fire = Yardimci.Alan<TextBox>(p, "tb_kbantifiresi");
+                    string eski = fire.Text;
+                    fire.Text = "";
+                    var m = Yardimci.MesajlariKapat();
+                    Tikla(p, "btn_kaydet");
+                    bosfire = m.ToString();
+                    fire.Text = eski;
                     Yardimci.Alan<NumericUpDown>(p, "swidthUpDown").Value = 5;
                     Tikla(p, "btn_kaydet");
                 });
                 Tikla(f, "tsp_geneltanimlamalar");
+                Assert.Contains("Invalid edge band waste value.", bosfire);
                 Assert.Equal(5, tanimlar.testere);
                 Assert.True(File.Exists(Path.Combine(Application.StartupPath, "Tanimlar.xml")));
 
