@@ -322,10 +322,16 @@ namespace Testler
                     Tikla(p, "btn_exportjson_Click");
                     foreach (string b in new[] { "btn_exporttocsv_Click", "btn_excel_Click", "btn_exportdxf_Click", "btn_makinadosyasi_Click" }) Tikla(p, b);
                     for (int i = 0; i < 20; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
+                    // Gövde, arkalık ve kapak seçilmeden yeniden aktarılınca önceki aktarımın parçaları kalmaz.
+                    Yardimci.Diyalog<Aktarimparametreleri>(a => { foreach (string c in new[] { "chb_govde", "chb_arkalik", "chb_kapak" }) Yardimci.Alan<CheckBox>(a, c).Checked = false; Tikla(a, "btn_kaydet_Click"); });
+                    Yardimci.DosyaSec(Path.GetFullPath("bos.json"));
+                    Tikla(p, "btn_exportjson_Click");
                 });
                 var js = Newtonsoft.Json.Linq.JArray.Parse(File.ReadAllText("parcalar.json"));
                 Assert.Equal(new[] { "2082x600", "2082x600", "1464x600", "1500x600", "1463x600" }, js.Select(j => j["boy"] + "x" + j["en"]));
                 Assert.Equal(4, msj.ToString().Split('\n').Count(m => m == "Akademik sürümde kullanılamaz."));
+                Assert.Contains("Hiçbir parça seçilmedi", msj.ToString());
+                Assert.False(File.Exists("bos.json"));
             });
         }
 
@@ -348,6 +354,22 @@ namespace Testler
                     Tikla(p, "btn_print_Click");
                 });
                 Assert.Equal(new[] { 1, 1 }, sayfalar);
+                // Uzun dar kabin (600x2000) 0.5 ölçekte sayfa resmine basılır: parça tablosunun sağ çizgisi (x 820) başlık ve
+                // beş satır boyunca (22 + 5 x 20) görünür ve sayfanın alt kenar boşluğundan önce biter.
+                Yardimci.Diyalog<Kabin>(d => { Yardimci.Alan<NumericUpDown>(d, "nud_genislik").Value = 600; Yardimci.Alan<NumericUpDown>(d, "nud_yukseklik").Value = 2000; Tikla(d, "btn_guncelle_Click"); });
+                Tikla(f, "btn_kabin_Click");
+                Yardimci.Alan<kabintipi>(f, "kabin").oran = 0.5f;
+                var ps = new System.Drawing.Printing.PrintDocument().DefaultPageSettings;
+                var sayfa = new System.Drawing.Bitmap(ps.PaperSize.Width, ps.PaperSize.Height);
+                var kenar = new System.Drawing.Rectangle(ps.Margins.Left, ps.Margins.Top, sayfa.Width - ps.Margins.Left - ps.Margins.Right, sayfa.Height - ps.Margins.Top - ps.Margins.Bottom);
+                using (var g = System.Drawing.Graphics.FromImage(sayfa))
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    Yardimci.Cagir(f, "pdoc_BeginPrint", null, null);
+                    Yardimci.Cagir(f, "pdoc_PrintPage", null, new System.Drawing.Printing.PrintPageEventArgs(g, kenar, new System.Drawing.Rectangle(0, 0, sayfa.Width, sayfa.Height), ps));
+                }
+                int[] cizgi = Enumerable.Range(kenar.Top, sayfa.Height - kenar.Top).Where(y => sayfa.GetPixel(820, y).GetBrightness() < 0.5f).ToArray();
+                Assert.True(cizgi.Length >= 22 + 5 * 20 && cizgi.Last() < kenar.Bottom, cizgi.Length + " nokta, " + cizgi.FirstOrDefault() + "-" + cizgi.LastOrDefault());
             });
         }
 
@@ -416,6 +438,18 @@ namespace Testler
                 f.Baglantilari_Olustur(k);
                 Assert.Equal(new[] { 250f, 83.3f, -83.3f, -250f }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => (float)Math.Round(b.z, 1)));
                 Assert.Equal(new[] { "MK", "K", "K", "MK" }, k.baglantilistesi.Where(b => b.parca1 == "üst" && b.parca2 == "sol").Select(b => b.btip == null ? null : b.btip.kisakod));
+                // Raf bağlantısının (R) ondalıklı frezesi ("8.5" derin, "10.5" boyunda) bu makinenin noktalı kültüründe de öyle okunur:
+                // raf, iki ucunun önünde ve arkasında dört freze alır.
+                foreach (bagtip b in k.baglantilistesi.Where(b => b.btip.kisakod == "R")) b.btip.baglantifreze = "1;1;8.5;0;0;10.5;0";
+                Yardimci.MesajlariKapat();
+                Liste(f, p =>
+                {
+                    Yardimci.Diyalog<Aktarimparametreleri>(a => Tikla(a, "btn_kaydet_Click"));
+                    Yardimci.DosyaSec(Path.GetFullPath("parcalar.json"));
+                    Tikla(p, "btn_exportjson_Click");
+                    Assert.Equal(new[] { "50-60.5 8.5", "550-560.5 8.5", "50-39.5 8.5", "550-539.5 8.5" },
+                        p.akt.parcalar.SelectMany(x => x.frezelist).SelectMany(z => z.frz).Select(e => e.x1 + "-" + e.x2 + " " + e.derinlik));
+                });
             });
         }
 
@@ -567,36 +601,76 @@ namespace Testler
         [Fact]
         public void AyarlarYenidenBaslatincaKalir()
         {
-            Calistir("RalveVelListeTestleri.AyarlarKalir", k => File.WriteAllText(Path.Combine(k, "Dil1.txt"), "Yazdır|Print\n"));
+            Calistir("RalveVelListeTestleri.AyarlarKalir", k =>
+            {
+                File.WriteAllText(Path.Combine(k, "Dil1.txt"), "Yazdır|Print\n");
+                Directory.CreateDirectory(Path.Combine(k, "Desenler", "Ahşap"));
+                File.Copy(Path.Combine(k, "beyaz.jpg"), Path.Combine(k, "Desenler", "Ahşap", "beyaz.jpg"));
+            });
         }
 
         /// <summary>
-        /// Malzemeler'de eklenen malzeme, Genel Tanımlamalar'da seçilen dil ve yazdırırken seçilen yazıcı programla gelen sabitler.dat'a yazılır.
+        /// Malzemeler'de eklenen malzeme, Genel Tanımlamalar'da seçilen dil ve yazdırırken seçilen yazıcı programla gelen sabitler.dat'a yazılır;
+        /// silinen malzeme ve kenar bandı da.
         /// </summary>
         static void AyarlarKalir()
         {
             string yazici = null;
             RalveVelTestleri.AnaPencereyleCalis(f =>
             {
+                sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
                 Yardimci.Diyalog<Malzemeler>(d =>
                 {
                     Tikla(d, "btn_yeni_Click");
                     Yardimci.Alan<TextBox>(d, "tb_kisakod").Text = "M2";
                     Yardimci.Alan<TextBox>(d, "tb_ad").Text = "MESE";
+                    // Desenlerden resim seçilir; ardından eklenen M3 o resmi almaz.
+                    ListView lv = Yardimci.Alan<ListView>(d, "lv");
+                    System.Drawing.Rectangle r = lv.GetItemRect(0);
+                    Yardimci.Cagir(d, "lv_MouseClick", lv, new MouseEventArgs(MouseButtons.Left, 1, r.X + 1, r.Y + 1, 0));
+                    Tikla(d, "btn_kaydet_Click");
+                    Tikla(d, "btn_yeni_Click");
+                    Yardimci.Alan<TextBox>(d, "tb_kisakod").Text = "M3";
+                    Yardimci.Alan<TextBox>(d, "tb_ad").Text = "CAM";
                     Tikla(d, "btn_kaydet_Click");
                     d.Close();
                 });
                 Tikla(f, "mn_malzemetanim_Click");
+                // Resimsiz kalan CAM, programın varsayılan deseni sunta.jpg'yi alır.
+                Assert.Equal(new[] { "MESE beyaz.jpg", "CAM sunta.jpg" }, sbt.malzemeler.Skip(sbt.malzemeler.Count - 2).Select(m => m.ad + " " + Path.GetFileName(m.resim)));
                 Yardimci.Diyalog<GenelTanimlamalar>(d => { Yardimci.Alan<ComboBox>(d, "cmb_dil").SelectedIndex = 1; Tikla(d, "btn_kaydet_Click"); });
                 Tikla(f, "mn_geneltanimlamalar_Click");
                 Yardimci.Diyalog<YaziciSec>(y => { ComboBox c = Yardimci.Alan<ComboBox>(y, "cmb_yazici"); c.SelectedIndex = 0; yazici = c.Text; Tikla(y, "btn_tamam_Click"); });
                 Yardimci.Diyalog<PrintPreviewDialog>(d => d.Close());
                 Tikla(f, "btn_projeyazdir_Click");
+                // Sonra son malzeme (CAM) silinir, silme onaylanır: açılışta okunan sabitler.dat'ta CAM kalmaz. (Aşağıdaki kenar
+                // bandı kaydı bellektekinin tümünü yazacağından malzeme silmesi dosyadan hemen okunur.)
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += delegate { foreach (Form d in Application.OpenForms) if (d.GetType().Name == "MessageBoxForm" && d.Visible) { Yardimci.Cagir(d, "YesClick", null, EventArgs.Empty); break; } };
+                t.Start();
+                Yardimci.Diyalog<Malzemeler>(d => { ListView l = Yardimci.Alan<ListView>(d, "lv_malzeme"); l.Items[l.Items.Count - 1].Selected = true; Tikla(d, "btn_sil_Click"); d.Close(); });
+                Tikla(f, "mn_malzemetanim_Click");
+                Assert.Equal("MESE", islem.sabitleriyukle().malzemeler.Last().ad);
+                // Yeni eklenen kenar bandı da silinir; yeniden açılışta gelmez.
+                Yardimci.Diyalog<KenarBantlari>(d =>
+                {
+                    Tikla(d, "btn_yeni_Click");
+                    Yardimci.Alan<TextBox>(d, "tb_kisakod").Text = "2.00";
+                    Yardimci.Alan<TextBox>(d, "tb_ad").Text = "2mm PVC";
+                    Tikla(d, "btn_kaydet_Click");
+                    ListView l = Yardimci.Alan<ListView>(d, "lv_kenarbanti");
+                    l.Items[l.Items.Count - 1].Selected = true;
+                    Tikla(d, "btn_sil_Click");
+                    d.Close();
+                });
+                Tikla(f, "mn_kenarbantitanim_Click");
+                t.Stop();
             });
             RalveVelTestleri.AnaPencereyleCalis(f =>
             {
                 sabitler sbt = Yardimci.Alan<sabitler>(f, "sbt");
                 Assert.Equal("MESE", sbt.malzemeler.Last().ad);
+                Assert.DoesNotContain(sbt.kenarbantlari, b => b.kisakod == "2.00");
                 Assert.Equal("Print", Yardimci.Alan<ToolStripMenuItem>(f, "yazdırToolStripMenuItem").Text);
                 Assert.Equal(yazici, sbt.raporyazicisi);
             });
