@@ -164,6 +164,10 @@ namespace Testler
                 Diyalog<AskiBorusuEkle>(d => { Say(d, "nud_arkadan", 200); Tus(d, "btn_ekle"); });
                 Cagir(f, "pb_cizim_DoubleClick", null, EventArgs.Empty);
                 Assert.Equal(-191, aski.arkaek);
+                // Seçili boru düğmeyle yeniden açılıp değiştirilmeden eklenince derinliği korunur.
+                Tikla(f, 100, aski.ybas + 9);
+                Ekle<AskiBorusuEkle>(f, "btn_askiborusu");
+                Assert.Equal(-191, aski.arkaek);
                 // Dikey bölme şablonu (.dbs) kaydedilir ve sonraki eklemede seçilince uygulanır.
                 Tikla(f, 100, 1500);
                 Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => { Yaz(d, "tb_onek", "-20"); Yaz(d, "cmb_sablon", "on20"); Tus(d, "btn_sablonukaydet"); });
@@ -201,9 +205,32 @@ namespace Testler
                 Menu(f, "tabanSokrasınaToolStripMenuItem");
                 Assert.NotEqual(kp, s.kapaksokrasina);
                 Assert.NotEqual(tb, s.taban_sokrasina);
+                // Kapaksız ayarla kaydedilen çekmece şablonu yüklenince de kapaksızdır.
+                Diyalog<CekmeceEkle>(d => { Al<RadioButton>(d, "rb_kapak_yok").Checked = true; Yaz(d, "cmb_sablon", "kapaksiz"); Tus(d, "btn_sablonukaydet"); d.Close(); });
+                Tus(f, "btn_cekmece");
+                Assert.False(Sablon.CekmeceSablonuYukle("kapaksiz").kapak_mevcut);
                 Tikla(f, 750, 500);
                 Ekle<RayKapak>(f, "btn_raykapak");
                 Assert.Single(k.raykapaklar);
+                Ciz(f);
+                // Yeni kabinde yatay bölmenin altı kapak, üstü sekiz alçak çekmece: çekmece kapakları alttaki kapağa binmez.
+                Menu(f, "kapatToolStripMenuItem");
+                k = K(f);
+                Tikla(f, 750, 1000);
+                Ekle<YatayBolmeEkle>(f, "btn_yataybolme");
+                Tikla(f, 750, 1500);
+                Ekle<KapakEkle>(f, "btn_kapak");
+                Tikla(f, 750, 500);
+                Ekle<CekmeceEkle>(f, "btn_cekmece", d => Say(d, "nud_cekmeceadet", 8));
+                kapaktipi alt = k.kapaklar.Single();
+                Assert.True(k.cekmeceler.Max(c => c.kapak_yson) <= alt.ybas, k.cekmeceler.Max(c => c.kapak_yson) + " > " + alt.ybas);
+                // Alçak üst çekmeceye (otomatik kulpunun yanından seçilip) üst ortada yatay iki delikli kulp eklenir; kapağın içinde kalır.
+                CekmeceTipi ust = k.cekmeceler.OrderBy(c => c.cekmece_ybas).First();
+                Tikla(f, 200, (ust.cekmece_ybas + ust.cekmece_yson) / 2);
+                Diyalog<KulpEkle>(d => { Tus(d, "btn_ortaust"); Tus(d, "btn_ekle"); });
+                Tus(f, "btn_kulp");
+                kulptipi yeni = ust.kulplist.Last();
+                Assert.True(yeni.ybas >= ust.kapak_ybas, yeni.ybas + " < " + ust.kapak_ybas);
                 Ciz(f);
             });
         }
@@ -216,7 +243,16 @@ namespace Testler
             Calis((f, k) =>
             {
                 Tikla(f, 750, 1000);
-                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => { Yaz(d, "tb1", "500"); Cagir(d, "tb1_Leave", null, EventArgs.Empty); });
+                // Boşaltılıp bırakılan ikinci boşluk hata vermeden 0 sayılır; ilk boşluk 500 yazılınca kalanı ikinciye geçer.
+                Exception hata = null;
+                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d =>
+                {
+                    Yaz(d, "tb2", "");
+                    try { Cagir(d, "tb2_Leave", null, EventArgs.Empty); } catch (Exception e) { hata = e.InnerException; }
+                    Yaz(d, "tb1", "500");
+                    Cagir(d, "tb1_Leave", null, EventArgs.Empty);
+                });
+                Assert.Null(hata);
                 // Arkalık sol alanın arkasına; seçilemez yapılınca tıklama alanı seçer.
                 Tikla(f, 300, 1000);
                 Ekle<ArkalikEkle>(f, "btn_arkalik");
@@ -360,6 +396,16 @@ namespace Testler
                 Diyalog<GenelBaglantiSablonu>(d => { Al<CheckBox>(d, "chb_buolculerikullan").Checked = true; Yaz(d, "tb_baglanti1", "Y"); Tus(d, "btn_kaydet"); });
                 Menu(f, "özelDikeyBölmeBağlantılarıToolStripMenuItem");
                 Assert.True(k.dikeybolmeler[0].buolculerikullan);
+                // Sağ alandaki rafın kendi ön orta bağlantısı pencere yeniden açılınca gösterilir.
+                Tikla(f, 1200, 1000);
+                Ekle<YatayBolmeEkle>(f, "btn_raf");
+                Tikla(f, 1200, k.yataybolmeler.Single().ybas + 9);
+                Diyalog<GenelBaglantiSablonu>(d => { Yaz(d, "tb_baglanti5", "R"); Tus(d, "btn_kaydet"); });
+                Menu(f, "özelRafBağlantılarıToolStripMenuItem");
+                string onorta = null;
+                Diyalog<GenelBaglantiSablonu>(d => { onorta = Al<Control>(d, "tb_baglanti5").Text; d.Close(); });
+                Menu(f, "özelRafBağlantılarıToolStripMenuItem");
+                Assert.Equal("R", onorta);
                 // Kabin şablonu kaydedilince bağlantıları da adıyla .bgs olur; mutfakta toplu uygulanır.
                 Diyalog<Kabin>(d => { Yaz(d, "cmb_kabinsablon", "Deneme"); Yaz(d, "cmb_baglantisablonu", "Deneme"); Tus(d, "btn_kabinsablonukaydet"); Tus(d, "btn_guncelle"); });
                 Tus(f, "btn_kabin");
@@ -419,7 +465,16 @@ namespace Testler
             Calis((f, k) =>
             {
                 Tikla(f, 750, 1000);
-                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d => Say(d, "nud_dikmeadeti", 2));
+                // Üçüncü bölmenin kilitli boşluğu adet ikiye inince gizlenir ve hesaba girmez; boşluklar eşit kalır.
+                Ekle<DikeyBolmeEkle>(f, "btn_dikeybolme", d =>
+                {
+                    Say(d, "nud_dikmeadeti", 3);
+                    Al<CheckBox>(d, "chb4").Checked = true;
+                    Say(d, "nud_dikmeadeti", 2);
+                    Yaz(d, "tb1", "476");
+                    Cagir(d, "tb1_Leave", null, EventArgs.Empty);
+                });
+                Assert.Equal(988, k.dikeybolmeler[1].xbas);
                 Tikla(f, 750, 1000);
                 Ekle<YatayBolmeEkle>(f, "btn_raf");
                 dikeybolmetipi d0 = k.dikeybolmeler[0], d1 = k.dikeybolmeler[1];
@@ -434,6 +489,11 @@ namespace Testler
                 Assert.True(raf.xbas > d0.xson && raf.xson < d1.xbas && raf.ybas == 941);
                 Assert.Equal(1782, k.ust_boy);
                 Assert.Equal(18, k.sag_boy - k.sol_boy);
+                // L köşe dolapta ilk köşe ölçüsü 50'den küçükse uyarılır; kabin kurulmaz, pencere açık kalır.
+                bool acik = false;
+                Diyalog<Kabin>(d => { Al<ComboBox>(d, "cmb_tip").SelectedIndex = 3; Say(d, "nud_acilikosedolap_a", 40); Tus(d, "btn_guncelle"); acik = d.Visible; Tus(d, "btn_vazgec"); });
+                Tus(f, "btn_kabin");
+                Assert.True(acik && k.tip == 0, acik + " " + k.tip);
                 // Kenar bandı payları düşülünce kesim ölçüsü bant kalınlığı kadar küçülür.
                 Parcalistesi p = new Parcalistesi(null, new List<kabintipi> { k }, Al<sabitler>(f, "sbt"), "deneme", Environment.CurrentDirectory + "/", null, 1, ".fit");
                 DataGridViewRow sol = Al<DataGridView>(p, "dgw_liste").Rows[0];
