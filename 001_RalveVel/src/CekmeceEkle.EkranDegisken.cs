@@ -278,59 +278,59 @@ namespace RalveVel
             // texts below must use exactly this format so KoduAl gets the same code back.
             foreach (malzemetipi malzemetipi in sbt.malzemeler)
             {
-                this.cmb_solyan_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
-                this.cmb_sagyan_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
-                this.cmb_on_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
-                this.cmb_arka_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
-                this.cmb_taban_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
-                this.cmb_kapak_malzeme.Items.Add((object)(malzemetipi.kod.ToString() + "-" + malzemetipi.ad));
+                this.cmb_solyan_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
+                this.cmb_sagyan_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
+                this.cmb_on_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
+                this.cmb_arka_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
+                this.cmb_taban_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
+                this.cmb_kapak_malzeme.Items.Add(malzemetipi.kod.ToString() + "-" + malzemetipi.ad);
             }
             // A blank item heads every edge-band list, so a side can be set to no band. The
             // material lists get no blank item.
-            this.cmb_sol_onkb.Items.Add((object)string.Empty);
-            this.cmb_sol_arkakb.Items.Add((object)string.Empty);
-            this.cmb_sol_ustkb.Items.Add((object)string.Empty);
-            this.cmb_sol_altkb.Items.Add((object)string.Empty);
-            this.cmb_sag_onkb.Items.Add((object)string.Empty);
-            this.cmb_sag_arkakb.Items.Add((object)string.Empty);
-            this.cmb_sag_ustkb.Items.Add((object)string.Empty);
-            this.cmb_sag_altkb.Items.Add((object)string.Empty);
-            this.cmb_on_solkb.Items.Add((object)string.Empty);
-            this.cmb_on_sagkb.Items.Add((object)string.Empty);
-            this.cmb_on_ustkb.Items.Add((object)string.Empty);
-            this.cmb_on_altkb.Items.Add((object)string.Empty);
-            this.cmb_arka_solkb.Items.Add((object)string.Empty);
-            this.cmb_arka_sagkb.Items.Add((object)string.Empty);
-            this.cmb_arka_ustkb.Items.Add((object)string.Empty);
-            this.cmb_arka_altkb.Items.Add((object)string.Empty);
-            this.cmb_kapak_solkb.Items.Add((object)string.Empty);
-            this.cmb_kapak_sagkb.Items.Add((object)string.Empty);
-            this.cmb_kapak_ustkb.Items.Add((object)string.Empty);
-            this.cmb_kapak_altkb.Items.Add((object)string.Empty);
+            this.cmb_sol_onkb.Items.Add(string.Empty);
+            this.cmb_sol_arkakb.Items.Add(string.Empty);
+            this.cmb_sol_ustkb.Items.Add(string.Empty);
+            this.cmb_sol_altkb.Items.Add(string.Empty);
+            this.cmb_sag_onkb.Items.Add(string.Empty);
+            this.cmb_sag_arkakb.Items.Add(string.Empty);
+            this.cmb_sag_ustkb.Items.Add(string.Empty);
+            this.cmb_sag_altkb.Items.Add(string.Empty);
+            this.cmb_on_solkb.Items.Add(string.Empty);
+            this.cmb_on_sagkb.Items.Add(string.Empty);
+            this.cmb_on_ustkb.Items.Add(string.Empty);
+            this.cmb_on_altkb.Items.Add(string.Empty);
+            this.cmb_arka_solkb.Items.Add(string.Empty);
+            this.cmb_arka_sagkb.Items.Add(string.Empty);
+            this.cmb_arka_ustkb.Items.Add(string.Empty);
+            this.cmb_arka_altkb.Items.Add(string.Empty);
+            this.cmb_kapak_solkb.Items.Add(string.Empty);
+            this.cmb_kapak_sagkb.Items.Add(string.Empty);
+            this.cmb_kapak_ustkb.Items.Add(string.Empty);
+            this.cmb_kapak_altkb.Items.Add(string.Empty);
             // The bands are added after the blank item, so the blank one always has index 0 in
             // every band list.
             foreach (kenarbantitipi kenarbantitipi in sbt.kenarbantlari)
             {
-                this.cmb_sol_onkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sol_arkakb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sol_ustkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sol_altkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sag_onkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sag_arkakb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sag_ustkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_sag_altkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_on_solkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_on_sagkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_on_ustkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_on_altkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_arka_ustkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_arka_altkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_arka_solkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_arka_sagkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_kapak_solkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_kapak_sagkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_kapak_ustkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
-                this.cmb_kapak_altkb.Items.Add((object)(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad));
+                this.cmb_sol_onkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sol_arkakb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sol_ustkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sol_altkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sag_onkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sag_arkakb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sag_ustkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_sag_altkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_on_solkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_on_sagkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_on_ustkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_on_altkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_arka_ustkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_arka_altkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_arka_solkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_arka_sagkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_kapak_solkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_kapak_sagkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_kapak_ustkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
+                this.cmb_kapak_altkb.Items.Add(kenarbantitipi.kod.ToString() + "-" + kenarbantitipi.ad);
             }
             // Default selections are set after the items exist. The bottom panel takes the
             // back-panel default material, the four sides take the body default, and the front
@@ -357,9 +357,9 @@ namespace RalveVel
             if (sbt.dyanak == null)
                 sbt.dyanak = new List<baglantitipi>();
             // The blank first item allows no connection to be chosen.
-            cmb_demiryanaklibaglanti.Items.Add((object)string.Empty);
+            cmb_demiryanaklibaglanti.Items.Add(string.Empty);
             foreach (baglantitipi baglantitipi in sbt.dyanak)
-                this.cmb_demiryanaklibaglanti.Items.Add((object)(baglantitipi.kisakod.ToString() + "-" + baglantitipi.ad));
+                this.cmb_demiryanaklibaglanti.Items.Add(baglantitipi.kisakod.ToString() + "-" + baglantitipi.ad);
             // Visibility follows the checkbox only as it stands at this point. Any later change to
             // the checkbox has to update the visibility somewhere else.
             cmb_demiryanaklibaglanti.Visible = chb_demiryanakli.Checked;

@@ -24,23 +24,19 @@ namespace RalveVel
 			// The check for a value below 50 on the first corner size depends on the type. For
 			// type 3 the message is shown and the method returns, like the other types. For type
 			// 0 nothing is reported at all.
-			bool flag = nud_acilikosedolap_a.Value < new decimal(50);
-			if (flag)
+			if (nud_acilikosedolap_a.Value < 50)
 			{
-				bool flag2 = cmb_tip.SelectedIndex == 1;
-				if (flag2)
+				if (cmb_tip.SelectedIndex == 1)
 				{
 					MessageBox.Show(CVR("Köşe dolap sol yan değeri 50mm den büyük olmalıdır."));
 					return;
 				}
-				bool flag3 = cmb_tip.SelectedIndex == 2;
-				if (flag3)
+				if (cmb_tip.SelectedIndex == 2)
 				{
 					MessageBox.Show(CVR("Köşe dolap sabit değeri 50mm den büyük olmalıdır."));
 					return;
 				}
-				bool flag4 = cmb_tip.SelectedIndex == 3;
-				if (flag4)
+				if (cmb_tip.SelectedIndex == 3)
 				{
 					MessageBox.Show(CVR("L köşe dolap derinlik 2 değeri uygun değil."));
 					return;
@@ -48,11 +44,9 @@ namespace RalveVel
 			}
 			// The second corner size is checked only for the L type. The angled type uses it as
 			// the door depth without any lower limit here.
-			bool flag5 = nud_acilikosedolap_b.Value < new decimal(50);
-			if (flag5)
+			if (nud_acilikosedolap_b.Value < 50)
 			{
-				bool flag6 = cmb_tip.SelectedIndex == 3;
-				if (flag6)
+				if (cmb_tip.SelectedIndex == 3)
 				{
 					MessageBox.Show(CVR("L köşe dolap çıkıntı derinlik 1 değeri uygun değil."));
 					return;
@@ -61,22 +55,19 @@ namespace RalveVel
 			// This is the last size check and it applies only to the blind corner. It sits at the
 			// head of an if/else chain, so from here on every failure ends the method simply by
 			// not reaching the build.
-			bool flag7 = nud_korkoseen.Value < new decimal(50) && cmb_tip.SelectedIndex == 2;
-			if (flag7)
+			if (nud_korkoseen.Value < 50 && cmb_tip.SelectedIndex == 2)
 			{
 				MessageBox.Show(CVR("Kör köşe eni 50mm den büyük olmalıdır."));
 			}
 			else
 			{
-				bool flag8 = cmb_acilidolaparkalikmalzemesi.SelectedIndex == -1;
-				if (flag8)
+				if (cmb_acilidolaparkalikmalzemesi.SelectedIndex == -1)
 				{
 					MessageBox.Show(CVR("Köşe dolap için arkalık malzemesini seçiniz."));
 				}
 				else
 				{
-					bool flag9 = cmb_acilidolapgovdemalzemesi.SelectedIndex == -1;
-					if (flag9)
+					if (cmb_acilidolapgovdemalzemesi.SelectedIndex == -1)
 					{
 						MessageBox.Show(CVR("Köşe dolap için gövde malzemesini seçiniz."));
 					}
@@ -85,8 +76,7 @@ namespace RalveVel
 						// A door material is not needed when the cabinet is built without doors.
 						// In that case malzemetipi3 below may be looked up from an empty
 						// selection.
-						bool flag10 = cmb_acilidolapkapakmalzemesi.SelectedIndex == -1 && !rb_acilidolapkapaksiz.Checked;
-						if (flag10)
+						if (cmb_acilidolapkapakmalzemesi.SelectedIndex == -1 && !rb_acilidolapkapaksiz.Checked)
 						{
 							MessageBox.Show(CVR("Köşe dolap için kapak malzemesini seçiniz."));
 						}
@@ -98,36 +88,31 @@ namespace RalveVel
 							// it with new kenarbantitipi(tmpkb) without a null check, while the
 							// blind type goes through KenarBantiGetir.
 							kenarbantitipi tmpkb = null;
-							bool flag11 = kabin.sol_kbon != null;
-							if (flag11)
+							if (kabin.sol_kbon != null)
 							{
 								tmpkb = kabin.sol_kbon;
 							}
 							else
 							{
-								bool flag12 = kabin.sag_kbon != null;
-								if (flag12)
+								if (kabin.sag_kbon != null)
 								{
 									tmpkb = kabin.sag_kbon;
 								}
 								else
 								{
-									bool flag13 = kabin.ust_kbon != null;
-									if (flag13)
+									if (kabin.ust_kbon != null)
 									{
 										tmpkb = kabin.ust_kbon;
 									}
 									else
 									{
-										bool flag14 = kabin.alt_kbon != null;
-										if (flag14)
+										if (kabin.alt_kbon != null)
 										{
 											tmpkb = kabin.alt_kbon;
 										}
 										else
 										{
-											bool flag15 = this.sbt.kenarbantlari.Count > 0;
-											if (flag15)
+											if (this.sbt.kenarbantlari.Count > 0)
 											{
 												tmpkb = this.sbt.kenarbantlari[0];
 											}
@@ -191,8 +176,7 @@ namespace RalveVel
 							// back by the depth minus the second corner size. For example, with
 							// depth 560 and a second size of 100 the right side's front extension
 							// is -460, which leaves a 100 mm return.
-							bool flag16 = cmb_tip.SelectedIndex == 1;
-							if (flag16)
+							if (cmb_tip.SelectedIndex == 1)
 							{
 								kabin.alt_kbon = null;
 								kabin.ust_kbon = null;
@@ -229,15 +213,13 @@ namespace RalveVel
 								// there are no legs. A plinth also clears the front plinth board,
 								// because the angled door covers that side.
 								float a = kabin.ayakyuksekligi;
-								bool flag17 = kabin.ayak == ayaktipi.Yok;
-								if (flag17)
+								if (kabin.ayak == ayaktipi.Yok)
 								{
 									a = 0f;
 								}
 								else
 								{
-									bool flag18 = kabin.ayak == ayaktipi.Baza;
-									if (flag18)
+									if (kabin.ayak == ayaktipi.Baza)
 									{
 										kabin.bazaolcu.on_mevcut = false;
 										kabin.bazaolcu.arka_mevcut = true;
@@ -254,8 +236,7 @@ namespace RalveVel
 								// measured from the back.
 								dikeybolmetipi item = new dikeybolmetipi(malzemetipi2.kalinlik, malzemetipi.kalinlik, 0f, malzemetipi2.kalinlik + malzemetipi.kalinlik, kabin.boy - malzemetipi.kalinlik - a, kabin.derinlik, -(kabin.derinlik - 100f), 0f, 0f, 0f, ParcaBaglantiYonu.Sağdan, ParcaBaglantiYonu.Sağdan, ParcaBaglantiYonu.Yok, ParcaBaglantiYonu.Yok, kabin, kabin, true, false, true, 25f, 25f, 25f, 25f, bagsablon_dikeybolme_ust_run.onbaglanti, "", bagsablon_dikeybolme_ust_run.onbaglanti, "");
 								item.malzeme = new malzemetipi(malzemetipi);
-								bool flag19 = kabin.sag_kbon == null;
-								if (flag19)
+								if (kabin.sag_kbon == null)
 								{
 									item.onkenarbanti = null;
 								}
@@ -263,8 +244,7 @@ namespace RalveVel
 								{
 									item.onkenarbanti = new kenarbantitipi(kabin.sag_kbon);
 								}
-								bool flag20 = kabin.sag_kbon == null;
-								if (flag20)
+								if (kabin.sag_kbon == null)
 								{
 									item.arkakenarbanti = null;
 								}
@@ -310,8 +290,7 @@ namespace RalveVel
 									// exists, no extra is added.
 									float takim_ekstrakalinlik = 0f;
 									takimtipi takimtipi = this.sbt.takimlar.Find((takimtipi t) => t.takimno == this.sbt.vs_kanaltakimi);
-									bool flag21 = takimtipi != null && malzemetipi2.kalinlik < (float)takimtipi.cap;
-									if (flag21)
+									if (takimtipi != null && malzemetipi2.kalinlik < (float)takimtipi.cap)
 									{
 										takim_ekstrakalinlik = (float)takimtipi.cap - malzemetipi2.kalinlik;
 									}
@@ -385,8 +364,7 @@ namespace RalveVel
 								// A plinth carries the front rail down to the floor, so the rail
 								// height ignores the base height. Only "no base" and legs keep it
 								// shortened.
-								bool flag22 = kabin.ayak == ayaktipi.Baza;
-								if (flag22)
+								if (kabin.ayak == ayaktipi.Baza)
 								{
 									a = 0f;
 								}
@@ -395,8 +373,7 @@ namespace RalveVel
 								// extension is negative and pulls it back from the cabinet width,
 								// keeping one body thickness of overlap.
 								dikeykayit.sagek = -(kabin.en - kabin.acilikosedolap_a) + malzemetipi.kalinlik;
-								bool flag23 = kabin.sag_kbon == null;
-								if (flag23)
+								if (kabin.sag_kbon == null)
 								{
 									dikeykayit.solkenarbanti = null;
 								}
@@ -404,8 +381,7 @@ namespace RalveVel
 								{
 									dikeykayit.solkenarbanti = new kenarbantitipi(kabin.sag_kbon);
 								}
-								bool flag24 = kabin.sag_kbon == null;
-								if (flag24)
+								if (kabin.sag_kbon == null)
 								{
 									dikeykayit.sagkenarbanti = null;
 								}
@@ -413,8 +389,7 @@ namespace RalveVel
 								{
 									dikeykayit.sagkenarbanti = new kenarbantitipi(kabin.sag_kbon);
 								}
-								bool flag25 = kabin.sag_kbon == null;
-								if (flag25)
+								if (kabin.sag_kbon == null)
 								{
 									dikeykayit.ustkenarbanti = null;
 								}
@@ -429,7 +404,7 @@ namespace RalveVel
 								// body thickness. For example, with width 900, depth 560, sizes
 								// 100 and 100 and an 18 mm body, the legs are 782 and 442 and the
 								// result is about 898.3. S2 then rounds it.
-								float num3 = Convert.ToSingle(Math.Sqrt((double)((kabin.en - kabin.acilikosedolap_a - malzemetipi.kalinlik) * (kabin.en - kabin.acilikosedolap_a - malzemetipi.kalinlik) + (kabin.derinlik - kabin.acilikosedolap_b - malzemetipi.kalinlik) * (kabin.derinlik - kabin.acilikosedolap_b - malzemetipi.kalinlik))));
+								float num3 = Convert.ToSingle(Math.Sqrt((kabin.en - kabin.acilikosedolap_a - malzemetipi.kalinlik) * (kabin.en - kabin.acilikosedolap_a - malzemetipi.kalinlik) + (kabin.derinlik - kabin.acilikosedolap_b - malzemetipi.kalinlik) * (kabin.derinlik - kabin.acilikosedolap_b - malzemetipi.kalinlik)));
 								num3 = TipDonusum.S2(num3);
 								bool checked10 = rb_acilidolaptekkapak.Checked;
 								if (checked10)
@@ -443,8 +418,7 @@ namespace RalveVel
 									kapaktipi.tzson = kabin.derinlik - kabin.acilikosedolap_b;
 									kapaktipi.soleksilt = 0f;
 									kapaktipi.sageksilt = 0f;
-									bool flag26 = kabin.sag_kbon == null;
-									if (flag26)
+									if (kabin.sag_kbon == null)
 									{
 										kapaktipi.solkb = null;
 									}
@@ -452,8 +426,7 @@ namespace RalveVel
 									{
 										kapaktipi.solkb = new kenarbantitipi(kabin.sag_kbon);
 									}
-									bool flag27 = kabin.sag_kbon == null;
-									if (flag27)
+									if (kabin.sag_kbon == null)
 									{
 										kapaktipi.sagkb = null;
 									}
@@ -461,8 +434,7 @@ namespace RalveVel
 									{
 										kapaktipi.sagkb = new kenarbantitipi(kabin.sag_kbon);
 									}
-									bool flag28 = kabin.sag_kbon == null;
-									if (flag28)
+									if (kabin.sag_kbon == null)
 									{
 										kapaktipi.ustkb = null;
 									}
@@ -470,8 +442,7 @@ namespace RalveVel
 									{
 										kapaktipi.ustkb = new kenarbantitipi(kabin.sag_kbon);
 									}
-									bool flag29 = kabin.sag_kbon == null;
-									if (flag29)
+									if (kabin.sag_kbon == null)
 									{
 										kapaktipi.altkb = null;
 									}
@@ -503,8 +474,7 @@ namespace RalveVel
 										kapaktipi2.tzson = kabin.derinlik - kabin.acilikosedolap_b;
 										kapaktipi2.soleksilt = 0f;
 										kapaktipi2.sageksilt = 0f;
-										bool flag30 = kabin.sag_kbon == null;
-										if (flag30)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi2.solkb = null;
 										}
@@ -512,8 +482,7 @@ namespace RalveVel
 										{
 											kapaktipi2.solkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag31 = kabin.sag_kbon == null;
-										if (flag31)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi2.sagkb = null;
 										}
@@ -521,8 +490,7 @@ namespace RalveVel
 										{
 											kapaktipi2.sagkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag32 = kabin.sag_kbon == null;
-										if (flag32)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi2.ustkb = null;
 										}
@@ -530,8 +498,7 @@ namespace RalveVel
 										{
 											kapaktipi2.ustkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag33 = kabin.sag_kbon == null;
-										if (flag33)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi2.altkb = null;
 										}
@@ -549,8 +516,7 @@ namespace RalveVel
 										kapaktipi3.tzson = kabin.derinlik - kabin.acilikosedolap_b;
 										kapaktipi3.soleksilt = 0f;
 										kapaktipi3.sageksilt = 0f;
-										bool flag34 = kabin.sag_kbon == null;
-										if (flag34)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi3.solkb = null;
 										}
@@ -558,8 +524,7 @@ namespace RalveVel
 										{
 											kapaktipi3.solkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag35 = kabin.sag_kbon == null;
-										if (flag35)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi3.sagkb = null;
 										}
@@ -567,8 +532,7 @@ namespace RalveVel
 										{
 											kapaktipi3.sagkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag36 = kabin.sag_kbon == null;
-										if (flag36)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi3.ustkb = null;
 										}
@@ -576,8 +540,7 @@ namespace RalveVel
 										{
 											kapaktipi3.ustkb = new kenarbantitipi(kabin.sag_kbon);
 										}
-										bool flag37 = kabin.sag_kbon == null;
-										if (flag37)
+										if (kabin.sag_kbon == null)
 										{
 											kapaktipi3.altkb = null;
 										}
@@ -593,16 +556,14 @@ namespace RalveVel
 								}
 								// This repeats the plinth front setting made above. Since
 								// kabin.tip was already set to 1, it gives the same result.
-								bool flag38 = kabin.ayak == ayaktipi.Baza && kabin.tip == 1;
-								if (flag38)
+								if (kabin.ayak == ayaktipi.Baza && kabin.tip == 1)
 								{
 									kabin.bazaolcu.on_mevcut = false;
 								}
 							}
 							else
 							{
-								bool flag39 = cmb_tip.SelectedIndex == 2;
-								if (flag39)
+								if (cmb_tip.SelectedIndex == 2)
 								{
 									// The blind corner keeps all four carcass sides in the body
 									// material, with no front or back extensions. The corner
@@ -664,8 +625,7 @@ namespace RalveVel
 									// a2 stays at the base height for legs and for a plinth. The
 									// later check for "no base" repeats the zero set here.
 									float a2 = kabin.ayakyuksekligi;
-									bool flag40 = kabin.ayak == ayaktipi.Yok;
-									if (flag40)
+									if (kabin.ayak == ayaktipi.Yok)
 									{
 										a2 = 0f;
 									}
@@ -693,8 +653,7 @@ namespace RalveVel
 									{
 										float takim_ekstrakalinlik2 = 0f;
 										takimtipi takimtipi4 = this.sbt.takimlar.Find((takimtipi t) => t.takimno == this.sbt.vs_kanaltakimi);
-										bool flag41 = takimtipi4 != null && malzemetipi2.kalinlik < (float)takimtipi4.cap;
-										if (flag41)
+										if (takimtipi4 != null && malzemetipi2.kalinlik < (float)takimtipi4.cap)
 										{
 											takim_ekstrakalinlik2 = (float)takimtipi4.cap - malzemetipi2.kalinlik;
 										}
@@ -728,8 +687,7 @@ namespace RalveVel
 										// A shelf takes its front band from the left side's
 										// current front band, as it was before the banding combos
 										// are read below.
-										bool flag42 = kabin.sol_kbon == null;
-										if (flag42)
+										if (kabin.sol_kbon == null)
 										{
 											yataybolmetipi2.onkenarbanti = null;
 										}
@@ -774,8 +732,7 @@ namespace RalveVel
 									}
 									else
 									{
-										bool flag43 = kabin.ayak == ayaktipi.Yok;
-										if (flag43)
+										if (kabin.ayak == ayaktipi.Yok)
 										{
 											a2 = 0f;
 										}
@@ -845,8 +802,7 @@ namespace RalveVel
 									}
 									kabin.dikeykayitlar.Add(dikeykayittipi);
 									dikeykayittipi dikeykayitlar = null;
-									bool flag44 = !chb_korkosetekparca.Checked;
-									if (flag44)
+									if (!chb_korkosetekparca.Checked)
 									{
 										bool checked21 = rb_solkorkosedolap.Checked;
 										if (checked21)
@@ -936,8 +892,7 @@ namespace RalveVel
 										// right-blind cabinet on the right, against the cabinet's
 										// own side.
 										dikeykayittipi dikeykayit2 = dikeykayitlar;
-										bool flag45 = dikeykayitlar == null;
-										if (flag45)
+										if (dikeykayitlar == null)
 										{
 											dikeykayit2 = dikeykayittipi;
 										}
@@ -1056,8 +1011,7 @@ namespace RalveVel
 								}
 								else
 								{
-									bool flag46 = cmb_tip.SelectedIndex == 3;
-									if (flag46)
+									if (cmb_tip.SelectedIndex == 3)
 									{
 										// The L corner has no left side, like the angled type. The
 										// top joints are fixed as inside joints and the bottom
@@ -1103,8 +1057,7 @@ namespace RalveVel
 										kabin.ust_arkaek = 0f;
 										kabin.ust_onek = -malzemetipi.kalinlik;
 										kabin.alt_arkaek = 0f;
-										bool flag47 = kabin.solaltbirlesim == govdebirlesimtipi.İç;
-										if (flag47)
+										if (kabin.solaltbirlesim == govdebirlesimtipi.İç)
 										{
 											kabin.alt_onek = -malzemetipi.kalinlik;
 										}
@@ -1115,15 +1068,13 @@ namespace RalveVel
 										kabin.ust_solek = 0f;
 										kabin.alt_solek = 0f;
 										float a3 = kabin.ayakyuksekligi;
-										bool flag48 = kabin.ayak == ayaktipi.Yok;
-										if (flag48)
+										if (kabin.ayak == ayaktipi.Yok)
 										{
 											a3 = 0f;
 										}
 										else
 										{
-											bool flag49 = kabin.ayak == ayaktipi.Baza;
-											if (flag49)
+											if (kabin.ayak == ayaktipi.Baza)
 											{
 												kabin.bazaolcu.on_mevcut = false;
 												kabin.bazaolcu.arka_mevcut = true;
@@ -1163,8 +1114,7 @@ namespace RalveVel
 										{
 											float takim_ekstrakalinlik3 = 0f;
 											takimtipi takimtipi5 = this.sbt.takimlar.Find((takimtipi t) => t.takimno == this.sbt.vs_kanaltakimi);
-											bool flag50 = takimtipi5 != null && malzemetipi2.kalinlik < (float)takimtipi5.cap;
-											if (flag50)
+											if (takimtipi5 != null && malzemetipi2.kalinlik < (float)takimtipi5.cap)
 											{
 												takim_ekstrakalinlik3 = (float)takimtipi5.cap - malzemetipi2.kalinlik;
 											}
@@ -1223,8 +1173,7 @@ namespace RalveVel
 											kabin.yataybolmeler.Add(yataybolmetipi3);
 											num8 += malzemetipi.kalinlik + num7;
 										}
-										bool flag51 = kabin.ayak == ayaktipi.Baza;
-										if (flag51)
+										if (kabin.ayak == ayaktipi.Baza)
 										{
 											a3 = 0f;
 										}
@@ -1237,8 +1186,7 @@ namespace RalveVel
 										dikeykayitlar2.sagkenarbanti = new kenarbantitipi(tmpkb);
 										dikeykayitlar2.ustkenarbanti = new kenarbantitipi(tmpkb);
 										dikeykayitlar2.malzeme = new malzemetipi(malzemetipi);
-										bool flag52 = kabin.solaltbirlesim == govdebirlesimtipi.Dış;
-										if (flag52)
+										if (kabin.solaltbirlesim == govdebirlesimtipi.Dış)
 										{
 											dikeykayitlar2.altek = -kabin.alt_malzeme.kalinlik;
 										}

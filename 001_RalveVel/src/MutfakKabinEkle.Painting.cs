@@ -16,8 +16,8 @@ namespace RalveVel
             OpenTK.Graphics.OpenGL.GL.Clear(OpenTK.Graphics.OpenGL.ClearBufferMask.DepthBufferBit);
 
             OpenTK.Graphics.OpenGL.GL.Translate(glkayx, glkayy, gl_uzaklik);
-            OpenTK.Graphics.OpenGL.GL.Rotate(aciy, (float)1, (float)0, (float)0);
-            OpenTK.Graphics.OpenGL.GL.Rotate(acix, (float)0, (float)1, (float)0);
+            OpenTK.Graphics.OpenGL.GL.Rotate(aciy, 1, 0, 0);
+            OpenTK.Graphics.OpenGL.GL.Rotate(acix, 0, 1, 0);
             if (gl_3d.Width >= gl_3d.Height)
                 OpenTK.Graphics.OpenGL.GL.Scale(1 * mesafecarpani, -(float)gl_3d.Width / (float)gl_3d.Height * mesafecarpani, 1 * mesafecarpani);
             else

@@ -490,8 +490,7 @@ namespace RalveVel
                                 k.y1 = p.en - k.y2;
                                 k.y2 = k.y1 + fer; 
                                 var bqw = k.x1;
-                                var bqwe = k.x2;
-                                k.x1 = p.boy - bqwe;
+                                k.x1 = p.boy - k.x2;
                                 k.x2 = p.boy - bqw;
                             }
                         }

@@ -216,16 +216,16 @@ namespace RalveVel
         private void BantlariYukle()
         {
             // The empty first entry lets the user clear a side.
-            this.cmb_solkb.Items.Add((object)string.Empty);
-            this.cmb_sagkb.Items.Add((object)string.Empty);
-            this.cmb_ustkb.Items.Add((object)string.Empty);
-            this.cmb_altkb.Items.Add((object)string.Empty);
+            this.cmb_solkb.Items.Add(string.Empty);
+            this.cmb_sagkb.Items.Add(string.Empty);
+            this.cmb_ustkb.Items.Add(string.Empty);
+            this.cmb_altkb.Items.Add(string.Empty);
             foreach (kenarbantitipi kenarbantlari in this.sbt.kenarbantlari)
             {
-                this.cmb_solkb.Items.Add((object)(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad));
-                this.cmb_sagkb.Items.Add((object)(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad));
-                this.cmb_ustkb.Items.Add((object)(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad));
-                this.cmb_altkb.Items.Add((object)(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad));
+                this.cmb_solkb.Items.Add(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad);
+                this.cmb_sagkb.Items.Add(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad);
+                this.cmb_ustkb.Items.Add(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad);
+                this.cmb_altkb.Items.Add(kenarbantlari.kod.ToString() + "-" + kenarbantlari.ad);
             }
             // The text uses the same "kod-ad" format as the list items, so the current band is
             // preselected in the DropDownList.
@@ -391,7 +391,7 @@ namespace RalveVel
         {
             // There is no empty entry here, so a part always keeps some material.
             foreach (malzemetipi malzemeler in this.sbt.malzemeler)
-                this.cmb_malzeme.Items.Add((object)(malzemeler.kod.ToString() + "-" + malzemeler.ad));
+                this.cmb_malzeme.Items.Add(malzemeler.kod.ToString() + "-" + malzemeler.ad);
             this.cmb_malzeme.Text = this.malzeme.kod.ToString() + "-" + this.malzeme.ad;
         }
         private void btn_vazgec_Click(object sender, EventArgs e) => this.Close();

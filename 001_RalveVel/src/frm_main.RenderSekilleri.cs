@@ -101,7 +101,6 @@ namespace RalveVel
             float zz = z;
             float xxx = xx + el; 
             float yyy = yy + ev;
-            float zzz = zz + malzeme.kalinlik; 
 
             // A missing texture is replaced on the shared material object itself, so later draws
             // of the same material also get the default texture.

@@ -779,7 +779,7 @@ namespace RalveVel
 
         public static float Yuvarla(float xfark, int ond)
         {
-            return Convert.ToSingle(Math.Round((double)xfark,1));
+            return Convert.ToSingle(Math.Round(xfark,1));
         }
 
         public static string St(float sayi)

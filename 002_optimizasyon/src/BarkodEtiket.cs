@@ -170,7 +170,7 @@ namespace optimizasyon
 					if (item.ForeColor == System.Drawing.Color.Green) {
 						FontStyle fs = FontStyle.Regular;
 						if (chb_kalin.Checked) fs = FontStyle.Bold; else fs = FontStyle.Regular;
-						item.Font = new System.Drawing.Font(cmb_font.Text, System.Convert.ToSingle(System.Convert.ToSingle(ud_yaziboyutu.Value) * etiketevent.efontcarpani), fs);
+						item.Font = new System.Drawing.Font(cmb_font.Text, System.Convert.ToSingle(ud_yaziboyutu.Value) * etiketevent.efontcarpani, fs);
 					}
 				}
 			}
