@@ -592,7 +592,7 @@ namespace Testler
                     Tikla(f, d);
                 for (int i = 0; i < 10; i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
                 t.Stop();
-                Assert.Equal(new[] { "GenelTanimlamalar", "CSVsablon", "CSVSablon2", "Kisayollar", "perisanoldukmirim" }, acilan);
+                Assert.Equal(new[] { "GenelTanimlamalar", "CSVsablon", "CSVSablon2", "Kisayollar", "Hakkinda" }, acilan);
                 Assert.Equal("https://training.example/videos", File.ReadAllText("acilanlar.txt").Trim());
                 Assert.Equal("Print", Yardimci.Alan<ToolStripMenuItem>(f, "yazdırToolStripMenuItem").Text);
             });

@@ -65,16 +65,16 @@ namespace RalveVel
         /// </summary>
         private void ParcaOlcusunuYaz()
         {
-            float bsng = alanboy + Convert.ToSingle(tb_ustek.Text) + Convert.ToSingle(tb_altek.Text);
-            float a3d = mlzm.kalinlik;
-            float d3d = kabin.derinlik + Convert.ToSingle(tb_onek.Text) + Convert.ToSingle(tb_arkaek.Text);
+            float boy = alanboy + Convert.ToSingle(tb_ustek.Text) + Convert.ToSingle(tb_altek.Text);
+            float en = mlzm.kalinlik;
+            float derinlik = kabin.derinlik + Convert.ToSingle(tb_onek.Text) + Convert.ToSingle(tb_arkaek.Text);
             
             lbl_parcaolcusu.Text = CVR("Boy") + " : " +
-                                    bsng.ToString() + "  " +
+                                    boy.ToString() + "  " +
                                     CVR("En")+" : " +
-                                    a3d.ToString() + "  " +
+                                    en.ToString() + "  " +
                                     CVR("Derinlik") + " : " +
-                                    d3d.ToString();
+                                    derinlik.ToString();
         }
         private void gl_3d_paint(object sender, PaintEventArgs e)
         {
@@ -220,15 +220,15 @@ namespace RalveVel
             GL.MatrixMode(MatrixMode.Projection);
             GL.LoadIdentity();
 
-            Matrix4 kose;
+            Matrix4 izdusum;
             float x, y;
-            float dd3d = 1.8f;
+            float oran = 1.8f;
 
-            x = alanen*dd3d;
-            y = alanboy*dd3d;
+            x = alanen*oran;
+            y = alanboy*oran;
             
-            kose = Matrix4.CreateOrthographic(x, y, -25000, 10000);
-            GL.LoadMatrix(ref kose);
+            izdusum = Matrix4.CreateOrthographic(x, y, -25000, 10000);
+            GL.LoadMatrix(ref izdusum);
             GL.MatrixMode(MatrixMode.Modelview);
         }
         // OpenGL kodlarý ---
@@ -342,7 +342,7 @@ namespace RalveVel
                 altduvar = TipDonusum.AltNesne(kabin);
                 float pozx;//kabinin içindeki x koordinatýný hesaplamak için
                 float convx1, convx2, convy1, convy2, convz1, convz2, onek = 0, arkaek = 0, ustek = 0, altek = 0;
-                float spspx = kabin.secilenbolge.p1.X;//dikey bölme sol parça pozisyon x
+                float parcax = kabin.secilenbolge.p1.X;//dikey bölme sol parça pozisyon x
                 // Each partition starts one gap to the right of the previous board's right face.
                 // The first one starts one gap from the area's left edge, p1.X.
                 for (int i = 0; i < Convert.ToInt32(nud_dikmeadeti.Value); i++)
@@ -350,12 +350,12 @@ namespace RalveVel
                     // Indices past the visible fields get the shared remaining gap. r_dtb also
                     // returns that value for any index above 10.
                     if (i <= gorunenctrladet)
-                        convx1 = spspx + Convert.ToSingle(r_dtb(i + 1));
+                        convx1 = parcax + Convert.ToSingle(r_dtb(i + 1));
                     else
-                        convx1 = spspx + kalandikmegenislikleri;
+                        convx1 = parcax + kalandikmegenislikleri;
                     // Advances even when the piece below is rejected, so later partitions keep
                     // their places.
-                    spspx = convx1 + mlzm.kalinlik;//sonraki parçanýn pozisyonu
+                    parcax = convx1 + mlzm.kalinlik;//sonraki parçanýn pozisyonu
 
                     convx2 = convx1 + mlzm.kalinlik;
 
@@ -1245,21 +1245,21 @@ namespace RalveVel
             // default case.
             kalandikmegenislikleri = klg;
 
-            int gnsgrselayr = 550;
+            int kutugenisligi = 550;
             if (dtm < gorunenctrladet)
-                gnsgrselayr = 550 / (dtm + 1);
+                kutugenisligi = 550 / (dtm + 1);
             else
-                gnsgrselayr = 55;
+                kutugenisligi = 55;
             for (int i = 1; i <= dtm + 1; i++)
             {
                 // Eðer dikmede sayýsý ayarlanandan fazla olursa gerisi ekranda gösterilmiyor
                 if (i <= gorunenctrladet)
-                    cntrlEnable(i, klg.ToString(), gnsgrselayr, true);
+                    cntrlEnable(i, klg.ToString(), kutugenisligi, true);
             }
             // The last gap takes the remainder so the gaps and boards still add up to alanen
             // despite rounding. With the numbers above, 1000 - 36 - 2 × 321.33 = 321.34.
             klg = alanen - Convert.ToSingle(dtm) * mlzm.kalinlik - klg * dtm;
-            cntrlEnable(dtm + 1, klg.ToString("#.##"), gnsgrselayr, true);
+            cntrlEnable(dtm + 1, klg.ToString("#.##"), kutugenisligi, true);
             gl_3d.Invalidate();
         }
         private void cntrlEnable(int eleman, string deger, int genislik, bool goster)

@@ -186,21 +186,21 @@ namespace RalveVel
             GL.MatrixMode(MatrixMode.Projection);
             GL.LoadIdentity();
             //---
-            Matrix4 ytai;
+            Matrix4 izdusum;
             float x;
             float y;
-            float yed = 1.8f;
+            float oran = 1.8f;
 
-            x = alanen * yed;
-            y = alanboy * yed;
+            x = alanen * oran;
+            y = alanboy * oran;
 
             // The view covers 1.8 times the region, for example 1080 × 540 for a 600 × 300 region.
             // The near and far values of -25000 and 10000 keep the -2500 translation and the
             // cabinet depth inside the clip range. Because the projection is orthographic,
             // gl_uzaklik does not change apparent size; zoom comes only from mesafecarpani.
-            ytai = Matrix4.CreateOrthographic(x, y, -25000, 10000);
+            izdusum = Matrix4.CreateOrthographic(x, y, -25000, 10000);
 
-            GL.LoadMatrix(ref ytai);
+            GL.LoadMatrix(ref izdusum);
 
             GL.MatrixMode(MatrixMode.Modelview);
         }

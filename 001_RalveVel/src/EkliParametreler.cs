@@ -246,9 +246,9 @@ namespace RalveVel
     /// <summary>
     /// kabintipi.tip values: 0 straight, 1 angled corner, 2 blind corner, 3 L corner.
     /// </summary>
-    public static class tipitip
+    public static class KabinSekli
     {
-        public const int Lineer = 0, L_Pahali = 1, L_Normal = 2, U_Tip = 3;
+        public const int Normal = 0, Acili_Kose = 1, Kor_Kose = 2, L_Kose = 3;
     }
     /// <summary>
     /// frezeelemanitipi.g values: 0 straight move, 1 counter-clockwise arc.

@@ -1169,12 +1169,12 @@ namespace RalveVel
 
                 // The back plinth slots are drawn shifted up and left of their front counterparts.
                 // Example: lbl_baglanti1 at (750,220) gives lbl_baglanti1a at (570,70).
-                int cge = 180;
-                int cgf = 150;
+                int solkaydirma = 180;
+                int ustkaydirma = 150;
                 // This block depends on lbl_baglanti1 to 9 already being positioned above. Moving
                 // it earlier would offset from the old positions.
-                lbl_baglanti1a.Left = lbl_baglanti1.Left - cge;
-                lbl_baglanti1a.Top = lbl_baglanti1.Top - cgf;
+                lbl_baglanti1a.Left = lbl_baglanti1.Left - solkaydirma;
+                lbl_baglanti1a.Top = lbl_baglanti1.Top - ustkaydirma;
                 tb_baglanti1a.Left = lbl_baglanti1a.Left + 51;
                 tb_baglanti1a.Top = lbl_baglanti1a.Top - 7;
                 lbl_olcu1a.Left = lbl_baglanti1a.Left;
@@ -1182,8 +1182,8 @@ namespace RalveVel
                 nud_olcu1a.Left = lbl_baglanti1a.Left + 51;
                 nud_olcu1a.Top = lbl_baglanti1a.Top + 15;
 
-                lbl_baglanti2a.Left = lbl_baglanti2.Left - cge;
-                lbl_baglanti2a.Top = lbl_baglanti2.Top - cgf;
+                lbl_baglanti2a.Left = lbl_baglanti2.Left - solkaydirma;
+                lbl_baglanti2a.Top = lbl_baglanti2.Top - ustkaydirma;
                 tb_baglanti2a.Left = lbl_baglanti2a.Left + 51;
                 tb_baglanti2a.Top = lbl_baglanti2a.Top - 7;
                 lbl_olcu2a.Left = lbl_baglanti2a.Left;
@@ -1191,8 +1191,8 @@ namespace RalveVel
                 nud_olcu2a.Left = lbl_baglanti2a.Left + 51;
                 nud_olcu2a.Top = lbl_baglanti2a.Top + 15;
 
-                lbl_baglanti3a.Left = lbl_baglanti3.Left - cge;
-                lbl_baglanti3a.Top = lbl_baglanti3.Top - cgf;
+                lbl_baglanti3a.Left = lbl_baglanti3.Left - solkaydirma;
+                lbl_baglanti3a.Top = lbl_baglanti3.Top - ustkaydirma;
                 tb_baglanti3a.Left = lbl_baglanti3a.Left + 51;
                 tb_baglanti3a.Top = lbl_baglanti3a.Top - 7;
                 lbl_olcu3a.Left = lbl_baglanti3a.Left;
@@ -1200,8 +1200,8 @@ namespace RalveVel
                 nud_olcu3a.Left = lbl_baglanti3a.Left + 51;
                 nud_olcu3a.Top = lbl_baglanti3a.Top + 15;
 
-                lbl_baglanti4a.Left = lbl_baglanti4.Left - cge;
-                lbl_baglanti4a.Top = lbl_baglanti4.Top - cgf;
+                lbl_baglanti4a.Left = lbl_baglanti4.Left - solkaydirma;
+                lbl_baglanti4a.Top = lbl_baglanti4.Top - ustkaydirma;
                 tb_baglanti4a.Left = lbl_baglanti4a.Left + 51;
                 tb_baglanti4a.Top = lbl_baglanti4a.Top - 7;
                 lbl_olcu4a.Left = lbl_baglanti4a.Left;
@@ -1210,8 +1210,8 @@ namespace RalveVel
                 nud_olcu4a.Top = lbl_baglanti4a.Top + 15;
 
 
-                lbl_baglanti5a.Left = lbl_baglanti5.Left - cge;
-                lbl_baglanti5a.Top = lbl_baglanti5.Top - cgf;
+                lbl_baglanti5a.Left = lbl_baglanti5.Left - solkaydirma;
+                lbl_baglanti5a.Top = lbl_baglanti5.Top - ustkaydirma;
                 tb_baglanti5a.Left = lbl_baglanti5a.Left + 51;
                 tb_baglanti5a.Top = lbl_baglanti5a.Top - 7;
                 lbl_olcu5a.Left = lbl_baglanti5a.Left;
@@ -1220,8 +1220,8 @@ namespace RalveVel
                 nud_olcu5a.Top = lbl_baglanti5a.Top + 15;
 
 
-                lbl_baglanti6a.Left = lbl_baglanti6.Left - cge;
-                lbl_baglanti6a.Top = lbl_baglanti6.Top - cgf;
+                lbl_baglanti6a.Left = lbl_baglanti6.Left - solkaydirma;
+                lbl_baglanti6a.Top = lbl_baglanti6.Top - ustkaydirma;
                 tb_baglanti6a.Left = lbl_baglanti6a.Left + 51;
                 tb_baglanti6a.Top = lbl_baglanti6a.Top - 7;
                 lbl_olcu6a.Left = lbl_baglanti6a.Left;
@@ -1229,8 +1229,8 @@ namespace RalveVel
                 nud_olcu6a.Left = lbl_baglanti6a.Left + 51;
                 nud_olcu6a.Top = lbl_baglanti6a.Top + 15;
 
-                lbl_baglanti7a.Left = lbl_baglanti7.Left - cge;
-                lbl_baglanti7a.Top = lbl_baglanti7.Top - cgf;
+                lbl_baglanti7a.Left = lbl_baglanti7.Left - solkaydirma;
+                lbl_baglanti7a.Top = lbl_baglanti7.Top - ustkaydirma;
                 tb_baglanti7a.Left = lbl_baglanti7a.Left + 51;
                 tb_baglanti7a.Top = lbl_baglanti7a.Top - 7;
                 lbl_olcu7a.Left = lbl_baglanti7a.Left;
@@ -1238,8 +1238,8 @@ namespace RalveVel
                 nud_olcu7a.Left = lbl_baglanti7a.Left + 51;
                 nud_olcu7a.Top = lbl_baglanti7a.Top + 15;
 
-                lbl_baglanti8a.Left = lbl_baglanti8.Left - cge;
-                lbl_baglanti8a.Top = lbl_baglanti8.Top - cgf;
+                lbl_baglanti8a.Left = lbl_baglanti8.Left - solkaydirma;
+                lbl_baglanti8a.Top = lbl_baglanti8.Top - ustkaydirma;
                 tb_baglanti8a.Left = lbl_baglanti8a.Left + 51;
                 tb_baglanti8a.Top = lbl_baglanti8a.Top - 7;
                 lbl_olcu8a.Left = lbl_baglanti8a.Left;
@@ -1247,8 +1247,8 @@ namespace RalveVel
                 nud_olcu8a.Left = lbl_baglanti8a.Left + 51;
                 nud_olcu8a.Top = lbl_baglanti8a.Top + 15;
 
-                lbl_baglanti9a.Left = lbl_baglanti9.Left - cge;
-                lbl_baglanti9a.Top = lbl_baglanti9.Top - cgf;
+                lbl_baglanti9a.Left = lbl_baglanti9.Left - solkaydirma;
+                lbl_baglanti9a.Top = lbl_baglanti9.Top - ustkaydirma;
                 tb_baglanti9a.Left = lbl_baglanti9a.Left + 51;
                 tb_baglanti9a.Top = lbl_baglanti9a.Top - 7;
                 lbl_olcu9a.Left = lbl_baglanti9a.Left;
@@ -1258,11 +1258,11 @@ namespace RalveVel
 
                 // The support slots 10a to 12a use a larger shift of 320 by 180. Example:
                 // lbl_baglanti10 at (530,430) gives lbl_baglanti10a at (210,250).
-                cge += 140;
-                cgf += 30;
+                solkaydirma += 140;
+                ustkaydirma += 30;
 
-                lbl_baglanti10a.Left = lbl_baglanti10.Left - cge;
-                lbl_baglanti10a.Top = lbl_baglanti10.Top - cgf;
+                lbl_baglanti10a.Left = lbl_baglanti10.Left - solkaydirma;
+                lbl_baglanti10a.Top = lbl_baglanti10.Top - ustkaydirma;
                 tb_baglanti10a.Left = lbl_baglanti10a.Left + 51;
                 tb_baglanti10a.Top = lbl_baglanti10a.Top - 7;
                 lbl_olcu10a.Left = lbl_baglanti10a.Left;
@@ -1270,8 +1270,8 @@ namespace RalveVel
                 nud_olcu10a.Left = lbl_baglanti10a.Left + 51;
                 nud_olcu10a.Top = lbl_baglanti10a.Top + 15;
 
-                lbl_baglanti11a.Left = lbl_baglanti11.Left - cge;
-                lbl_baglanti11a.Top = lbl_baglanti11.Top - cgf;
+                lbl_baglanti11a.Left = lbl_baglanti11.Left - solkaydirma;
+                lbl_baglanti11a.Top = lbl_baglanti11.Top - ustkaydirma;
                 tb_baglanti11a.Left = lbl_baglanti11a.Left + 51;
                 tb_baglanti11a.Top = lbl_baglanti11a.Top - 7;
                 lbl_olcu11a.Left = lbl_baglanti11a.Left;
@@ -1279,8 +1279,8 @@ namespace RalveVel
                 nud_olcu11a.Left = lbl_baglanti11a.Left + 51;
                 nud_olcu11a.Top = lbl_baglanti11a.Top + 15;
 
-                lbl_baglanti12a.Left = lbl_baglanti12.Left - cge;
-                lbl_baglanti12a.Top = lbl_baglanti12.Top - cgf;
+                lbl_baglanti12a.Left = lbl_baglanti12.Left - solkaydirma;
+                lbl_baglanti12a.Top = lbl_baglanti12.Top - ustkaydirma;
                 tb_baglanti12a.Left = lbl_baglanti12a.Left + 51;
                 tb_baglanti12a.Top = lbl_baglanti12a.Top - 7;
                 lbl_olcu12a.Left = lbl_baglanti12a.Left;

@@ -49,15 +49,15 @@ namespace RalveVel
             string pbno = barkodsira.ToString();
             if (barkodsira == 0) pbno = string.Empty;
 
-            // Each flag is true when its marker file is absent from the machine folder, so
-            // creating the file switches the behaviour off. The names read inverted:
-            // camlikapakfreze is true when the "camlikapakfreze" file does not exist.
-            bool arkalikkanalyok = (!System.IO.File.Exists(Application.StartupPath + mak + "\\cekmecekasasiyok"));
-            bool kanalyok = (!System.IO.File.Exists(Application.StartupPath + mak + "\\kanalyok"));
+            // Each flag is true when its feature is wanted, that is when its marker file is absent
+            // from the machine folder. Creating the file switches the feature off, whatever the
+            // file is called: camlikapakfreze is true when no "camlikapakfreze" file exists.
+            bool cekmecekasasiekle = (!System.IO.File.Exists(Application.StartupPath + mak + "\\cekmecekasasiyok"));
+            bool kanalekle = (!System.IO.File.Exists(Application.StartupPath + mak + "\\kanalyok"));
             bool camlikapakfreze = (!System.IO.File.Exists(Application.StartupPath + mak + "\\camlikapakfreze"));
-            bool frezeyok = (!System.IO.File.Exists(Application.StartupPath + mak + "\\frezeislemleri"));
-            bool kulpdelikyok = (!System.IO.File.Exists(Application.StartupPath + mak + "\\kulpdelikleriyok"));
-            bool menteseonyuzdeliyok = (!File.Exists(Application.StartupPath + mak + "\\menteseonyuzdelikleriyok"));
+            bool frezeekle = (!System.IO.File.Exists(Application.StartupPath + mak + "\\frezeislemleri"));
+            bool kulpdelikekle = (!System.IO.File.Exists(Application.StartupPath + mak + "\\kulpdelikleriyok"));
+            bool menteseonyuzdelikekle = (!File.Exists(Application.StartupPath + mak + "\\menteseonyuzdelikleriyok"));
 
             // Glass door milling is on by default, so a tool number and depth of zero block the
             // whole list until they are set.
@@ -174,7 +174,7 @@ namespace RalveVel
                 {
                     // Holes and grooves are generated from the full cut sizes. Edge band deduction
                     // runs later and shifts them with the part.
-                    DelikveKanallariOlustur(prc, kabinlist[plistindeksyazilen], kanalyok, manueloprekle, camlikapakfreze, frezeyok, kulpdelikyok, menteseonyuzdeliyok);
+                    DelikveKanallariOlustur(prc, kabinlist[plistindeksyazilen], kanalekle, manueloprekle, camlikapakfreze, frezeekle, kulpdelikekle, menteseonyuzdelikekle);
                 }
                 else
                 {
@@ -185,7 +185,7 @@ namespace RalveVel
                 // only when the "cekmecekasasiyok" file is absent. Doors also need positive sizes.
                 // Parts that fail this test still used up barcode numbers.
                 if ((ap.govde && ((prc.tip >= 1 && prc.tip <= 9) ||
-                    (prc.tip >= 13 && prc.tip <= 16 && arkalikkanalyok) || (prc.tip == 18)))
+                    (prc.tip >= 13 && prc.tip <= 16 && cekmecekasasiekle) || (prc.tip == 18)))
                     || (ap.arkalik && (prc.tip == 10 || prc.tip == 17))
                     || (ap.kapak && (prc.tip == 11 || prc.tip == 12) && prc.en > 0 && prc.boy > 0))                   
                 {

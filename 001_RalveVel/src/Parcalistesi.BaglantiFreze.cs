@@ -438,11 +438,11 @@ namespace RalveVel
         private List<frezeelemanitipi> FrezeElemanListesiOlustur(int versiyon, string[] satirlar, float derinlik)
         {
             List<frezeelemanitipi> list = new List<frezeelemanitipi>();
-            float num = 0f;
-            float num2 = 0f;
-            float num3 = 0f;
-            float num4 = 0f;
-            bool flag = true;
+            float x1 = 0f;
+            float y1 = 0f;
+            float x2 = 0f;
+            float y2 = 0f;
+            bool ilknokta = true;
             // Only version 1 is decoded. Any other version returns an empty list, and the caller
             // still adds a tool path with no elements.
             if (versiyon == 1)
@@ -454,22 +454,22 @@ namespace RalveVel
                 // past the end and throw.
                 for (int i = 3; i < satirlar.Length; i += 2)
                 {
-                    if (flag)
+                    if (ilknokta)
                     {
-                        num = Convert.ToSingle(satirlar[i]);
-                        num2 = Convert.ToSingle(satirlar[i + 1]);
-                        flag = false;
+                        x1 = Convert.ToSingle(satirlar[i]);
+                        y1 = Convert.ToSingle(satirlar[i + 1]);
+                        ilknokta = false;
                     }
                     else
                     {
-                        num3 = Convert.ToSingle(satirlar[i]);
-                        num4 = Convert.ToSingle(satirlar[i + 1]);
-                        frezeelemanitipi item = new frezeelemanitipi(num, num2, num3, num4, 0f, 0, derinlik);
+                        x2 = Convert.ToSingle(satirlar[i]);
+                        y2 = Convert.ToSingle(satirlar[i + 1]);
+                        frezeelemanitipi item = new frezeelemanitipi(x1, y1, x2, y2, 0f, 0, derinlik);
                         list.Add(item);
                         // The end point becomes the next start point, which chains the segments
                         // into one continuous path.
-                        num = num3;
-                        num2 = num4;
+                        x1 = x2;
+                        y1 = y2;
                     }
                 }
             }

@@ -14,7 +14,7 @@ namespace RalveVel
         /// handle holes and the hinge holes on the carcass. Hole x runs across en and y along boy;
         /// groove x runs along boy. Face 2 is measured from the other long edge.
         /// </summary>
-        void DelikveKanallariOlustur(parcatipi prc, kabintipi kbn, bool kanalyok, bool manueloprekle, bool camlikapakfreze, bool frezeyok, bool kulpdelikyok, bool menteseonyuzdeliyok)
+        void DelikveKanallariOlustur(parcatipi prc, kabintipi kbn, bool kanalekle, bool manueloprekle, bool camlikapakfreze, bool frezeekle, bool kulpdelikekle, bool menteseonyuzdelikekle)
         {
             // Cabinets that were never drawn carry no connectors yet.
             if (kbn.baglantilistesi.Count == 0) BaglantiHesap.Olustur(kbn, sbt);
@@ -40,12 +40,12 @@ namespace RalveVel
                 float[] p = { b.x + b.xotele, b.y + b.yotele, b.z + b.zotele };
                 if (onyuz)
                 {
-                    if (b.btip.kisakod != "m" || menteseonyuzdeliyok)
+                    if (b.btip.kisakod != "m" || menteseonyuzdelikekle)
                         foreach (baglantideliktipi h in b.btip.onyuzdeliklist)
                             DelikEkle(prc, f, Nokta(p, ra, sr * h.b, la, h.a), da, sd, h);
                     foreach (baglantideliktipi h in b.btip.yanyuzdeliklist)
                         DelikEkle(prc, f, Nokta(p, da, -sd * h.b, la, h.a), ra, sr, h);
-                    if (frezeyok && !string.IsNullOrEmpty(b.btip.baglantifreze) && da == f.n)
+                    if (frezeekle && !string.IsNullOrEmpty(b.btip.baglantifreze) && da == f.n)
                     {
                         float bx, by;
                         Yerel(f, p, da == f.n && sd < 0 ? 2 : 1, out bx, out by);
@@ -57,7 +57,7 @@ namespace RalveVel
                         DelikEkle(prc, f, Nokta(p, da, -sd * h.b, la, h.a), ra, -sr, h);
             }
 
-            if (kulpdelikyok)
+            if (kulpdelikekle)
             {
                 // Handle holes of the door or drawer front, in the middle of the handle's 8-wide
                 // trace: for a two-hole handle at the two ends along the handle, for one hole at
@@ -74,7 +74,7 @@ namespace RalveVel
                     }
             }
 
-            if (kanalyok)
+            if (kanalekle)
             {
                 // An inset back panel (tip other than 0) that reaches into the part leaves a groove
                 // over the overlap, as deep as it reaches in.

@@ -17,7 +17,7 @@ namespace RalveVel
     {
         /// <summary>
         /// Draws one face of a panel to a JPEG file. Horizontal drawing positions are offset by
-        /// starty and vertical ones by startx, whatever the names suggest. Panel length (boy) runs
+        /// startx and vertical ones by starty. Panel length (boy) runs
         /// left to right and width (en) runs top to bottom.
         /// </summary>
         private void Resim_Kaydet(string dosyaadi,parcatipi p, List<parcacizimtipi> pcl,int maktur,bool tutucular)
@@ -29,11 +29,11 @@ namespace RalveVel
                 if (File.Exists(dosyaadi)) File.Delete(dosyaadi);
             }
             catch (Exception) { }
-            float starty = 300;
-            float startx = 100;
+            float startx = 300;
+            float starty = 100;
             // The canvas leaves room for the rulers and labels around the panel. For boy 600 and
             // en 400 the bitmap is 600+300+100 = 1000 wide and 400+200+150 = 750 high.
-            Bitmap bm = new Bitmap(Convert.ToInt32(p.boy + starty + 100), Convert.ToInt32(p.en + startx * 2 + 150));
+            Bitmap bm = new Bitmap(Convert.ToInt32(p.boy + startx + 100), Convert.ToInt32(p.en + starty * 2 + 150));
             using (Graphics bg = Graphics.FromImage(bm))
             {
                 bg.Clear(Color.White);
@@ -61,42 +61,42 @@ namespace RalveVel
                 string kbsag = SagKenarVer(p);
                 // The title and face name are centred over the panel. The face name on the right
                 // is drawn beside the panel at half its width.
-                bg.DrawString(str, fb, Brushes.Black, (p.boy + starty * 2) / 2 - (bg.MeasureString(str, fb).Width / 2), startx - 90);
-                bg.DrawString(kbsol, fb, Brushes.Black, (p.boy + starty * 2) / 2 - (bg.MeasureString(kbsol, fb).Width / 2), startx - 60);
-                bg.DrawString(kbsag, fb, Brushes.Black, p.boy + starty + 30, startx + p.en / 2);
+                bg.DrawString(str, fb, Brushes.Black, (p.boy + startx * 2) / 2 - (bg.MeasureString(str, fb).Width / 2), starty - 90);
+                bg.DrawString(kbsol, fb, Brushes.Black, (p.boy + startx * 2) / 2 - (bg.MeasureString(kbsol, fb).Width / 2), starty - 60);
+                bg.DrawString(kbsag, fb, Brushes.Black, p.boy + startx + 30, starty + p.en / 2);
 
                 
                 // Each edge band is a strip drawn 5 units outside the panel edge, as deep as the
                 // panel thickness. It is filled red only when that edge has a band value, and it
                 // is always outlined.
-                if (p.kbboy2 != string.Empty) bg.FillRectangle(Brushes.Red, starty, startx - p.kalinlik - 5, p.boy, p.kalinlik);
-                bg.DrawRectangle(Pens.Black, starty, startx - p.kalinlik - 5, p.boy, p.kalinlik);
+                if (p.kbboy2 != string.Empty) bg.FillRectangle(Brushes.Red, startx, starty - p.kalinlik - 5, p.boy, p.kalinlik);
+                bg.DrawRectangle(Pens.Black, startx, starty - p.kalinlik - 5, p.boy, p.kalinlik);
 
-                if (p.kbboy1 != string.Empty) bg.FillRectangle(Brushes.Red, starty, startx + p.en + 5, p.boy, p.kalinlik);
-                bg.DrawRectangle(Pens.Black, starty, startx + p.en + 5, p.boy, p.kalinlik);
+                if (p.kbboy1 != string.Empty) bg.FillRectangle(Brushes.Red, startx, starty + p.en + 5, p.boy, p.kalinlik);
+                bg.DrawRectangle(Pens.Black, startx, starty + p.en + 5, p.boy, p.kalinlik);
 
-                if (p.kben1 != string.Empty) bg.FillRectangle(Brushes.Red, starty - p.kalinlik - 5, startx, p.kalinlik, p.en);
-                bg.DrawRectangle(Pens.Black, starty - p.kalinlik - 5, startx, p.kalinlik, p.en);
+                if (p.kben1 != string.Empty) bg.FillRectangle(Brushes.Red, startx - p.kalinlik - 5, starty, p.kalinlik, p.en);
+                bg.DrawRectangle(Pens.Black, startx - p.kalinlik - 5, starty, p.kalinlik, p.en);
 
 
-                if (p.kben2 != string.Empty) bg.FillRectangle(Brushes.Red, starty + p.boy + 5, startx, p.kalinlik, p.en);
-                bg.DrawRectangle(Pens.Black, starty + p.boy + 5, startx, p.kalinlik, p.en);
+                if (p.kben2 != string.Empty) bg.FillRectangle(Brushes.Red, startx + p.boy + 5, starty, p.kalinlik, p.en);
+                bg.DrawRectangle(Pens.Black, startx + p.boy + 5, starty, p.kalinlik, p.en);
 
-                bg.DrawRectangle(Pens.Black, starty, startx, p.boy, p.en);
+                bg.DrawRectangle(Pens.Black, startx, starty, p.boy, p.en);
                 // Clamp positions are drawn only when maktur is 8 and clamps were asked for. They
-                // are measured from the right end of the panel (starty + boy - pos), not from the
+                // are measured from the right end of the panel (startx + boy - pos), not from the
                 // left.
                 if (maktur == 8 & tutucular)
                 {
-                    bg.FillRectangle(Brushes.Orange, starty + p.boy - islem.cene1pos - islem.ceneusten / 2, startx, islem.ceneusten, islem.ceneustderinlik);
-                    bg.FillRectangle(Brushes.Orange, starty + p.boy - islem.cene1pos - islem.ceneyanen / 2, startx - p.kalinlik - 5, islem.ceneyanen, p.kalinlik + 5);
-                    bg.DrawString(islem.cene1pos.ToString(), fbk, Brushes.Black, starty + p.boy - islem.cene1pos - 10, startx - p.kalinlik - 21);
+                    bg.FillRectangle(Brushes.Orange, startx + p.boy - islem.cene1pos - islem.ceneusten / 2, starty, islem.ceneusten, islem.ceneustderinlik);
+                    bg.FillRectangle(Brushes.Orange, startx + p.boy - islem.cene1pos - islem.ceneyanen / 2, starty - p.kalinlik - 5, islem.ceneyanen, p.kalinlik + 5);
+                    bg.DrawString(islem.cene1pos.ToString(), fbk, Brushes.Black, startx + p.boy - islem.cene1pos - 10, starty - p.kalinlik - 21);
                     // The second clamp is drawn only while it is marked as holding the part.
                     if (islem.cene2tutuyor)
                     {
-                        bg.FillRectangle(Brushes.Orange, starty + p.boy - islem.cene2pos - islem.ceneusten / 2, startx, islem.ceneusten, islem.ceneustderinlik);
-                        bg.FillRectangle(Brushes.Orange, starty + p.boy - islem.cene2pos - islem.ceneyanen / 2, startx - p.kalinlik - 5, islem.ceneyanen, p.kalinlik + 5);
-                        bg.DrawString(islem.cene2pos.ToString(), fbk, Brushes.Black, starty + p.boy - islem.cene2pos - 10, startx - p.kalinlik - 21);
+                        bg.FillRectangle(Brushes.Orange, startx + p.boy - islem.cene2pos - islem.ceneusten / 2, starty, islem.ceneusten, islem.ceneustderinlik);
+                        bg.FillRectangle(Brushes.Orange, startx + p.boy - islem.cene2pos - islem.ceneyanen / 2, starty - p.kalinlik - 5, islem.ceneyanen, p.kalinlik + 5);
+                        bg.DrawString(islem.cene2pos.ToString(), fbk, Brushes.Black, startx + p.boy - islem.cene2pos - 10, starty - p.kalinlik - 21);
                     }
                 }
 
@@ -118,24 +118,24 @@ namespace RalveVel
                         // the outline already marks them.
                         if (d.x > 0 && d.x < p.boy)
                             if (xarasi.Find(r => r.olcu == d.x) == null) xarasi.Add(new flist(d.x));
-                        float xd = starty + d.x;
-                        float yd = startx + d.y;
-                        if (UctaEsitmi(d.x, 0)) xd = starty - d.z - 5; else if (UctaEsitmi(d.x, p.boy)) xd = starty + p.boy + 5 + d.z;
-                        if (UctaEsitmi(d.y, 0)) yd = startx - d.z - 5; else if (UctaEsitmi(d.y, p.en)) yd = startx + p.en + 5 + d.z;
+                        float xd = startx + d.x;
+                        float yd = starty + d.y;
+                        if (UctaEsitmi(d.x, 0)) xd = startx - d.z - 5; else if (UctaEsitmi(d.x, p.boy)) xd = startx + p.boy + 5 + d.z;
+                        if (UctaEsitmi(d.y, 0)) yd = starty - d.z - 5; else if (UctaEsitmi(d.y, p.en)) yd = starty + p.en + 5 + d.z;
                         bg.FillEllipse(Brushes.Black, xd - d.cap / 2, yd - d.cap / 2, d.cap, d.cap);
                     }
                     else
                     {
                         if (d.x > 0 && d.x < p.boy)
                             if (xarasi.Find(r => r.olcu == d.x) == null) xarasi.Add(new flist(d.x));
-                        bg.FillEllipse(Brushes.Black, starty + d.x - d.cap / 2, startx + d.y - d.cap / 2, d.cap, d.cap);
-                        float dimesafex = starty + d.x;
-                        float dimesafey = startx + d.y + d.cap / 2 + 5;
+                        bg.FillEllipse(Brushes.Black, startx + d.x - d.cap / 2, starty + d.y - d.cap / 2, d.cap, d.cap);
+                        float dimesafex = startx + d.x;
+                        float dimesafey = starty + d.y + d.cap / 2 + 5;
                         // The reference number goes below the hole. Within 50 units of the far
                         // edge it goes above instead, so it stays off the band strip and the
                         // rulers.
                         if (d.y > p.en - 50)
-                            dimesafey = startx + d.y - d.cap / 2 - 20;
+                            dimesafey = starty + d.y - d.cap / 2 - 20;
                         string bilgiekle = "(" + S(d.cap) + "/" + S(d.derinlik) + "/T" + d.takim + ")";
                         // Holes with the same diameter/depth/tool text share one number. The
                         // legend at the bottom lists each number once.
@@ -153,7 +153,7 @@ namespace RalveVel
                 // The legend reads "1>>(d/depth/Ttool)" and so on. Entries are separated by spaces
                 // because it is drawn as a single line.
                 for (int ck = 0; ck < bilgilist.Count; ck++) bilgiler = bilgiler + (ck + 1) + ">>" + bilgilist[ck] + "          ";
-                bg.DrawString("RalveVel       Delikler  " + bilgiler, fbk, Brushes.Black, 10, p.en + startx * 2 + 130);
+                bg.DrawString("RalveVel       Delikler  " + bilgiler, fbk, Brushes.Black, 10, p.en + starty * 2 + 130);
 
                 foreach (kanaltipi k in p.kanallist)
                 {
@@ -161,7 +161,7 @@ namespace RalveVel
                     // always get dimension lines, even when they lie on the panel edges.
                     if (p.delikyuzu == k.yuz)
                     {
-                        bg.FillRectangle(Brushes.Blue, starty + k.x1, startx + k.y1, k.x2 - k.x1, k.y2 - k.y1);
+                        bg.FillRectangle(Brushes.Blue, startx + k.x1, starty + k.y1, k.x2 - k.x1, k.y2 - k.y1);
                         if (xarasi.Find(r => r.olcu == k.x1) == null) xarasi.Add(new flist(k.x1));
                         if (xarasi.Find(r => r.olcu == k.x2) == null) xarasi.Add(new flist(k.x2));
                         if (yarasi.Find(r => r.olcu == k.y1) == null) yarasi.Add(new flist(k.y1));
@@ -179,7 +179,7 @@ namespace RalveVel
                             // elements are skipped here.
                             if (fe.r == 0)
                             {
-                                bg.DrawLine(Pens.Blue, starty + fe.x1, startx + fe.y1, starty + fe.x2, startx + fe.y2);
+                                bg.DrawLine(Pens.Blue, startx + fe.x1, starty + fe.y1, startx + fe.x2, starty + fe.y2);
                                 if (xarasi.Find(r => r.olcu == fe.x1) == null) xarasi.Add(new flist(fe.x1));
                                 if (xarasi.Find(r => r.olcu == fe.x2) == null) xarasi.Add(new flist(fe.x2));
                                 if (yarasi.Find(r => r.olcu == fe.y1) == null) yarasi.Add(new flist(fe.y1));
@@ -201,8 +201,8 @@ namespace RalveVel
                     // print on top of each other. Since ajn starts at 2, the offsets run 60, 0,
                     // 30, 60 and so on (with steps of 30 for x and 40 for y).
                     ajn = ajn + 1;
-                    bg.DrawLine(Pens.Red, starty + f.olcu, startx + p.en + 5 + p.kalinlik, starty + f.olcu, startx + p.en + 5 + p.kalinlik + 100 + ((ajn % 3) * 30));
-                    bg.DrawString(S(f.olcu), fbk, Brushes.Black, starty + f.olcu - (bg.MeasureString(S(f.olcu), fbk).Width / 2), startx + p.en + 5 + p.kalinlik + 100 + ((ajn % 3) * 30));
+                    bg.DrawLine(Pens.Red, startx + f.olcu, starty + p.en + 5 + p.kalinlik, startx + f.olcu, starty + p.en + 5 + p.kalinlik + 100 + ((ajn % 3) * 30));
+                    bg.DrawString(S(f.olcu), fbk, Brushes.Black, startx + f.olcu - (bg.MeasureString(S(f.olcu), fbk).Width / 2), starty + p.en + 5 + p.kalinlik + 100 + ((ajn % 3) * 30));
                 }
                 ajn = 1;
                 foreach (flist f in yarasi)
@@ -211,8 +211,8 @@ namespace RalveVel
                     // The y rulers run from the left band strip out to the staggered label
                     // position. The label is right-aligned to the line end and centred on it
                     // vertically.
-                    bg.DrawLine(Pens.Red, starty - 150 - ((ajn % 3) * 40), startx + f.olcu, starty - p.kalinlik - 5, startx + f.olcu);
-                    bg.DrawString(S(f.olcu), fbk, Brushes.Black, starty - 150 - ((ajn % 3) * 40) - bg.MeasureString(S(f.olcu), fbk).Width - 5, startx + f.olcu - (bg.MeasureString(S(f.olcu), fbk).Height / 2));
+                    bg.DrawLine(Pens.Red, startx - 150 - ((ajn % 3) * 40), starty + f.olcu, startx - p.kalinlik - 5, starty + f.olcu);
+                    bg.DrawString(S(f.olcu), fbk, Brushes.Black, startx - 150 - ((ajn % 3) * 40) - bg.MeasureString(S(f.olcu), fbk).Width - 5, starty + f.olcu - (bg.MeasureString(S(f.olcu), fbk).Height / 2));
                 }
 
                 xarasi.Clear();
@@ -421,12 +421,12 @@ namespace RalveVel
                         // A groove is a rectangle, so its corners are mirrored and then reordered
                         // to keep x1 <= x2 and y1 <= y2. With boy 600, x1 100 and x2 200 become
                         // 400 and 500.
-                        var fer = k.y2 - k.y1;
+                        var yfark = k.y2 - k.y1;
                         k.y1 = p.en - k.y2;
-                        k.y2 = k.y1 + fer;
-                        var bqw = k.x1;
+                        k.y2 = k.y1 + yfark;
+                        var gecici = k.x1;
                         k.x1 = p.boy - k.x2;
-                        k.x2 = p.boy - bqw;
+                        k.x2 = p.boy - gecici;
                     }
                     foreach (frezetipi f in p.frezelist)
                     {
@@ -451,14 +451,14 @@ namespace RalveVel
                     {
                         if (k.yuz == 1)
                         {
-                            var fer = k.y2 - k.y1;
+                            var yfark = k.y2 - k.y1;
                             k.y1 = p.en - k.y2;
-                            k.y2 = k.y1 + fer; 
+                            k.y2 = k.y1 + yfark; 
                             k.x1 = p.boy - k.x1;
                             k.x2 = p.boy - k.x2;
-                            var bqw = k.x1;
+                            var gecici = k.x1;
                             k.x1 = k.x2;
-                            k.x2 = bqw;
+                            k.x2 = gecici;
                         }
                     }
                     foreach (frezetipi f in p.frezelist)
@@ -486,12 +486,12 @@ namespace RalveVel
                         {
                             if (k.yuz == 1)
                             {
-                                var fer = k.y2 - k.y1;
+                                var yfark = k.y2 - k.y1;
                                 k.y1 = p.en - k.y2;
-                                k.y2 = k.y1 + fer; 
-                                var bqw = k.x1;
+                                k.y2 = k.y1 + yfark; 
+                                var gecici = k.x1;
                                 k.x1 = p.boy - k.x2;
-                                k.x2 = p.boy - bqw;
+                                k.x2 = p.boy - gecici;
                             }
                         }
                         foreach (frezetipi f in p.frezelist)
@@ -519,12 +519,12 @@ namespace RalveVel
                         {
                             if (k.yuz == 1)
                             {
-                                var fer = k.y2 - k.y1;
+                                var yfark = k.y2 - k.y1;
                                 k.y1 = p.en - k.y2;
-                                k.y2 = k.y1 + fer;
-                                var bqw = k.x1;
+                                k.y2 = k.y1 + yfark;
+                                var gecici = k.x1;
                                 k.x1 = p.boy - k.x2;
-                                k.x2 = p.boy - bqw;
+                                k.x2 = p.boy - gecici;
                             }
                         }
                         foreach (frezetipi f in p.frezelist)
@@ -550,14 +550,14 @@ namespace RalveVel
                     }
                     foreach (kanaltipi k in p.kanallist)
                     {
-                        var bqw = k.y1;
+                        var gecici = k.y1;
                         k.y1 = p.en - k.y2;
-                        k.y2 = p.en - bqw;
+                        k.y2 = p.en - gecici;
                         k.x1 = p.boy-k.x1;
                         k.x2 = p.boy-k.x2;
-                        bqw = k.x1;
+                        gecici = k.x1;
                         k.x1 = k.x2;
-                        k.x2 = bqw;
+                        k.x2 = gecici;
                     }
                 }
                 // Type 13 mirrors only the face 1 holes. Types 14 and 15 also mirror groove y, but
@@ -577,9 +577,9 @@ namespace RalveVel
                     }
                     foreach (kanaltipi k in p.kanallist)
                     {
-                        var fer = k.y2 - k.y1;
+                        var yfark = k.y2 - k.y1;
                         k.y1 = p.en - k.y2;
-                        k.y2 = k.y1 + fer;
+                        k.y2 = k.y1 + yfark;
                     }
                 }
                 if (p.tip == 15)
@@ -590,9 +590,9 @@ namespace RalveVel
                     }
                     foreach (kanaltipi k in p.kanallist)
                     {
-                        var fer = k.y2 - k.y1;
+                        var yfark = k.y2 - k.y1;
                         k.y1 = p.en - k.y2;
-                        k.y2 = k.y1 + fer;
+                        k.y2 = k.y1 + yfark;
                     }
                 }
             }

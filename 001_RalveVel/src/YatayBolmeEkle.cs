@@ -241,7 +241,7 @@ namespace RalveVel
             OpenTK.Graphics.OpenGL.GL.Viewport(0, 0, gl_3d.Width, gl_3d.Height);
             OpenTK.Graphics.OpenGL.GL.MatrixMode(OpenTK.Graphics.OpenGL.MatrixMode.Projection);
             OpenTK.Graphics.OpenGL.GL.LoadIdentity();
-            OpenTK.Matrix4 prspc_mtr;
+            OpenTK.Matrix4 izdusum;
             float w, h;
             float oran = 1.8f;
             // The view shows 1.8 times the opening. Example: alanen 800 gives 1440 units across.
@@ -249,8 +249,8 @@ namespace RalveVel
             h = alanboy * oran;
             // The near and far range is kept wide so the -2500 translation and the rotated
             // geometry stay inside the clip volume.
-            prspc_mtr = OpenTK.Matrix4.CreateOrthographic(w, h, -25000f, 10000f);
-            OpenTK.Graphics.OpenGL.GL.LoadMatrix(ref prspc_mtr);
+            izdusum = OpenTK.Matrix4.CreateOrthographic(w, h, -25000f, 10000f);
+            OpenTK.Graphics.OpenGL.GL.LoadMatrix(ref izdusum);
             OpenTK.Graphics.OpenGL.GL.MatrixMode(OpenTK.Graphics.OpenGL.MatrixMode.Modelview);
         }
         private void btn_vazgec_Click(object sender, EventArgs e)
@@ -323,11 +323,11 @@ namespace RalveVel
             dbi = null;
             // The first divider with secili set is the one being edited. When none is set, the
             // dialog adds new pieces.
-            foreach (yataybolmetipi ybmbr in kabin.yataybolmeler)
+            foreach (yataybolmetipi yb in kabin.yataybolmeler)
             {
-                if (ybmbr.secili)
+                if (yb.secili)
                 {
-                    dbi = ybmbr;
+                    dbi = yb;
                     break;
                 }
             }
@@ -716,7 +716,7 @@ namespace RalveVel
             // Clearing the region and every secili flag means the next dialog opened has no
             // pending selection.
             kabin.secilenbolge = null;
-            foreach (yataybolmetipi ybmbr in kabin.yataybolmeler) ybmbr.secili = false;
+            foreach (yataybolmetipi yb in kabin.yataybolmeler) yb.secili = false;
             Close();
         }
         private void GorselAyarla(int i, bool gorunur)

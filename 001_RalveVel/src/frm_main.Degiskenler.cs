@@ -178,7 +178,7 @@ namespace RalveVel
         private mmkabintipi soneklenenkabin = null;
         public bool miknatis = true;
         #endregion Mutfak modulu ile ilgili değişkenler
-        private bool tmdfbasili = false;
+        private bool malzemepaneliSurukleniyor = false;
         private IContainer components = null;
 
         public frm_main()

@@ -135,12 +135,12 @@ namespace RalveVel
                                 // "", uv_mapping, material{Mese}]. That puts the mesh name at
                                 // index 0 and the material at index 3, matching what
                                 // IncDosyaOlustur writes.
-                                string[] fff = s.Split(' ');
-                                if (fff.Length > 3 && fff[3].StartsWith("material"))
+                                string[] parcalar = s.Split(' ');
+                                if (parcalar.Length > 3 && parcalar[3].StartsWith("material"))
                                 {
-                                    fff[3] = fff[3].Replace("material{", "").Replace("}", "");
-                                    icnesnetipi icn = n.icnesneler.Find(icn2 => icn2.icnesneadi == fff[0]);
-                                    materyaltipi mm = n.materyaller.Find(m => m.ad == fff[3]);
+                                    parcalar[3] = parcalar[3].Replace("material{", "").Replace("}", "");
+                                    icnesnetipi icn = n.icnesneler.Find(icn2 => icn2.icnesneadi == parcalar[0]);
+                                    materyaltipi mm = n.materyaller.Find(m => m.ad == parcalar[3]);
                                     icn.materyal = mm;
                                 }
                                 s = reader.ReadLine();

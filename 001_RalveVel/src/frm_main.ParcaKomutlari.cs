@@ -797,13 +797,13 @@ namespace RalveVel
         /// </summary>
         private void pnl_malzemedegistir_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left) tmdfbasili = true;
+            if (e.Button == System.Windows.Forms.MouseButtons.Left) malzemepaneliSurukleniyor = true;
             mousekonum = e.Location;
         }
 
         private void pnl_malzemedegistir_MouseUp(object sender, MouseEventArgs e)
         {
-            tmdfbasili = false;
+            malzemepaneliSurukleniyor = false;
         }
 
         /// <summary>
@@ -812,7 +812,7 @@ namespace RalveVel
         /// </summary>
         private void pnl_malzemedegistir_MouseMove(object sender, MouseEventArgs e)
         {
-            if (tmdfbasili)
+            if (malzemepaneliSurukleniyor)
             {
                 pnl_malzemedegistir.Left = pnl_malzemedegistir.Left + (e.X - mousekonum.X);
                 pnl_malzemedegistir.Top = pnl_malzemedegistir.Top + (e.Y - mousekonum.Y);

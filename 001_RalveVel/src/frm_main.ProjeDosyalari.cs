@@ -465,7 +465,7 @@ namespace RalveVel
 			if (KabinEkleTransfer.acikdurumda) return;
 			string adres = projedosyaadi;
 			if (mutfakm) adres = mutfakprojedosyaadi;
-			string bxtadres = adres;
+			string klasor = adres;
 			string uzanti = System.IO.Path.GetExtension(adres);
 			// Leaves only the bare file name; an empty result means the project has not been saved
 			// yet.
@@ -491,7 +491,7 @@ namespace RalveVel
 			}
 			// The folder of the project file, with its trailing separator, found by removing the
 			// file name from the full path.
-			bxtadres = System.IO.Path.GetFullPath(bxtadres).Replace(System.IO.Path.GetFileName(bxtadres), "");
+			klasor = System.IO.Path.GetFullPath(klasor).Replace(System.IO.Path.GetFileName(klasor), "");
 			List<kabintipi> kblist = new List<kabintipi>();
 			int brsira = 0;
 			if (mutfakm)
@@ -509,7 +509,7 @@ namespace RalveVel
 				brsira = kabin.barkodsira;
 				kblist.Add(kabin);
 			}
-			Parcalistesi pF = new Parcalistesi(mutfakm ? mmodul : null, kblist, sbt, adres, bxtadres, diller, brsira, uzanti);
+			Parcalistesi pF = new Parcalistesi(mutfakm ? mmodul : null, kblist, sbt, adres, klasor, diller, brsira, uzanti);
 			pF.ShowDialog();
 			pF.Dispose();
 		}

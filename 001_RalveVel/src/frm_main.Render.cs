@@ -59,9 +59,9 @@ namespace RalveVel
             {
                 sw.WriteLine("#include \"" + nt.dosya + "\"");
             }
-            float twlac, xbas, ybas, zbas, geniz, yukiz, derniz, xkam, ykam, zkam, xist, yist, zist;
+            float kameraacisi, xbas, ybas, zbas, geniz, yukiz, derniz, xkam, ykam, zkam, xist, yist, zist;
 
-            twlac = 75.0f;
+            kameraacisi = 75.0f;
 
             xkam = 2200.0f;
             ykam = 1450.0f;
@@ -108,7 +108,7 @@ namespace RalveVel
             
             // The camera looks from the z = 0 plane toward z = 4000, so the room's depth runs
             // along +z in the scene even though the local variables call it x.
-            sw.WriteLine("camera {angle " + TipDonusum.S(twlac) + " location <" + TipDonusum.S(xkam) + "," + TipDonusum.S(ykam) + "," + TipDonusum.S(zkam)
+            sw.WriteLine("camera {angle " + TipDonusum.S(kameraacisi) + " location <" + TipDonusum.S(xkam) + "," + TipDonusum.S(ykam) + "," + TipDonusum.S(zkam)
                 + "> look_at <" + TipDonusum.S(xist) + "," + TipDonusum.S(yist) + "," + TipDonusum.S(zist) + ">" + "}");
 
             sw.WriteLine("light_source {<" + TipDonusum.S(lsp_x) + "," + TipDonusum.S(lsp_y) + "," + TipDonusum.S(lsp_z) + "> White}");
@@ -466,9 +466,9 @@ namespace RalveVel
                         float gen = kabin.en - kabin.acilikosedolap_a - kabin.kapaklar[0].malzeme.kalinlik;
                         float der = kabin.derinlik - kabin.acilikosedolap_b - kabin.kapaklar[0].malzeme.kalinlik;
 
-                        float hvx = Convert.ToSingle(Math.Sqrt(gen * gen + der * der));
-                        hvx = TipDonusum.S2(hvx);
-                        a1 = -Convert.ToSingle(Math.Acos(gen / hvx) * 180 / Math.PI);
+                        float kosegen = Convert.ToSingle(Math.Sqrt(gen * gen + der * der));
+                        kosegen = TipDonusum.S2(kosegen);
+                        a1 = -Convert.ToSingle(Math.Acos(gen / kosegen) * 180 / Math.PI);
 
 
                         sw.WriteLine("union{");

@@ -96,11 +96,11 @@ namespace RalveVel
 
             // The panel body starts after the left handle profile. With x = 100 and hkgenis = 20,
             // the body spans x 120 to 120 + el, and the right profile spans 120 + el to 140 + el.
-            float xx = x + hkgenis;
-            float yy = y;
-            float zz = z;
-            float xxx = xx + el; 
-            float yyy = yy + ev;
+            float xbas = x + hkgenis;
+            float ybas = y;
+            float zbas = z;
+            float xson = xbas + el; 
+            float yson = ybas + ev;
 
             // A missing texture is replaced on the shared material object itself, so later draws
             // of the same material also get the default texture.
@@ -113,12 +113,12 @@ namespace RalveVel
                 // not StartupPath. The name written into the scene is resolved by the renderer in
                 // turn.
                 string hkdesen = "aluminyum.jpg"; if (!File.Exists(hkdesen)) hkdesen = "ayak.jpg";
-                BoxCiz(sw, xx - hkgenis, yy, zz, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
-                BoxCiz(sw, xx - hkgenis, yy, zz + malzeme.kalinlik - 3, hkgenis, ev, 3, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
-                BoxCiz(sw, xx - 3, yy, zz, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
-                BoxCiz(sw, xx + el, yy, zz, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
-                BoxCiz(sw, xx + el, yy, zz + malzeme.kalinlik - 3, hkgenis, ev, 3, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
-                BoxCiz(sw, xx + el + hkgenis - 3, yy, zz, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas - hkgenis, ybas, zbas, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas - hkgenis, ybas, zbas + malzeme.kalinlik - 3, hkgenis, ev, 3, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas - 3, ybas, zbas, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas + el, ybas, zbas, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas + el, ybas, zbas + malzeme.kalinlik - 3, hkgenis, ev, 3, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas + el + hkgenis - 3, ybas, zbas, 3, ev, malzeme.kalinlik, "uv_mapping", hkdesen, "", "rotate <0,0,90>", 0.1f);
             }
             if (camlik)
             {
@@ -126,21 +126,21 @@ namespace RalveVel
                 // operand of difference, so the box written after it is cut out of the panel.
                 sw.WriteLine("difference{");
             }
-            BoxCiz(sw, xx, yy, zz, el, ev, malzeme.kalinlik, "uv_mapping", malzeme.resim, "", "rotate <0,0,90>", 0.1f);
+            BoxCiz(sw, xbas, ybas, zbas, el, ev, malzeme.kalinlik, "uv_mapping", malzeme.resim, "", "rotate <0,0,90>", 0.1f);
             if (camlik) // GENEL OLARAK PLAK ÇİZİLDİĞİ İÇİN ÇIKARMA KOMUTUYLA ŞU KODLAR BLOĞUYLA ÇAKIŞTIRILIR.
             {
                 // The cut is inset by the four frame thicknesses. With el = 400 and 50 on the left
                 // and right, the opening and the glass are 300 wide.
-                xx = xx + camlikapaksoletkalinligi; xxx = xxx - camlikapaksagetkalinligi; yy = yy + camlikapakaltetkalinligi; yyy = yyy - camlikapakustetkalinligi;
+                xbas = xbas + camlikapaksoletkalinligi; xson = xson - camlikapaksagetkalinligi; ybas = ybas + camlikapakaltetkalinligi; yson = yson - camlikapakustetkalinligi;
                 // The cut box reaches 1 unit past both faces of the panel (z - 1, thickness + 2).
                 // Its faces then never lie on the panel's faces, and the hole goes fully through.
-                BoxCiz(sw, xx, yy, zz-1, xxx - xx, yyy - yy, malzeme.kalinlik+2, "uv_mapping", malzeme.resim, "", "rotate <0,0,90>", 0.1f);
+                BoxCiz(sw, xbas, ybas, zbas-1, xson - xbas, yson - ybas, malzeme.kalinlik+2, "uv_mapping", malzeme.resim, "", "rotate <0,0,90>", 0.1f);
                 // The difference is closed before the glass is written, so the glass is not
                 // subtracted and stays as a separate object.
                 sw.WriteLine("}");
                 // The glass is 5 thick and starts 8 units past the panel's start face, with the
                 // same size as the cut opening.
-                CamCiz(sw, xx, yy, zz+8, xxx - xx, yyy - yy, 5);
+                CamCiz(sw, xbas, ybas, zbas+8, xson - xbas, yson - ybas, 5);
             }
         }
         /// <summary>

@@ -441,7 +441,7 @@ namespace RalveVel
         
         private void hakkındaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            perisanoldukmirim form = new perisanoldukmirim();
+            Hakkinda form = new Hakkinda();
             form.ShowDialog();
         }
         /// <summary>

@@ -174,7 +174,7 @@ namespace RalveVel
             {
                 if (mm.mtip == modultipi.alt)
                 {
-                    if (mm.kabin.tip == tipitip.Lineer)
+                    if (mm.kabin.tip == KabinSekli.Normal)
                     {
                         gr.FillRectangle(System.Drawing.Brushes.Pink, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                         if (mm.secili)
@@ -182,7 +182,7 @@ namespace RalveVel
                         else
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Pahali)
+                    else if (mm.kabin.tip == KabinSekli.Acili_Kose)
                     {
                         // Corner cabinet with a cut corner. Unturned, it is a five-point outline:
                         // full width en along the back, down the right side by acilikosedolap_b,
@@ -223,9 +223,9 @@ namespace RalveVel
                         else
                             gr.DrawPolygon(System.Drawing.Pens.Black, curvePoints);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Normal)
+                    else if (mm.kabin.tip == KabinSekli.Kor_Kose)
                     {
-                        // L corner cabinet drawn as its full bounding rectangle. A green strip of
+                        // Blind corner cabinet drawn as its full bounding box. A green strip of
                         // side-panel thickness (sol_malzeme.kalinlik) and length acilikosedolap_b
                         // is then added to mark the corner panel. Which end gets the strip depends
                         // on korkoseyer, and, when the cabinet is turned, also on which wall it
@@ -268,9 +268,9 @@ namespace RalveVel
                         else
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                     }
-                    else if (mm.kabin.tip == tipitip.U_Tip)
+                    else if (mm.kabin.tip == KabinSekli.L_Kose)
                     {
-                        // U-shaped cabinet: a six-point outline with a rectangular notch. The
+                        // L corner cabinet: a six-point outline with a rectangular notch. The
                         // notch is acilikosedolap_a along x and acilikosedolap_b deep, cut from
                         // the corner opposite the origin. For example, en 1200, derinlik 600, a
                         // 400, b 300 leaves the full 300 mm strip across the top and a 400-wide
@@ -294,7 +294,7 @@ namespace RalveVel
                         }
                         else
                         {
-                            // Turned U shape: en runs along y and derinlik along x, so the notch
+                            // Turned L shape: en runs along y and derinlik along x, so the notch
                             // is cut from the lower-left side and measured from the right edge.
                             p1 = new System.Drawing.PointF(x * oran, y * oran);
                             p2 = new System.Drawing.PointF((x + mm.derinlik) * oran, y * oran);
@@ -321,7 +321,7 @@ namespace RalveVel
             {
                 if (mm.mtip == modultipi.boy)
                 {
-                    if (mm.kabin.tip == tipitip.Lineer)
+                    if (mm.kabin.tip == KabinSekli.Normal)
                     {
                         // Tall cabinets are orange. Only the cut-corner shape in this loop uses
                         // the pink base-cabinet fill.
@@ -331,7 +331,7 @@ namespace RalveVel
                         else
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Pahali)
+                    else if (mm.kabin.tip == KabinSekli.Acili_Kose)
                     {
                         float x = xbas + mm.xbas;
                         float y = ybas + mm.ybas;
@@ -363,7 +363,7 @@ namespace RalveVel
                         else
                             gr.DrawPolygon(System.Drawing.Pens.Black, curvePoints);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Normal)
+                    else if (mm.kabin.tip == KabinSekli.Kor_Kose)
                     {
                         gr.FillRectangle(System.Drawing.Brushes.Orange, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                         if (!mm.cevrildi)
@@ -396,7 +396,7 @@ namespace RalveVel
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
 
                     }
-                    else if (mm.kabin.tip == tipitip.U_Tip)
+                    else if (mm.kabin.tip == KabinSekli.L_Kose)
                     {
                         float x = xbas + mm.xbas;
                         float y = ybas + mm.ybas;
@@ -442,7 +442,7 @@ namespace RalveVel
             {
                 if (mm.mtip == modultipi.üst)
                 {
-                    if (mm.kabin.tip == tipitip.Lineer)
+                    if (mm.kabin.tip == KabinSekli.Normal)
                     {
                         gr.FillRectangle(System.Drawing.Brushes.Brown, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                         if (mm.secili)
@@ -450,7 +450,7 @@ namespace RalveVel
                         else
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Pahali)
+                    else if (mm.kabin.tip == KabinSekli.Acili_Kose)
                     {
                         float x = xbas + mm.xbas;
                         float y = ybas + mm.ybas;
@@ -482,7 +482,7 @@ namespace RalveVel
                         else
                             gr.DrawPolygon(System.Drawing.Pens.Black, curvePoints);
                     }
-                    else if (mm.kabin.tip == tipitip.L_Normal)
+                    else if (mm.kabin.tip == KabinSekli.Kor_Kose)
                     {
                         gr.FillRectangle(System.Drawing.Brushes.Brown, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
                         if (!mm.cevrildi)
@@ -515,7 +515,7 @@ namespace RalveVel
                             gr.DrawRectangle(System.Drawing.Pens.Black, (xbas + mm.xbas) * oran, (ybas + mm.ybas) * oran, mm.en * oran, mm.derinlik * oran);
 
                     }
-                    else if (mm.kabin.tip == tipitip.U_Tip)
+                    else if (mm.kabin.tip == KabinSekli.L_Kose)
                     {
                         float x = xbas + mm.xbas;
                         float y = ybas + mm.ybas;

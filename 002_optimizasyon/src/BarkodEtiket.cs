@@ -118,10 +118,10 @@ namespace optimizasyon
 			if (File.Exists(s))
 				File.Delete(s);
 			try {
-				using (System.IO.Stream zzz = System.IO.File.Open(s, FileMode.Create)) {
+				using (System.IO.Stream akis = System.IO.File.Open(s, FileMode.Create)) {
 					XmlSerializer x1 = new XmlSerializer(typeof(betiket));
-					x1.Serialize(zzz, etiket);
-					zzz.Close();
+					x1.Serialize(akis, etiket);
+					akis.Close();
 				}
 			}catch (System.IO.IOException) {
 				MessageBox.Show(Resources.etiketsablonunukaydederkenhataolsutu);

@@ -461,9 +461,9 @@ namespace optimizasyon
             {
                 pdoc1.Print();
             }
-            catch (Exception errrdhnklk)
+            catch (Exception ex)
             {
-                MessageBox.Show(res.yazdirmasirasindahataolustu + errrdhnklk.Message);
+                MessageBox.Show(res.yazdirmasirasindahataolustu + ex.Message);
             }
         }
         /// <summary>

@@ -131,24 +131,24 @@ namespace optimizasyon
                         decimal gecici = en;
                         en = boy;
                         boy = gecici;
-                        string gbg;
+                        string gecicibant;
                         // The four edge labels rotate one step one way on the first turn and back
                         // the other way on the second, so two turns restore the original labels.
                         if (!cevrildi) // tekrar çevrilmemiş
                         {
-                            gbg = boy1;
+                            gecicibant = boy1;
                             boy1 = en2;
                             en2 = boy2;
                             boy2 = en1;
-                            en1 = gbg;
+                            en1 = gecicibant;
                         }
                         else // tekrar çevrilmiş
                         {
-                            gbg = boy1;
+                            gecicibant = boy1;
                             boy1 = en1;
                             en1 = boy2;
                             boy2 = en2;
-                            en2 = gbg;
+                            en2 = gecicibant;
                         }                        
                         // Tracks whether the piece is currently turned, which picks the label
                         // rotation direction next time.
@@ -169,23 +169,23 @@ namespace optimizasyon
                 decimal gecici = en;
                 en = boy;
                 boy = gecici;
-                string gbg;
+                string gecicibant;
 
                 if (!cevrildi) // tekrar çevrilmemiş
                 {
-                    gbg = boy1;
+                    gecicibant = boy1;
                     boy1 = en2;
                     en2 = boy2;
                     boy2 = en1;
-                    en1 = gbg;
+                    en1 = gecicibant;
                 }
                 else // tekrar çevrilmiş
                 {
-                    gbg = boy1;
+                    gecicibant = boy1;
                     boy1 = en1;
                     en1 = boy2;
                     boy2 = en2;
-                    en2 = gbg;
+                    en2 = gecicibant;
                 }
                 cevrildi = !cevrildi;
             }

@@ -1,6 +1,6 @@
 namespace RalveVel
 {
-    partial class perisanoldukmirim
+    partial class Hakkinda
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -46,7 +46,7 @@ namespace RalveVel
             this.btn_tamam.Text = "Tamam";
             this.btn_tamam.UseVisualStyleBackColor = true;
             // 
-            // perisanoldukmirim
+            // Hakkinda
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -58,11 +58,11 @@ namespace RalveVel
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "perisanoldukmirim";
+            this.Name = "Hakkinda";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Hakkında";
-            this.Load += new System.EventHandler(this.perisanoldukmirim_Load);
+            this.Load += new System.EventHandler(this.Hakkinda_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

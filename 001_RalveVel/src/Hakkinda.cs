@@ -3,14 +3,14 @@ using System.Windows.Forms;
 
 namespace RalveVel
 {
-    public partial class perisanoldukmirim : Form
+    public partial class Hakkinda : Form
     {
-        public perisanoldukmirim()
+        public Hakkinda()
         {
             InitializeComponent();
         }
 
-        private void perisanoldukmirim_Load(object sender, EventArgs e)
+        private void Hakkinda_Load(object sender, EventArgs e)
         {
             lbl_surum.Text = "Akademik Versiyon " + Application.ProductVersion;
         }
