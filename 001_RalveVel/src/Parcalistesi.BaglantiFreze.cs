@@ -240,7 +240,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -248,7 +248,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -256,7 +256,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -264,7 +264,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -272,7 +272,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -280,7 +280,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -288,7 +288,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -296,7 +296,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.x1, by - eleman.y1 + b, bx - eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -306,7 +306,7 @@ namespace RalveVel
                         {
                             // In this and the other swapped cases, the connection's y axis runs
                             // along the part's x axis and b shifts x instead of y.
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by - eleman.x1, bx - eleman.y2 + b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by - eleman.x1, bx - eleman.y2 + b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -314,7 +314,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -322,7 +322,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by - eleman.y1 + b, bx + eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by - eleman.y1 + b, bx + eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -330,7 +330,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -338,7 +338,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -346,7 +346,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by - eleman.x1, bx - eleman.y2 + b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by - eleman.x1, bx - eleman.y2 + b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -354,7 +354,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by - eleman.y1 + b, bx + eleman.x2, by - eleman.y2 + b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by - eleman.y1 + b, bx + eleman.x2, by - eleman.y2 + b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -362,7 +362,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.x1, by + eleman.y1 - b, bx + eleman.x2, by + eleman.y2 - b, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -370,7 +370,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -378,7 +378,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -386,7 +386,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -394,7 +394,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -402,7 +402,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -410,7 +410,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -418,7 +418,7 @@ namespace RalveVel
                         frezetipi.yuz = 2;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx - eleman.y1 + b, by + eleman.x1, bx - eleman.y2 + b, by + eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -426,7 +426,7 @@ namespace RalveVel
                         frezetipi.yuz = 1;
                         foreach (frezeelemanitipi eleman in list)
                         {
-                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, 0, depth);
+                            frezeelemanitipi item = new frezeelemanitipi(bx + eleman.y1 - b, by - eleman.x1, bx + eleman.y2 - b, by - eleman.x2, 0f, cwtyp.tgn, depth);
                             frezetipi.frz.Add(item);
                         }
                         break;
@@ -464,7 +464,7 @@ namespace RalveVel
                     {
                         x2 = Convert.ToSingle(satirlar[i]);
                         y2 = Convert.ToSingle(satirlar[i + 1]);
-                        frezeelemanitipi item = new frezeelemanitipi(x1, y1, x2, y2, 0f, 0, derinlik);
+                        frezeelemanitipi item = new frezeelemanitipi(x1, y1, x2, y2, 0f, cwtyp.tgn, derinlik);
                         list.Add(item);
                         // The end point becomes the next start point, which chains the segments
                         // into one continuous path.

@@ -167,16 +167,16 @@ namespace RalveVel
                     // ±0.5 start offset let the cylinder stick out half a unit on each side of the
                     // panel surface, so that it shows.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x + 0.5f, ybs - ay + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x + 0.5f, ybs - ay + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     // The counter-face holes are drawn without the drawer's ay shift. They move
                     // only with arkaesyapox, which is applied along x here.
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + arkaesyapox + x - 0.5f, ybs + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + arkaesyapox + x - 0.5f, ybs + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÜsttenSola)
@@ -184,14 +184,14 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x + 0.5f, ybs + ay + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x + 0.5f, ybs + ay + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + arkaesyapox + x - 0.5f, ybs + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + arkaesyapox + x - 0.5f, ybs + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
 
                 }
             }
@@ -200,16 +200,16 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x - 0.5f, ybs - ay + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x - 0.5f, ybs - ay + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     // In the Sağa directions the counter panel lies toward -x, so the exploded
                     // offset is subtracted.
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - arkaesyapox + x + 0.5f, ybs + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - arkaesyapox + x + 0.5f, ybs + y - (-xx.b + xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÜsttenSağa)
@@ -217,14 +217,14 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x - 0.5f, ybs + ay + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x - 0.5f, ybs + ay + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - arkaesyapox + x + 0.5f, ybs + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - arkaesyapox + x + 0.5f, ybs + y + (-xx.b - xx.cap / 2), zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.AlttanArkaya)
@@ -232,16 +232,16 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     // For back and front joints the counter-face shift is applied along z.
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÜsttenArkaya)
@@ -249,16 +249,16 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     // Unlike the AlttanArkaya branch, the counter-face z here omits cekmecex, so
                     // these holes do not follow an open drawer.
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x - (-xx.a + xx.cap / 2), ybs + y - xx.b - xx.cap / 2, zbs + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x - (-xx.a + xx.cap / 2), ybs + y - xx.b - xx.cap / 2, zbs + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.AlttanÖne)
@@ -266,15 +266,15 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b - xx.cap / 2, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs - ay + y + xx.b - xx.cap / 2, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs - arkaesyapox + x + xx.a - xx.cap / 2, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs - arkaesyapox + x + xx.a - xx.cap / 2, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÜsttenÖne)
@@ -282,14 +282,14 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - xx.b - xx.cap / 2, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + ay + y - xx.b - xx.cap / 2, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs - arkaesyapox + x + xx.a - xx.cap / 2, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs - arkaesyapox + x + xx.a - xx.cap / 2, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SoldanÜste)
@@ -297,9 +297,9 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + ay - xx.b - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + ay - xx.b - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
@@ -307,7 +307,7 @@ namespace RalveVel
                     // In the SoldanX and SağdanX directions the counter-face exploded offset moves
                     // along y.
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x - xx.b - xx.cap / 2 - 0.5f, ybs + arkaesyapox + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2 - 0.5f, ybs + arkaesyapox + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SağdanÜste)
@@ -315,14 +315,14 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + arkaesyapox + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + arkaesyapox + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SoldanAlta)
@@ -330,15 +330,15 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + ay + x - 0.5f, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + ay + x - 0.5f, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs - arkaesyapox + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs - arkaesyapox + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SağdanAlta)
@@ -346,15 +346,15 @@ namespace RalveVel
                 if (onyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - ay + x + 0.5f, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - ay + x + 0.5f, ybs + y + xx.b - xx.cap / 2, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs - arkaesyapox + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs - arkaesyapox + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 + xx.a, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SoldanArkaya)
@@ -363,17 +363,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
             }
@@ -383,17 +383,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
             }
@@ -403,19 +403,19 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + ay + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.cap / 2 + xx.b, xx.cap, xx.c + 1, baglantiA);
                     // In this direction the side-face z omits cekmecex, so those holes do not
                     // follow an open drawer, while the on-face holes do.
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z + arkaesyapox + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z + arkaesyapox + 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
             }
@@ -427,17 +427,17 @@ namespace RalveVel
                     // follow an open drawer.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs - ay + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - arkaesyapox + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - arkaesyapox + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÖndenSola)
@@ -446,17 +446,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x + arkaesyapox - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x + arkaesyapox - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÖndenSağa)
@@ -465,17 +465,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x - arkaesyapox + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x - arkaesyapox + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ÖndenYukarı)
@@ -484,19 +484,19 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 - xx.b, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 - xx.b, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                     // In this branch the side-face and counter-face holes omit cekmecex. Only the
                     // on-face holes follow an open drawer.
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 // Unlike most directions, the counter-face holes here are drawn without checking
                 // karsiyuzgoster, so the visibility switches never hide them for ÖndenYukarı.
                 foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + arkaesyapox - 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + arkaesyapox - 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
             }
             else if (bag.yon == BaglantiYonu.ÖndenAşağı)
@@ -505,17 +505,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 + xx.b, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 + xx.b, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 // As with ÖndenYukarı, the counter-face holes are drawn even when karsiyuzgoster
                 // is false.
                 foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - arkaesyapox + 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - arkaesyapox + 0.5f, zbs + z + xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
             }
             else if (bag.yon == BaglantiYonu.ArkadanSola)
@@ -526,19 +526,19 @@ namespace RalveVel
                     // arkabazapox, which shifts the holes of an exploded base object in y.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     // In this branch the side-face holes use ay along x, while the on-face holes
                     // leave ay out.
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x + ay + 0.5f, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x + ay + 0.5f, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x + arkaesyapox - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x + arkaesyapox - 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.ArkadanSağa)
@@ -547,17 +547,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, 1, Renk(false), xbs + x + ay - 0.5f, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.SoldanSağa, SilindirKati.Kati, Renk(false), xbs + x + ay - 0.5f, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, 1, Renk(false), xbs + x - arkaesyapox + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.SağdanSola, SilindirKati.Kati, Renk(false), xbs + x - arkaesyapox + 0.5f, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
                 }
             }
@@ -567,17 +567,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 - xx.b, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 - xx.b, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 // The counter-face holes are drawn here with no karsiyuzgoster check, so the
                 // visibility switches never hide them for ArkadanYukarı.
                 foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + arkaesyapox - 0.5f, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y + arkaesyapox - 0.5f, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
             }
             else if (bag.yon == BaglantiYonu.ArkadanAşağı)
@@ -586,17 +586,17 @@ namespace RalveVel
                 {
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 + xx.b, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - xx.cap / 2 + xx.b, zbs + cekmecex + z - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
 
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.YukaridanAşağı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - 0.5f, zbs + cekmecex + z - xx.cap / 2 - xx.b, xx.cap, xx.c + 1, baglantiA);
 
                 }
                 // The counter-face holes are drawn without a karsiyuzgoster check for ArkadanAşağı
                 // as well.
                 foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
 
-                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, 1, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - arkaesyapox + 0.5f, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
+                    SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.AşağıdanYukarı, SilindirKati.Kati, Renk(false), xbs + x + xx.a - xx.cap / 2, ybs + y - arkaesyapox + 0.5f, zbs + cekmecex + z - xx.b - xx.cap / 2, xx.cap, xx.c + 1, baglantiA);
 
             }
 
@@ -607,14 +607,14 @@ namespace RalveVel
                     // The on-face hole starts xx.c behind the joint and is also moved by the
                     // counter-face exploded offset, so these holes move with the counter panel.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a + arkabazapox, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs - ay + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
             else if (bag.yon == BaglantiYonu.SolArkadanArkaya)
@@ -624,14 +624,14 @@ namespace RalveVel
                     // The on-face x uses - xx.cap/2 like the other branches, so the hole is
                     // centered at xx.b.
                     foreach (baglantideliktipi xx in bt.onyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantionyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x + xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + xx.c + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                     foreach (baglantideliktipi xx in bt.yanyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, 1, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantiyanyuz, SilindirYonu.ÖndenArkaya, SilindirKati.Kati, Renk(false), xbs + ay + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
                 if (karsiyuzgoster)
                 {
                     foreach (baglantideliktipi xx in bt.karsiyuzdeliklist)
-                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, 1, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
+                        SilindirCiz(GovdeTipi.Baglantikarsiyuz, SilindirYonu.ArkadanÖne, SilindirKati.Kati, Renk(false), xbs + x - xx.b - xx.cap / 2, ybs + y - xx.cap / 2 + xx.a, zbs + cekmecex + z + arkaesyapox - 0.5f, xx.cap, xx.c + 1, baglantiA);
                 }
             }
         }
