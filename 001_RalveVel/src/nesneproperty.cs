@@ -80,9 +80,9 @@ namespace RalveVel
                             // After the braces are removed and the text is trimmed, this is
                             // "filter X transmit Y", so X is at index 1 and Y at index 3.
                             string[] filterdizi = filt.Split(new char[] { ' ' });
-                            // The '.' is swapped for ',' so Decimal.Parse reads the value under a
-                            // culture that uses a comma as decimal separator. A value outside the
-                            // control's 0-1 range throws when it is assigned.
+                            // The '.' is swapped for ',' and Decimal.Parse reads the comma as the
+                            // decimal separator under any culture. A value outside the control's
+                            // 0-1 range throws when it is assigned.
                             filterdizi[1] = filterdizi[1].Trim().Replace(".", ",");
                             nud_filter.Value = Decimal.Parse(filterdizi[1], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
                             filterdizi[3] = filterdizi[3].Trim().Replace(".", ",");
