@@ -195,7 +195,7 @@ namespace RalveVel
             // For type index 1 (the angled corner cabinet) these overrides run after all the plain
             // copies, so they replace sag_onek and bazaolcu.on_mevcut as read from the dialog.
             // Moving this block higher would let the copies above undo it.
-            if (kabin.tip == 1)
+            if (kabin.tip == KabinSekli.Acili_Kose)
             {
                 // Each vertical rail's right extension is set from the width left over after the
                 // left side a, plus both side thicknesses. For example, en 900, a 400 and

@@ -556,7 +556,7 @@ namespace RalveVel
 								}
 								// This repeats the plinth front setting made above. Since
 								// kabin.tip was already set to 1, it gives the same result.
-								if (kabin.ayak == ayaktipi.Baza && kabin.tip == 1)
+								if (kabin.ayak == ayaktipi.Baza && kabin.tip == KabinSekli.Acili_Kose)
 								{
 									kabin.bazaolcu.on_mevcut = false;
 								}

@@ -238,7 +238,7 @@ namespace RalveVel
             // The corner-cabinet controls are filled from the cabinet's actual parts, overriding
             // the single-door and one-shelf defaults that MalzemeleriveKenarBantlariniYukle set
             // earlier. A door count above two leaves that earlier default selected.
-            if (kabin.tip == 1)
+            if (kabin.tip == KabinSekli.Acili_Kose)
             {
                 // Only the first horizontal part decides between shelf and divider. An empty list
                 // selects divider.
@@ -263,7 +263,7 @@ namespace RalveVel
                 if (kabin.kapaklar.Count > 0) cmb_acilidolapkapakmalzemesi.Text = kabin.kapaklar[0].malzeme.kod.ToString() + "-" + kabin.kapaklar[0].malzeme.ad;
             }
             else
-            if (kabin.tip == 2)
+            if (kabin.tip == KabinSekli.Kor_Kose)
             {
                 if (kabin.yataybolmeler.Count > 0 && kabin.yataybolmeler[0].yataytip == YatayTip.Raf) rb_kosedolapyataylarraf.Checked = true; else rb_kosedolapyataylarbolme.Checked = true;
                 nud_acilidolapyataybolmeadet.Value = kabin.yataybolmeler.Count;
@@ -295,7 +295,7 @@ namespace RalveVel
                 }
             }
             else
-            if (kabin.tip == 3)
+            if (kabin.tip == KabinSekli.L_Kose)
             {
                 if (kabin.yataybolmeler.Count > 0 && kabin.yataybolmeler[0].yataytip == YatayTip.Raf) rb_kosedolapyataylarraf.Checked = true; else rb_kosedolapyataylarbolme.Checked = true;
                 nud_acilidolapyataybolmeadet.Value = kabin.yataybolmeler.Count;

@@ -941,7 +941,7 @@ namespace RalveVel
             //Dar dolaplarda dipteki dikey bölmenin
             //onek değeri kertme derinliği kadar artırılır,
             //arkaek değeri de o kadar azaltılır.
-            if (kabin.tip == 1)
+            if (kabin.tip == KabinSekli.Acili_Kose)
             {
                 // For cabinet type 1, a vertical divider shallower than 160 that reaches the back
                 // is moved forward by the notch depth.

@@ -33,18 +33,18 @@ namespace RalveVel
             }
             if (kabin.ust_mevcut)
             {
-                if (kabin.tip == 1)
+                if (kabin.tip == KabinSekli.Acili_Kose)
                     gl_3d_acilikosedolap_yatayciz(kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                else if (kabin.tip == 3)
+                else if (kabin.tip == KabinSekli.L_Kose)
                     gl_3d_lkosedolap_yatayciz(kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                 else
                     gl_3d_nesneciz(GovdeTipi.Üst, kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.ust_sokrasina, kabinA);
             }
             if (kabin.alt_mevcut)
             {
-                if (kabin.tip == 1)
+                if (kabin.tip == KabinSekli.Acili_Kose)
                     gl_3d_acilikosedolap_yatayciz(kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                else if (kabin.tip == 3)
+                else if (kabin.tip == KabinSekli.L_Kose)
                     gl_3d_lkosedolap_yatayciz(kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                 else
                     gl_3d_nesneciz(GovdeTipi.Alt, kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.alt_sokrasina, kabinA);
@@ -105,7 +105,7 @@ namespace RalveVel
                 {
 
                     cizilenyatay = item;
-                    if (kabin.tip == 1 || kabin.tip == 3)
+                    if (kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose)
                     {
                         float gr = 0;
                         
@@ -117,7 +117,7 @@ namespace RalveVel
 
                         if (arka != null && arka.tip == 1) gr = 20;
 
-                        if (kabin.tip == 1)
+                        if (kabin.tip == KabinSekli.Acili_Kose)
                         {
                             if (-item.onek >= kabin.acilikosedolap_b)
                             {
@@ -250,7 +250,7 @@ namespace RalveVel
                 xk = kabin.kapaklar[0].xbas - kabin.en / 2;
                 yk = kabin.kapaklar[0].ybas - kabin.boy / 2;
                 zk = patlat + kabin.kapaklar[0].zbas + kabin.derinlik / 2;
-                if (kabin.tip == 1)
+                if (kabin.tip == KabinSekli.Acili_Kose)
                     kapaksolarotate = true;
                 if (kapaksolarotate)
                 {
@@ -266,18 +266,18 @@ namespace RalveVel
 
             foreach (kapaktipi kapak in kabin.kapaklar)
             {
-                if (kabin.tip == 0)
+                if (kabin.tip == KabinSekli.Normal)
                 {
                     zk = patlat + kapak.malzeme.kalinlik + kabin.derinlik / 2 + kapak.zeksilt;
                     if (kapak.tip == 1)
                         zk = zk - kapak.malzeme.kalinlik;
                 }
-                if(kabin.tip == 3)
+                if(kabin.tip == KabinSekli.L_Kose)
                 {
                     kmak = 0;
                     kmz = 0;
                 }
-                if (kabin.tip == 3 && kapak.zeksilt == 0)
+                if (kabin.tip == KabinSekli.L_Kose && kapak.zeksilt == 0)
                 {
                     kmak = kapak.xbas - kabin.en / 2;
                     kmz = patlat + kapak.zbas + kabin.derinlik / 2;
@@ -291,7 +291,7 @@ namespace RalveVel
                 
                 xk = kapak.xbas - kabin.en / 2-kmak;
                 yk = kapak.ybas - kabin.boy / 2;
-                if (kabin.tip == 3 && kapak.zeksilt != 0)
+                if (kabin.tip == KabinSekli.L_Kose && kapak.zeksilt != 0)
                 {
                     zk = kapak.zbas + patlat + kabin.derinlik / 2;
                 }
@@ -330,7 +330,7 @@ namespace RalveVel
                         }
                     }
                 }
-                if (kabin.tip == 3 && kapak.zeksilt == 0)
+                if (kabin.tip == KabinSekli.L_Kose && kapak.zeksilt == 0)
                     OpenTK.Graphics.OpenGL.GL.PopMatrix();
             }
             if (kapaksolarotate)
@@ -447,7 +447,7 @@ namespace RalveVel
 
             if (kabin.ayak == ayaktipi.Baza)
             {
-                if (kabin.tip == 0 || kabin.tip == 2)
+                if (kabin.tip == KabinSekli.Normal || kabin.tip == KabinSekli.Kor_Kose)
                 {
                     if (kabin.bazaolcu.on_mevcut)
                     {
@@ -475,7 +475,7 @@ namespace RalveVel
                         gl_3d_nesneciz(GovdeTipi.Baza, kabin.bazaolcu.arka_malzeme.kod, Renk(kabin.bazasecili), kabin.bazaolcu.arka_xbas - kabin.en / 2, patlat + kabin.bazaolcu.arka_ybas - kabin.boy / 2, kabin.bazaolcu.arka_zbas + kabin.bazaolcu.arkabazageriyecek + kabin.derinlik / 2-kabin.alt_arkaek, kabin.bazaolcu.arka_genislik, kabin.bazaolcu.arka_yukseklik, kabin.bazaolcu.arka_kalinlik, kabin.bazasokrasina, kabinA);
                     }
                 }
-                else if (kabin.tip == 1)
+                else if (kabin.tip == KabinSekli.Acili_Kose)
                 {
                     if (kabin.bazaolcu.on_mevcut)
                     {
@@ -485,7 +485,7 @@ namespace RalveVel
                         gl_3d_nesneciz(GovdeTipi.Baza, kabin.bazaolcu.arka_malzeme.kod, Renk(kabin.bazasecili), kabin.bazaolcu.arka_xbas - kabin.en / 2, patlat + kabin.bazaolcu.arka_ybas - kabin.boy / 2, kabin.bazaolcu.arka_zbas - kabin.bazaolcu.arkabazageriyecek*2 + kabin.derinlik / 2, kabin.bazaolcu.arka_genislik, kabin.bazaolcu.arka_yukseklik, kabin.bazaolcu.arka_kalinlik, kabin.bazasokrasina, kabinA);
                     }
                 }
-                else if (kabin.tip == 3)
+                else if (kabin.tip == KabinSekli.L_Kose)
                 {
                     if (kabin.bazaolcu.on_mevcut)
                     {
@@ -501,14 +501,14 @@ namespace RalveVel
             if (kabin.ayak == ayaktipi.Ayak)
             {
                 gl_3d_nesneciz(GovdeTipi.Ayak, 1,System.Drawing.Color.Transparent, kabin.sol_xbas - kabin.en / 2 + 20, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20 + kabin.alt_onek, 35, kabin.ayakyuksekligi, 35, false, kabinA);
-                if (kabin.tip == 1 || kabin.tip == 3)
+                if (kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose)
                 {
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, System.Drawing.Color.Transparent, kabin.sol_xbas - kabin.en / 2 + kabin.acilikosedolap_a - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, System.Drawing.Color.Transparent, kabin.sol_xbas + kabin.en / 2 - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek - kabin.derinlik / 2 + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
-                    if (kabin.tip == 3)
+                    if (kabin.tip == KabinSekli.L_Kose)
                         gl_3d_nesneciz(GovdeTipi.Ayak, 1, System.Drawing.Color.Transparent, kabin.sol_xbas - kabin.en / 2 + kabin.acilikosedolap_a - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek - kabin.derinlik / 2 + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                 }
-                else if (kabin.tip == 0 || kabin.tip == 2)
+                else if (kabin.tip == KabinSekli.Normal || kabin.tip == KabinSekli.Kor_Kose)
                 {
                     
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, System.Drawing.Color.Transparent, kabin.sol_xbas + kabin.en / 2 - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20 + kabin.alt_onek, 35, kabin.ayakyuksekligi, 35, false, kabinA);

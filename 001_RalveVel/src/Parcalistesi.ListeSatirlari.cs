@@ -143,7 +143,7 @@ namespace RalveVel
                     // 20 is listed as a back panel. It goes to the "Arkalık" group with type 10
                     // instead of as a divider. Its name carries no sira number, even though sira
                     // was still advanced.
-                    if ((kbn.tip == 1 || kbn.tip == 3) && dikey.txson <= 20f)
+                    if ((kbn.tip == KabinSekli.Acili_Kose || kbn.tip == KabinSekli.L_Kose) && dikey.txson <= 20f)
                     {
                         if (string.IsNullOrEmpty(dikey.parcaadlandirma))
                             pisim = chb_kisadosyaadi.Checked ? CVR("--SolArk") + " " : "-" + Uygunlastir(kbn.aciklama) + "-" + CVR("Sol Arkalık") + " ";
@@ -215,7 +215,7 @@ namespace RalveVel
                     // On cabinet type 1, a vertical rail that starts at x = 0 is named like a left
                     // side. It is still filed under "Dikey Kayıt" with type 7, so only the name
                     // changes.
-                    if (kbn.tip == 1 && kayit.xbas == 0f)
+                    if (kbn.tip == KabinSekli.Acili_Kose && kayit.xbas == 0f)
                     {
                         if (string.IsNullOrEmpty(kayit.parcaadlandirma))
                             pisim = chb_kisadosyaadi.Checked ? CVR("--SolYan") + " " : "-" + Uygunlastir(kbn.aciklama) + "-" + CVR("Sol Yan") + " ";
@@ -768,7 +768,7 @@ namespace RalveVel
             {
                 // The front plinth and its supports are listed only for cabinet type 0. The rear
                 // plinth below has no such type check.
-                if (kbn.tip == 0 && kbn.bazaolcu.on_mevcut)
+                if (kbn.tip == KabinSekli.Normal && kbn.bazaolcu.on_mevcut)
                 {
                     satirno++;
                     parcasira++;

@@ -107,7 +107,7 @@ namespace RalveVel
             // handlers. They are ordered by xbas. Without korkoseyer, body takes db[0] and door
             // takes db[1]; with korkoseyer this is reversed. Body changes one only when exactly
             // two exist.
-            if (kabin.tip == 2) // K KABİN
+            if (kabin.tip == KabinSekli.Kor_Kose) // K KABİN
             {
                 if (kabin.dikeybolmeler.Count > 0)
                 {
@@ -151,7 +151,7 @@ namespace RalveVel
 
             foreach (dikeykayittipi dk in kabin.dikeykayitlar)
             {
-                if (kabin.tip == 2) // K KABİN
+                if (kabin.tip == KabinSekli.Kor_Kose) // K KABİN
                 {
                     // For tip 2, body material goes only to rails touching a side (xbas 0 or xson
                     // equal to en), and only when there are exactly two rails.
@@ -204,7 +204,7 @@ namespace RalveVel
 
             // The door handler also reaches vertical rails and dividers of a tip 2 cabinet. It
             // must pick the parts the body handler skips, or one part ends up switched by both.
-            if (kabin.tip == 2) // K KABİN
+            if (kabin.tip == KabinSekli.Kor_Kose) // K KABİN
             {
                 // A single rail always takes door material. With more rails, only the first two
                 // are checked, and only one at zbas -18f that is narrower than 200 is changed.
@@ -228,7 +228,7 @@ namespace RalveVel
                 }
 
 
-                if (kabin.tip == 2) // K KABİN
+                if (kabin.tip == KabinSekli.Kor_Kose) // K KABİN
                 {
                     if (kabin.dikeybolmeler.Count > 0)
                     {

@@ -128,7 +128,7 @@ namespace RalveVel
         static void Baza(kabintipi k, sabitler sbt)
         {
             bazaolcutipi b = k.bazaolcu;
-            if (b.on_mevcut && (k.tip == 0 || k.tip == 2))
+            if (b.on_mevcut && (k.tip == KabinSekli.Normal || k.tip == KabinSekli.Kor_Kose))
             {
                 string on = "önbaza-" + b.onid;
                 BazaUc(k, sbt, "önbaza", on, OnBazaKutu(k), ParcaBaglantiYonu.Arkadan);

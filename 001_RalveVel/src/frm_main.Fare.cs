@@ -568,7 +568,7 @@ namespace RalveVel
                             // panel thickness. Example: 500 + 18 puts ybas at yson + 518. Other
                             // types add nothing.
                             float ekle = ((mmkabintipi)usttentemasedenobje).kabin.acilikosedolap_b + ((mmkabintipi)usttentemasedenobje).kabin.sol_malzeme.kalinlik;
-                            if (((mmkabintipi)usttentemasedenobje).kabin.tip != 2 || ((mmkabintipi)usttentemasedenobje).cevrildi) ekle = 0;
+                            if (((mmkabintipi)usttentemasedenobje).kabin.tip != KabinSekli.Kor_Kose || ((mmkabintipi)usttentemasedenobje).cevrildi) ekle = 0;
                             secilimmkabin.ybas = ((mmkabintipi)usttentemasedenobje).yson + ekle;
                         }                            
                         else secilinesne.ybas = ((mmkabintipi)usttentemasedenobje).yson;
@@ -603,7 +603,7 @@ namespace RalveVel
                             float ekle = ((mmkabintipi)soldantemasedenobje).kabin.acilikosedolap_b + ((mmkabintipi)soldantemasedenobje).kabin.sol_malzeme.kalinlik;
                             // The side contacts apply the extra only when the neighbour is
                             // rotated, the opposite of the top case.
-                            if (((mmkabintipi)soldantemasedenobje).kabin.tip != 2 || !((mmkabintipi)soldantemasedenobje).cevrildi) ekle = 0;
+                            if (((mmkabintipi)soldantemasedenobje).kabin.tip != KabinSekli.Kor_Kose || !((mmkabintipi)soldantemasedenobje).cevrildi) ekle = 0;
                             secilimmkabin.xbas = ((mmkabintipi)soldantemasedenobje).xson + ekle;
                         }
                         else secilinesne.xbas = ((mmkabintipi)soldantemasedenobje).xson;
@@ -621,7 +621,7 @@ namespace RalveVel
                         if (secilimmkabin != null)
                         {
                             float ekle = ((mmkabintipi)sagdantemasedenobje).kabin.acilikosedolap_b + ((mmkabintipi)sagdantemasedenobje).kabin.sol_malzeme.kalinlik;
-                            if (((mmkabintipi)sagdantemasedenobje).kabin.tip != 2 || !((mmkabintipi)sagdantemasedenobje).cevrildi) ekle = 0;
+                            if (((mmkabintipi)sagdantemasedenobje).kabin.tip != KabinSekli.Kor_Kose || !((mmkabintipi)sagdantemasedenobje).cevrildi) ekle = 0;
                             // The extra is subtracted here so the cabinet stays clear of the
                             // neighbour's left edge.
                             secilimmkabin.xbas = ((mmkabintipi)sagdantemasedenobje).xbas - (secilimmkabin.xson - secilimmkabin.xbas)-ekle;

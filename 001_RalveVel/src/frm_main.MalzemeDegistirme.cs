@@ -167,7 +167,7 @@ namespace RalveVel
                                 kabin.dikeybolmeler[i].malzeme = secilenmalzeme;
                         }
 
-                        if (kabin.tip == 2 && kabin.dikeybolmeler.Count > 0)
+                        if (kabin.tip == KabinSekli.Kor_Kose && kabin.dikeybolmeler.Count > 0)
                         {
                             // The tip 2 body pass changes only part of the dividers ending at zson
                             // -18, sorted left to right by xbas. Without the corner flag and with
@@ -199,7 +199,7 @@ namespace RalveVel
 
                         for (int i = 0; i < kabin.dikeykayitlar.Count; i++)
                         {
-                            if (kabin.tip == 2)
+                            if (kabin.tip == KabinSekli.Kor_Kose)
                             {
                                 if (kabin.dikeykayitlar.Count == 2)
                                 {
@@ -257,7 +257,7 @@ namespace RalveVel
                                 kabin.cekmeceler[i].kapak_malzeme = secilenmalzeme;
                         }
 
-                        if (kabin.tip == 2)
+                        if (kabin.tip == KabinSekli.Kor_Kose)
                         {
                             if (kabin.dikeykayitlar.Count == 1)
                             {
@@ -342,7 +342,7 @@ namespace RalveVel
 
                         for (int i = 0; i < kabin.dikeykayitlar.Count; i++)
                         {
-                            if (kabin.tip == 2)
+                            if (kabin.tip == KabinSekli.Kor_Kose)
                             {
                                 if (kabin.dikeykayitlar.Count == 2)
                                 {
@@ -398,7 +398,7 @@ namespace RalveVel
                                 kabin.cekmeceler[i].kapak_malzeme = secilenmalzeme;
                         }
 
-                        if (kabin.tip == 2)
+                        if (kabin.tip == KabinSekli.Kor_Kose)
                         {
                             if (kabin.dikeykayitlar.Count == 1)
                             {
@@ -472,7 +472,7 @@ namespace RalveVel
 
                         for (int i = 0; i < kabin.dikeykayitlar.Count; i++)
                         {
-                            if (kabin.tip == 2)
+                            if (kabin.tip == KabinSekli.Kor_Kose)
                             {
                                 if (kabin.dikeykayitlar.Count == 2)
                                 {
@@ -545,7 +545,7 @@ namespace RalveVel
                                 kabin.cekmeceler[i].kapak_malzeme = secilenmalzeme;
                         }
 
-                        if (kabin.tip == 2)
+                        if (kabin.tip == KabinSekli.Kor_Kose)
                         {
                             if (kabin.dikeykayitlar.Count == 1)
                             {

@@ -27,10 +27,10 @@ namespace RalveVel
             //ÜST TABLA
             if (kabin.ust_mevcut)
             {
-                if (kabin.tip == 1)
+                if (kabin.tip == KabinSekli.Acili_Kose)
                     gl_3d_acilikosedolap_yatayciz(kabin.ust_malzeme.kod, Renk(secili), x + kabin.ust_xbas - kabin.en / 2, y + -yaklasikdeger + kabin.ust_ybas - kabin.boy / 2, z + kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik,
                           kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                else if (kabin.tip == 3)
+                else if (kabin.tip == KabinSekli.L_Kose)
                     gl_3d_lkosedolap_yatayciz(false, kabin.ust_malzeme.kod, Renk(secili), x + kabin.ust_xbas - kabin.en / 2, y + -yaklasikdeger + kabin.ust_ybas - kabin.boy / 2, z + kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik,
                           kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                 else
@@ -40,10 +40,10 @@ namespace RalveVel
             //ALT TABLA
             if (kabin.alt_mevcut)
             {
-                if (kabin.tip == 1)
+                if (kabin.tip == KabinSekli.Acili_Kose)
                     gl_3d_acilikosedolap_yatayciz(kabin.alt_malzeme.kod, Renk(secili), x + kabin.alt_xbas - kabin.en / 2, y + yaklasikdeger + kabin.alt_ybas - kabin.boy / 2, z + kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik,
                           kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                else if (kabin.tip == 3)
+                else if (kabin.tip == KabinSekli.L_Kose)
                     gl_3d_lkosedolap_yatayciz(true, kabin.alt_malzeme.kod, Renk(secili), x + kabin.alt_xbas - kabin.en / 2, y + yaklasikdeger + kabin.alt_ybas - kabin.boy / 2, z + kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik,
                          kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                 else
@@ -112,7 +112,7 @@ namespace RalveVel
                 if (yb.yataytip == YatayTip.Bölme || yb.yataytip == YatayTip.Kayıt || yb.yataytip == YatayTip.Raf || yb.yataytip == YatayTip.Askıborusu)
                 {
                     cizilenyatay = yb;
-                    if (kabin.tip == 1)
+                    if (kabin.tip == KabinSekli.Acili_Kose)
                     {
                         float guncelleme = 0;
                         // A tip 1 back panel of tip 1 pulls the angled outline in by 20 on both
@@ -141,7 +141,7 @@ namespace RalveVel
                     }
                     else
                     {
-                        if (kabin.tip == 3)
+                        if (kabin.tip == KabinSekli.L_Kose)
                         {
                             float guncelleme = 0;
                             // For tip 3, horizontal parts are drawn only when at least one back
@@ -287,7 +287,7 @@ namespace RalveVel
 
                     // For tip 1 the flag is forced on. It is cleared again after the door loop, so
                     // it never carries over to the next module.
-                    if (kabin.tip == 1)
+                    if (kabin.tip == KabinSekli.Acili_Kose)
                         kapaksolarotate = true;
 
 
@@ -337,13 +337,13 @@ namespace RalveVel
 
                     // For tip 3 each door starts without the offset left by the previous door.
                     // This keeps the kpix/kpiz subtraction below from accumulating across doors.
-                    if (kabin.tip == 3) { kpix = 0; kpiz = 0;};
+                    if (kabin.tip == KabinSekli.L_Kose) { kpix = 0; kpiz = 0;};
 
                     // A tip 3 door with no zeksilt is drawn inside its own matrix turned 90
                     // degrees. The PushMatrix here must pair with the PopMatrix at the end of this
                     // iteration and under the same condition, or the GL matrix stack becomes
                     // unbalanced.
-                    if (kabin.tip == 3 && item.zeksilt==0)
+                    if (kabin.tip == KabinSekli.L_Kose && item.zeksilt==0)
                     {
                         kpix = x + item.xbas - kabin.en / 2;
                         kpiz = z + yaklasikdeger + item.zbas + kabin.derinlik / 2;
@@ -366,12 +366,12 @@ namespace RalveVel
 
                     // For tip 3 with a nonzero zeksilt, and for tip 0, Z is recomputed in world
                     // space. Other cases keep the value set by the rotation setup.
-                    if (kabin.tip == 3 && item.zeksilt != 0)
+                    if (kabin.tip == KabinSekli.L_Kose && item.zeksilt != 0)
                     {
                         kapaksol = z + item.zbas + yaklasikdeger + kabin.derinlik / 2;
                     }
 
-                    if (kabin.tip == 0)
+                    if (kabin.tip == KabinSekli.Normal)
                     {
                         kapaksol = z + item.zbas + yaklasikdeger + kabin.derinlik / 2;
                     }
@@ -423,7 +423,7 @@ namespace RalveVel
                     }
 
                     // This closes the matrix opened for this door under the identical condition.
-                    if (kabin.tip == 3 && item.zeksilt == 0)
+                    if (kabin.tip == KabinSekli.L_Kose && item.zeksilt == 0)
                         GL.PopMatrix();
 
                 }
@@ -535,7 +535,7 @@ namespace RalveVel
             //BAZA 
             if (kabin.ayak == ayaktipi.Baza)
             {
-                if (kabin.tip == 0)
+                if (kabin.tip == KabinSekli.Normal)
                 {
 
                     if (kabin.bazaolcu.on_mevcut)
@@ -548,7 +548,7 @@ namespace RalveVel
                         gl_3d_nesneciz(GovdeTipi.Baza, kabin.bazaolcu.arka_malzeme.kod, Renk(secili), x + kabin.bazaolcu.arka_xbas - kabin.en / 2, y + yaklasikdeger + kabin.bazaolcu.arka_ybas - kabin.boy / 2, z + kabin.bazaolcu.arka_zbas + kabin.bazaolcu.arkabazageriyecek + kabin.derinlik / 2, kabin.bazaolcu.arka_genislik, kabin.bazaolcu.arka_yukseklik, kabin.bazaolcu.arka_kalinlik, kabin.bazasokrasina, kabinA);
                     }
                 }
-                else if (kabin.tip == 1)
+                else if (kabin.tip == KabinSekli.Acili_Kose)
                 {
                     if (kabin.bazaolcu.arka_mevcut)
                     {
@@ -567,15 +567,15 @@ namespace RalveVel
 
                 // Corner modules get extra feet at the inner corner located by the acilikosedolap
                 // legs. Only tip 3 gets the fourth inner foot, which is shifted by alt_onek.
-                if (kabin.tip == 1 || kabin.tip == 3)
+                if (kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose)
                 {
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, x + kabin.sol_xbas - kabin.en / 2 + kabin.acilikosedolap_a - 20 - 35, y + yaklasikdeger + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, (z + kabin.alt_zbas + kabin.derinlik / 2) - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, x + kabin.sol_xbas + kabin.en / 2 - 20 - 35, y + yaklasikdeger + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, (z + kabin.alt_zbas - kabin.derinlik / 2) + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
 
-                    if (kabin.tip == 3)
+                    if (kabin.tip == KabinSekli.L_Kose)
                         gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, x + kabin.sol_xbas - kabin.en / 2 + kabin.acilikosedolap_a - 20 - 35, y + yaklasikdeger + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, (z + kabin.alt_zbas - kabin.alt_onek - kabin.derinlik / 2) + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                 }
-                else if (kabin.tip == 0 || kabin.tip == 2)
+                else if (kabin.tip == KabinSekli.Normal || kabin.tip == KabinSekli.Kor_Kose)
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (x + kabin.sol_xbas) + kabin.en / 2 - 20 - 35, y + yaklasikdeger + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, (z + kabin.alt_zbas + kabin.derinlik / 2) - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
 
 

@@ -632,7 +632,7 @@ namespace RalveVel {
                             dragdropkabin.kabin.ParcaKonumuHesapla();
                             CiftKapaklariDuzelt();
                         }
-                        if (dragdropkabin.kabin.derinlik != mmodul.altdolapderinligi && (kabin.tip != 1 && kabin.tip != 3)) {
+                        if (dragdropkabin.kabin.derinlik != mmodul.altdolapderinligi && (kabin.tip != KabinSekli.Acili_Kose && kabin.tip != KabinSekli.L_Kose)) {
                             DerinligiYenidenBoyutlandir(mmodul.altdolapderinligi - dragdropkabin.kabin.derinlik);
                             dragdropkabin.kabin.ParcaKonumuHesapla();
                             CiftKapaklariDuzelt();
@@ -644,7 +644,7 @@ namespace RalveVel {
                             dragdropkabin.kabin.ParcaKonumuHesapla();
                             CiftKapaklariDuzelt();
                         }
-                        if (dragdropkabin.kabin.derinlik != mmodul.ustdolapderinligi && (kabin.tip != 1 && kabin.tip != 3)) {
+                        if (dragdropkabin.kabin.derinlik != mmodul.ustdolapderinligi && (kabin.tip != KabinSekli.Acili_Kose && kabin.tip != KabinSekli.L_Kose)) {
                             DerinligiYenidenBoyutlandir(mmodul.ustdolapderinligi - dragdropkabin.kabin.derinlik);
                             dragdropkabin.kabin.ParcaKonumuHesapla();
                             CiftKapaklariDuzelt();

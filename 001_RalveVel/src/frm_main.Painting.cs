@@ -74,18 +74,18 @@ namespace RalveVel
                 {
                     // Corner cabinets of type 1 and type 3 draw their top and bottom with their
                     // own corner shapes, using the two corner sizes.
-                    if (kabin.tip == 1)
+                    if (kabin.tip == KabinSekli.Acili_Kose)
                         gl_3d_acilikosedolap_yatayciz(kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                    else if (kabin.tip == 3)
+                    else if (kabin.tip == KabinSekli.L_Kose)
                         gl_3d_lkosedolap_yatayciz(false, kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                     else
                         gl_3d_nesneciz(GovdeTipi.Üst, kabin.ust_malzeme.kod, Renk(kabin.ust_secili), kabin.ust_xbas - kabin.en / 2, -patlat + kabin.ust_ybas - kabin.boy / 2, kabin.ust_zbas + kabin.derinlik / 2, kabin.ust_boy, kabin.ust_kalinlik, kabin.ust_derinlik, kabin.ust_sokrasina, kabinA);
                 }
                 if (kabin.alt_mevcut && chb_kabinigoster.Checked)
                 {
-                    if (kabin.tip == 1)
+                    if (kabin.tip == KabinSekli.Acili_Kose)
                         gl_3d_acilikosedolap_yatayciz(kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
-                    else if (kabin.tip == 3)
+                    else if (kabin.tip == KabinSekli.L_Kose)
                         gl_3d_lkosedolap_yatayciz(true, kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b);
                     else
                         gl_3d_nesneciz(GovdeTipi.Alt, kabin.alt_malzeme.kod, Renk(kabin.alt_secili), kabin.alt_xbas - kabin.en / 2, patlat + kabin.alt_ybas - kabin.boy / 2, kabin.alt_zbas + kabin.derinlik / 2, kabin.alt_boy, kabin.alt_kalinlik, kabin.alt_derinlik, kabin.alt_sokrasina, kabinA);
@@ -165,7 +165,7 @@ namespace RalveVel
                     if (((!chb_yataybolme.Checked || af.yataytip != YatayTip.Bölme) && (!chb_yataykayitlarsecilebilir.Checked || af.yataytip != YatayTip.Kayıt) && (!chb_raf.Checked || af.yataytip != YatayTip.Raf)) && af.yataytip != YatayTip.Askıborusu)
                         continue;
                     cizilenyatay = af;
-                    if (kabin.tip == 1 || kabin.tip == 3)
+                    if (kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose)
                     {
                         // On corner cabinets the corner sizes of shelves shrink by 20 when the
                         // first back panel has tip 1. If there is no back panel, nothing is taken
@@ -176,7 +176,7 @@ namespace RalveVel
                             ilkarkalik = kabin.arkaliklar.First();
                         if (ilkarkalik != null && ilkarkalik.tip == 1)
                             arkalikpayi = 20;
-                        if (kabin.tip == 1)
+                        if (kabin.tip == KabinSekli.Acili_Kose)
                         {
                             // A part whose negated front offset is at least the depth left past
                             // the corner is drawn as a plain box instead of the corner shape.
@@ -321,7 +321,7 @@ namespace RalveVel
                         kapakz = (patlat + kabin.kapaklar[0].zbas + kabin.derinlik / 2);
                         // Cabinet type 1 always forces the rotated-door path, whatever
                         // kapaksolarotate held before.
-                        if (kabin.tip == 1)
+                        if (kabin.tip == KabinSekli.Acili_Kose)
                             kapaksolarotate = true;
                         if (kapaksolarotate)
                         {
@@ -366,7 +366,7 @@ namespace RalveVel
                         // On type 0 the door depth is rebuilt for each door from its own thickness
                         // and setback. A door of tip 1 sits one thickness further back than the
                         // others.
-                        if (kabin.tip == 0)
+                        if (kabin.tip == KabinSekli.Normal)
                         {
                             kapakz = patlat + af.malzeme.kalinlik + kabin.derinlik / 2 + af.zeksilt;
                             if (af.tip == 1)
@@ -374,7 +374,7 @@ namespace RalveVel
                         }
                         // On type 3 the shift is reset for every door, so one door's rotation
                         // offset never carries over to the next door's position or handles.
-                        if (kabin.tip == 3)
+                        if (kabin.tip == KabinSekli.L_Kose)
                         {
                             kaydirx = 0;
                             kaydirz = 0;
@@ -383,7 +383,7 @@ namespace RalveVel
                         // 90-degree rotated matrix. The same condition guards the pop at the end
                         // of the loop body, so af.zeksilt must not change while this door is being
                         // drawn.
-                        if (kabin.tip == 3 && af.zeksilt == 0)
+                        if (kabin.tip == KabinSekli.L_Kose && af.zeksilt == 0)
                         {
 
                             kaydirx = af.xbas - kabin.en / 2;
@@ -403,7 +403,7 @@ namespace RalveVel
                         kapaky = af.ybas - kabin.boy / 2;
                         // Type 3 doors that have a z setback are not rotated, and take their depth
                         // straight from zbas.
-                        if (kabin.tip == 3 && af.zeksilt != 0)
+                        if (kabin.tip == KabinSekli.L_Kose && af.zeksilt != 0)
                         {
                             kapakz = af.zbas + patlat + kabin.derinlik / 2;
                         }
@@ -449,7 +449,7 @@ namespace RalveVel
                                 }
                             }
                         }
-                        if (kabin.tip == 3 && af.zeksilt == 0)
+                        if (kabin.tip == KabinSekli.L_Kose && af.zeksilt == 0)
                             GL.PopMatrix();
                     }
                     if (kapaksolarotate)
@@ -564,7 +564,7 @@ namespace RalveVel
                 }
                 if (kabin.ayak == ayaktipi.Baza && chb_kabinigoster.Checked)
                 {
-                    if (kabin.tip == 0 || kabin.tip == 2)
+                    if (kabin.tip == KabinSekli.Normal || kabin.tip == KabinSekli.Kor_Kose)
                     {
                         if (kabin.bazaolcu.on_mevcut)
                         {
@@ -635,7 +635,7 @@ namespace RalveVel
                         if (kabin.bazaolcu.arka_mevcut)
                             gl_3d_nesneciz(GovdeTipi.Baza, kabin.bazaolcu.arka_malzeme.kod, Renk(kabin.bazasecili), kabin.bazaolcu.arka_xbas - kabin.en / 2, patlat + kabin.bazaolcu.arka_ybas - kabin.boy / 2, kabin.bazaolcu.arka_zbas + kabin.bazaolcu.arkabazageriyecek + kabin.derinlik / 2 - kabin.alt_arkaek, kabin.bazaolcu.arka_genislik, kabin.bazaolcu.arka_yukseklik, kabin.bazaolcu.arka_kalinlik, kabin.bazasokrasina, kabinA);
                     }
-                    else if (kabin.tip == 1)
+                    else if (kabin.tip == KabinSekli.Acili_Kose)
                     {
                         if (kabin.bazaolcu.on_mevcut)
                         {
@@ -643,7 +643,7 @@ namespace RalveVel
                         if (kabin.bazaolcu.arka_mevcut)
                             gl_3d_nesneciz(GovdeTipi.Baza, kabin.bazaolcu.arka_malzeme.kod, Renk(kabin.bazasecili), kabin.bazaolcu.arka_xbas - kabin.en / 2, patlat + kabin.bazaolcu.arka_ybas - kabin.boy / 2, kabin.bazaolcu.arka_zbas + kabin.bazaolcu.arkabazageriyecek + kabin.derinlik / 2, kabin.bazaolcu.arka_genislik, kabin.bazaolcu.arka_yukseklik, kabin.bazaolcu.arka_kalinlik, kabin.bazasokrasina, kabinA);
                     }
-                    else if (kabin.tip == 3)
+                    else if (kabin.tip == KabinSekli.L_Kose)
                     {
                         if (kabin.bazaolcu.on_mevcut)
                         {
@@ -659,14 +659,14 @@ namespace RalveVel
                     gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (kabin.sol_xbas - kabin.en / 2) + 20, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20 + kabin.alt_onek, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                     // Corner cabinets get extra front feet at the inner corner legs, and type 3
                     // also gets one at the meeting corner.
-                    if (kabin.tip == 1 || kabin.tip == 3)
+                    if (kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose)
                     {
                         gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (kabin.sol_xbas - kabin.en / 2) + kabin.acilikosedolap_a - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                         gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (kabin.sol_xbas + kabin.en / 2) - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek - kabin.derinlik / 2 + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
-                        if (kabin.tip == 3)
+                        if (kabin.tip == KabinSekli.L_Kose)
                             gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (kabin.sol_xbas - kabin.en / 2) + kabin.acilikosedolap_a - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek - kabin.derinlik / 2 + kabin.acilikosedolap_b - 20, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                     }
-                    else if (kabin.tip == 0 || kabin.tip == 2)
+                    else if (kabin.tip == KabinSekli.Normal || kabin.tip == KabinSekli.Kor_Kose)
                     {
                         gl_3d_nesneciz(GovdeTipi.Ayak, 1, Color.Transparent, (kabin.sol_xbas + kabin.en / 2) - 20 - 35, patlat + kabin.alt_ybas + kabin.alt_kalinlik - kabin.boy / 2, kabin.alt_zbas - kabin.alt_onek + kabin.derinlik / 2 - 20 + kabin.alt_onek, 35, kabin.ayakyuksekligi, 35, false, kabinA);
                     }

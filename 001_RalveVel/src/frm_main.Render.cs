@@ -308,9 +308,9 @@ namespace RalveVel
                     // Type 0 cabinets use plain box panels. Type 1, the angled corner cabinet,
                     // uses AciliYatayCiz with the corner sizes a and b. Any other type draws no
                     // top or bottom panel.
-                    if (kabin.tip == 0)
+                    if (kabin.tip == KabinSekli.Normal)
                         BoxCiz(sw, zbas, ybas, xbas, kabin.ust_boy, kabin.ust_malzeme.kalinlik, kabin.ust_derinlik, "uv_mapping", kabin.ust_malzeme.resim);   //üst taban
-                    else if (kabin.tip == 1)
+                    else if (kabin.tip == KabinSekli.Acili_Kose)
                         AciliYatayCiz(sw, zbas, ybas, xbas, kabin.ust_boy, kabin.ust_malzeme.kalinlik, kabin.ust_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b, "uv_mapping", kabin.ust_malzeme.resim);   //üst taban
                 }
 
@@ -324,9 +324,9 @@ namespace RalveVel
                     kabin.alt_malzeme.resim = Application.StartupPath + @"\sunta.jpg";
                 if (kabin.alt_mevcut)
                 {
-                    if (kabin.tip == 0)
+                    if (kabin.tip == KabinSekli.Normal)
                         BoxCiz(sw, zbas, ybas, xbas, kabin.alt_boy, kabin.alt_malzeme.kalinlik, kabin.alt_derinlik, "uv_mapping", kabin.alt_malzeme.resim);   //alt taban
-                    else if (kabin.tip == 1)
+                    else if (kabin.tip == KabinSekli.Acili_Kose)
                         AciliYatayCiz(sw, zbas, ybas, xbas, kabin.alt_boy, kabin.alt_malzeme.kalinlik, kabin.alt_derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b, "uv_mapping", kabin.alt_malzeme.resim);   //alt taban
                 }
 
@@ -342,10 +342,10 @@ namespace RalveVel
                     + ">,15 pigment {image_map {jpeg \"ayak.jpg\"}} finish {ambient " + ambient + "}}");
 
                     ayx = kabin.en - 50;
-                    if (kabin.tip == 0)
+                    if (kabin.tip == KabinSekli.Normal)
                         sw.WriteLine("cylinder {<" + TipDonusum.S(ayx) + "," + TipDonusum.S(ayy) + "," + TipDonusum.S(ayz) + ">,<" + TipDonusum.S(ayx) + "," + TipDonusum.S(ayy1) + "," + TipDonusum.S(ayz)
                      + ">,15 pigment {image_map {jpeg \"ayak.jpg\"}} finish {ambient " + ambient + "}}");
-                    else if (kabin.tip == 1)
+                    else if (kabin.tip == KabinSekli.Acili_Kose)
                     {
                         // On corner cabinets the two inner legs are set in from the corner sizes
                         // by 20 + 35 units.
@@ -398,9 +398,9 @@ namespace RalveVel
                     if ((ybl.malzeme.resim == null) || (ybl.malzeme.resim == string.Empty))
                         ybl.malzeme.resim = Application.StartupPath + @"\sunta.jpg";
 
-                    if (kabin.tip == 0)
+                    if (kabin.tip == KabinSekli.Normal)
                         BoxCiz(sw, zbas, ybas, xbas, ybl.boy, ybl.malzeme.kalinlik, ybl.derinlik, "uv_mapping", ybl.malzeme.resim);   //yatay bölme
-                    else if (kabin.tip == 1)
+                    else if (kabin.tip == KabinSekli.Acili_Kose)
                         AciliYatayCiz(sw, zbas, ybas, xbas, ybl.boy, ybl.malzeme.kalinlik, ybl.derinlik, kabin.acilikosedolap_a, kabin.acilikosedolap_b, "uv_mapping", ybl.malzeme.resim);   //yatay bölme
                 }
 
@@ -457,7 +457,7 @@ namespace RalveVel
                     // drawn relative to the first door's origin (x0, y0, z0) and then turned by
                     // the diagonal angle a1. With tip == 1 and no doors, x0, y0 and z0 stay 0 and
                     // no union is opened.
-                    if ((kabin.tip == 1) && (kabin.kapaklar.Count > 0))
+                    if ((kabin.tip == KabinSekli.Acili_Kose) && (kabin.kapaklar.Count > 0))
                     {
 
                         // gen and der are the diagonal front's legs once the corner sizes and the
@@ -484,7 +484,7 @@ namespace RalveVel
                         ybas = kabin.boy - kap.yson + artm;
                         xbas = -kabin.derinlik - kap.malzeme.kalinlik - kap.zeksilt;
 
-                        if (kabin.tip == 1)
+                        if (kabin.tip == KabinSekli.Acili_Kose)
                         {
                             zbas -= x0;
                             ybas -= y0;
@@ -586,7 +586,7 @@ namespace RalveVel
 
                     // Closes the corner-door union opened above. The fixed translate <27,0,18>
                     // comes before the rotation, so it is applied in the door-local frame.
-                    if ((kabin.tip == 1) && (kabin.kapaklar.Count > 0))
+                    if ((kabin.tip == KabinSekli.Acili_Kose) && (kabin.kapaklar.Count > 0))
                     {
                         sw.WriteLine("translate <27,0,18>");
                         sw.WriteLine("rotate <0," + TipDonusum.S(a1) + ",0>");

@@ -169,7 +169,7 @@ namespace RalveVel
                 if (kabin.arkaliklar.Count > 0 && kabin.arkaliklar[0].tip == 1) cikar = sbt.gecmeliarkalikeksiltme; else cikar = 0;
                 // In cabinet types 1 and 3, a divider whose txson is at most 20 is named as a left
                 // back piece. A name the user has set always takes priority.
-                if ((kabin.tip == 1 || kabin.tip == 3) && b.txson <= 20) adlandirma = CVR("Sol Arkalık"); else adlandirma = CVR("Dikey Bölme");
+                if ((kabin.tip == KabinSekli.Acili_Kose || kabin.tip == KabinSekli.L_Kose) && b.txson <= 20) adlandirma = CVR("Sol Arkalık"); else adlandirma = CVR("Dikey Bölme");
                 if (b.parcaadlandirma != null && b.parcaadlandirma != string.Empty) adlandirma = b.parcaadlandirma;
                 Listeye_Ekle(liste, new parlist(adlandirma, TipDonusum.ToInt32(nud_kabinadeti.Value), b.boy - cikar, b.derinlik - cikar, b.onkenarbanti, b.arkakenarbanti, b.ustkenarbanti, b.altkenarbanti, b.malzeme));
             }

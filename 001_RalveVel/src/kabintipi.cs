@@ -692,7 +692,7 @@ namespace RalveVel
             bazasokrasina = false;
 
             yukselt = 0;
-            this.tip = 0;
+            this.tip = KabinSekli.Normal;
 
             amaker = true;
 
@@ -1444,7 +1444,7 @@ namespace RalveVel
             // For cabinet type 3 with exactly two doors, where the first door has handles, the
             // doors are painted in reverse so the first door lands on top. The sliding door panels
             // are not drawn in this branch.
-            if (this.tip == 3 && kapaklar.Count == 2 && kapaklar[0].kulplist.Count > 0)
+            if (this.tip == KabinSekli.L_Kose && kapaklar.Count == 2 && kapaklar[0].kulplist.Count > 0)
 
             {
                 for (int i = kapaklar.Count - 1; i >= 0; i--)

@@ -53,7 +53,7 @@ namespace RalveVel
                 // side panel thickness, e.g. 600 + 18 = 618 added to yson. Every other type adds
                 // 0.
                 float digerkabinfark = digerkabin.kabin.acilikosedolap_b + digerkabin.kabin.sol_malzeme.kalinlik;
-                if (digerkabin.kabin.tip != 2) digerkabinfark = 0;
+                if (digerkabin.kabin.tip != KabinSekli.Kor_Kose) digerkabinfark = 0;
 
                 // Two items only interact if they are on the same module row, or if either one is
                 // boy and so spans every row.
@@ -212,7 +212,7 @@ namespace RalveVel
                 // (cevrildi); SagdanTemasObjesi uses the opposite case. That way a corner cabinet
                 // extends to one side only, never both.
                 float digerkabinfark = digerkabin.kabin.acilikosedolap_b + digerkabin.kabin.sol_malzeme.kalinlik;
-                if (digerkabin.kabin.tip != 2) digerkabinfark = 0;
+                if (digerkabin.kabin.tip != KabinSekli.Kor_Kose) digerkabinfark = 0;
                 if (!digerkabin.cevrildi) digerkabinfark = 0;
 
                 if (nesne1_mtip == digerkabin.mtip || digerkabin.mtip == modultipi.boy || nesne1_mtip == modultipi.boy)
@@ -290,7 +290,7 @@ namespace RalveVel
             foreach (mmkabintipi digerkabin in mmkabinlist)
             {
                 float digerkabinfark = digerkabin.kabin.acilikosedolap_b + digerkabin.kabin.sol_malzeme.kalinlik;
-                if (digerkabin.kabin.tip != 2) digerkabinfark = 0;
+                if (digerkabin.kabin.tip != KabinSekli.Kor_Kose) digerkabinfark = 0;
                 if (digerkabin.cevrildi) digerkabinfark = 0;
 
                 if (nesne1_mtip == digerkabin.mtip || digerkabin.mtip == modultipi.boy || nesne1_mtip == modultipi.boy)
