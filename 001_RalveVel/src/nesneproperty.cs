@@ -11,6 +11,8 @@ namespace RalveVel
     {
         nesnetipi nesne;
         icnesnetipi seciliicnesne = null;
+        // The stored values have their dots turned into commas before they are parsed.
+        static readonly NumberFormatInfo virgul = new NumberFormatInfo { NumberDecimalSeparator = "," };
         public nesneproperty(nesnetipi _nesne)
         {
             InitializeComponent();
@@ -84,9 +86,9 @@ namespace RalveVel
                             // decimal separator under any culture. A value outside the control's
                             // 0-1 range throws when it is assigned.
                             filterdizi[1] = filterdizi[1].Trim().Replace(".", ",");
-                            nud_filter.Value = Decimal.Parse(filterdizi[1], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_filter.Value = Decimal.Parse(filterdizi[1], NumberStyles.Float, virgul);
                             filterdizi[3] = filterdizi[3].Trim().Replace(".", ",");
-                            nud_transmit.Value = Decimal.Parse(filterdizi[3], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_transmit.Value = Decimal.Parse(filterdizi[3], NumberStyles.Float, virgul);
                         }
                         else if (mey.degerler[0].IndexOf("image_map") > -1)
                         {
@@ -100,7 +102,7 @@ namespace RalveVel
                             // value and the "}" that closes the pigment.
                             string olcek = mey.degerler[0].Substring(ind + 6);
                             olcek = olcek.Trim().Replace("}", "").Replace(".", ",");
-                            nud_desenoran.Value = Decimal.Parse(olcek, NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_desenoran.Value = Decimal.Parse(olcek, NumberStyles.Float, virgul);
                             ind = mey.degerler[0].IndexOf("rotate");
                             // Only the presence of "rotate" is read back. The angle is always
                             // written as <0,0,90>.
@@ -109,11 +111,11 @@ namespace RalveVel
                             // A, B and C sit at indexes 1, 3 and 5.
                             string[] finish = mey.degerler[1].Replace("finish {", "").Replace("}", "").Split(new char[] { ' ' });
                             finish[1] = finish[1].Trim().Replace(".", ",");
-                            nud_phong.Value = Decimal.Parse(finish[1], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_phong.Value = Decimal.Parse(finish[1], NumberStyles.Float, virgul);
                             finish[3] = finish[3].Trim().Replace(".", ",");
-                            nud_ambient.Value = Decimal.Parse(finish[3], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_ambient.Value = Decimal.Parse(finish[3], NumberStyles.Float, virgul);
                             finish[5] = finish[5].Trim().Replace(".", ",");
-                            nud_reflection.Value = Decimal.Parse(finish[5], NumberStyles.Float, new NumberFormatInfo { NumberDecimalSeparator = "," });
+                            nud_reflection.Value = Decimal.Parse(finish[5], NumberStyles.Float, virgul);
                         }
                     }
                 }
