@@ -145,6 +145,11 @@ namespace Testler
                 Assert.True(f.IsDisposed);
                 Assert.Equal(1200, islem.ProjeDosyasiAc(p, new sabitler()).en);
                 Assert.Null(islem.ProjeDosyasiAc(Yol("barkodsira.txt"), new sabitler()));
+                // Programın türleri dışında bir tür taşıyan proje dosyası açılmaz.
+                kabintipi y = islem.ProjeDosyasiAc(p, new sabitler());
+                y.dikeybolmeler[0].ustuc = new Version(1, 0);
+                islem.ProjeKaydet(y, p);
+                Assert.Null(islem.ProjeDosyasiAc(p, new sabitler()));
             });
         }
 
@@ -165,7 +170,12 @@ namespace Testler
                 Assert.True(!geri.Enabled && ileri.Enabled);
                 Tus(f, "btn_ilerial");
                 Assert.Equal(2, Alan<kabintipi>(f, "kabin").dikeybolmeler.Count);
-                Assert.True(geri.Enabled);
+                Assert.True(geri.Enabled && !ileri.Enabled);
+                // En yeni durumda ileri al bir şey yapmaz; geri al yine bölmesiz kabine döner.
+                Olay.IleriAl(Alan<kabintipi>(f, "kabin"));
+                Tus(f, "btn_gerial");
+                Assert.Empty(Alan<kabintipi>(f, "kabin").dikeybolmeler);
+                Tus(f, "btn_ilerial");
                 // Geri alındıktan sonra eklenen yeni adım da geri ve ileri alınır.
                 Tus(f, "btn_gerial");
                 BolmeEkle(f, 500, 1000);
@@ -199,6 +209,10 @@ namespace Testler
             Assert.Equal(4000, MMOlay.GeriAl(m).genislik);
             Assert.Equal(3000, (m = MMOlay.IleriAl(m)).genislik);
             Assert.Equal(2000, (m = MMOlay.IleriAl(m)).genislik);
+            // En yeni durumda ileri al bir şey yapmaz; geri al bir önceki duruma döner.
+            Assert.Equal(2000, (m = MMOlay.IleriAl(m)).genislik);
+            Assert.Equal(3000, (m = MMOlay.GeriAl(m)).genislik);
+            m = MMOlay.IleriAl(m);
             // İki adım geri alınıp yeni adım eklenince bırakılan 3000 ve 2000 geçmişten silinir.
             m = MMOlay.GeriAl(MMOlay.GeriAl(m));
             MMOlay.OlayEkle(m);
@@ -294,6 +308,14 @@ namespace Testler
                 Surukle(f, alt, -2000, -2000);
                 Assert.Equal(new[] { 0f, 0f, 0f, 0f }, new[] { ust.xbas, ust.ybas, alt.xbas, alt.ybas });
                 Assert.Equal(yontipi.Arkada, alt.yon);
+                // Duvardaki girinti alt dolabın sol yanını keser; girinti kabinden uzaklaşınca kesim kalkar.
+                mm.kertmelist.Add(new duvarkertmetipi(yontipi.Arkada, 0, 0, 200, 300, 50));
+                KertmeIslem.MModuldenKert(mm, Alan<sabitler>(f, "sbt"));
+                Assert.Contains(alt.kabin.deformasyonlist, d => d.kaynak == 1);
+                mm.kertmelist[0].solbaslangic = 2000;
+                KertmeIslem.MModuldenKert(mm, Alan<sabitler>(f, "sbt"));
+                Assert.DoesNotContain(alt.kabin.deformasyonlist, d => d.kaynak == 1);
+                mm.kertmelist.Clear();
                 Surukle(f, ust, 0, 0);
                 // Kopyala/yapıştır seçili kabinin ayrı bir kopyasını 1000,1000'e koyar.
                 Tus(f, "kopyalaToolStripMenuItem");

@@ -142,13 +142,22 @@ namespace Testler
                 Assert.True(bolme.ybas > kayit.yson && bolme.xbas == db[1].xson && bolme.xson == 982);
                 // Sabit kapama: kayıt alanın önünde (z -18..0) verilen 400 genişlikte durur.
                 Tikla(f, 500, 1000);
+                string ek = null;
                 Diyalog<DikeyKayitEkle>(d =>
                 {
+                    // Sayı olmayan ek, kutudan çıkınca 0 olur ve önizleme çizilir.
+                    string alt = Al<TextBox>(d, "tb_altek").Text;
+                    Yaz(d, "tb_altek", "abc");
+                    Cagir(d, "tb_ustek_Leave", null, EventArgs.Empty);
+                    Al<Control>(d, "gl_3d").Refresh();
+                    ek = Al<TextBox>(d, "tb_altek").Text;
+                    Yaz(d, "tb_altek", alt);
                     Diyalog<SabitKapama>(s => { Say(s, "nud_olcu", 400); Tus(s, "btn_tamam"); });
                     Onizleme(d, () => Tus(d, "btn_sabitkapama"));
                     Tus(d, "btn_ekle");
                 });
                 Tus(f, "btn_dikeykayit");
+                Assert.Equal("0", ek);
                 dikeykayittipi dk = k.dikeykayitlar.Single();
                 Yakin(400, dk.xson - dk.xbas);
                 Yakin(db[0].xson - 18, dk.xbas);

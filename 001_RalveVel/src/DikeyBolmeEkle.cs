@@ -239,11 +239,12 @@ namespace RalveVel
             GL.Enable(EnableCap.LineSmooth);
             GL.Enable(EnableCap.Lighting);
             
-            float[] position_1 = { 1 * 500, 1 * 500, 1 * 500 };
-            float[] position_2 = { -1 * 500, 1 * 500, 1 * 500 };
-            float[] diffuse = { 1.0f, 1.0f, 1.0f };
-            float[] ambient = { 1.0f, 1.0f, 1.0f };
-            float[] specular_3 = { 0.0f + 0.1f , 0.0f + 0.1f, 0.0f + 0.1f };
+            // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
+            float[] position_1 = { 1 * 500, 1 * 500, 1 * 500, 0 };
+            float[] position_2 = { -1 * 500, 1 * 500, 1 * 500, 0 };
+            float[] diffuse = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] ambient = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] specular_3 = { 0.0f + 0.1f , 0.0f + 0.1f, 0.0f + 0.1f, 1.0f };
             GL.Light(LightName.Light0, LightParameter.Position, position_1);
             GL.Light(LightName.Light0, LightParameter.Diffuse, diffuse);
             GL.Light(LightName.Light0, LightParameter.Ambient, ambient);

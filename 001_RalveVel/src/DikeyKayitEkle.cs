@@ -71,7 +71,7 @@ namespace RalveVel
         {
             // Runs first so the size label and tb_parcagenislik match what is drawn. Every
             // Convert.ToSingle here throws on empty or non-numeric text; tb_ustek_Leave replaces
-            // empty boxes with "0".
+            // such text with "0".
             ParcaOlcusunuYaz();
             //---
             GL.LoadIdentity();
@@ -212,12 +212,13 @@ namespace RalveVel
             GL.Enable(EnableCap.LineSmooth);
             GL.Enable(EnableCap.Lighting);
 
-            float[] LightPosition = { 500, 500, 500 };
-            float[] LightPosition2 = { -500, 500, 500 };
+            // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
+            float[] LightPosition = { 500, 500, 500, 0 };
+            float[] LightPosition2 = { -500, 500, 500, 0 };
 
-            float[] LightColor = { 1.0f, 1.0f, 1.0f };
-            float[] LightInt = { 1.0f, 1.0f, 1.0f };
-            float[] LighAmb = { 0.1f, 0.1f, 0.1f };
+            float[] LightColor = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] LightInt = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] LighAmb = { 0.1f, 0.1f, 0.1f, 1.0f };
 
             GL.Light(LightName.Light0, LightParameter.Position, LightPosition);
             GL.Light(LightName.Light0, LightParameter.Diffuse, LightColor);
@@ -1000,16 +1001,16 @@ namespace RalveVel
         }
 
         /// <summary>
-        /// Shared by the four ek boxes and the front-distance box. Empty text becomes "0" so that
-        /// the Convert.ToSingle calls in painting and saving get a number.
+        /// Shared by the four ek boxes and the front-distance box. Empty or non-numeric text
+        /// becomes "0" so that the Convert.ToSingle calls in painting and saving get a number.
         /// </summary>
         private void tb_ustek_Leave(object sender, EventArgs e)
         {
-            if (tb_solek.Text.Trim() == string.Empty) tb_solek.Text = "0";
-            if (tb_sagek.Text.Trim() == string.Empty) tb_sagek.Text = "0";
-            if (tb_ustek.Text.Trim() == string.Empty) tb_ustek.Text = "0";
-            if (tb_altek.Text.Trim() == string.Empty) tb_altek.Text = "0";
-            if (tb_ondenmesafe.Text.Trim() == string.Empty) tb_ondenmesafe.Text = "0";
+            if (!float.TryParse(tb_solek.Text, out float sayi)) tb_solek.Text = "0";
+            if (!float.TryParse(tb_sagek.Text, out sayi)) tb_sagek.Text = "0";
+            if (!float.TryParse(tb_ustek.Text, out sayi)) tb_ustek.Text = "0";
+            if (!float.TryParse(tb_altek.Text, out sayi)) tb_altek.Text = "0";
+            if (!float.TryParse(tb_ondenmesafe.Text, out sayi)) tb_ondenmesafe.Text = "0";
             gl_3d.Invalidate();
         }
 

@@ -279,11 +279,10 @@ namespace RalveVel
                     KertmeIslem.KertmeParcalariniSil(kabin, krt);
             }
 
-            // Removing automatic notches drops the deformations with kaynak 2. Removing manual
-            // ones drops those with kaynak 1. The kaynak 1 / kaynak 2 pairing is taken as it
-            // stands here.
+            // Removing automatic or manual notches drops the deformations with kaynak 1, the
+            // cuts that DeformasyonOlustur makes for every notch.
             if (otomatik == true)
-                kabin.deformasyonlist.RemoveAll(d => d.kaynak == 2);
+                kabin.deformasyonlist.RemoveAll(d => d.kaynak == 1);
             else
                 kabin.deformasyonlist.RemoveAll(d => d.kaynak == 1);
 

@@ -53,7 +53,8 @@ namespace RalveVel
 		public static mutfakmodulutipi IleriAl(mutfakmodulutipi mtf)
 		{
 
-			if (pozisyon < mutfakolay.Count && mutfakolay.Count > 0)
+			// Nothing is redone once the newest entry is loaded (position two below the count).
+			if (pozisyon + 2 < mutfakolay.Count)
 			{
 				pozisyon++;
 				// After the increment, the entry one past the position is read. For example, with

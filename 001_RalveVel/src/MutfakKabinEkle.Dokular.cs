@@ -30,11 +30,12 @@ namespace RalveVel
 
             // The two lights sit mirrored left and right at x = ±500, at the same height and
             // depth, so cabinet faces are lit evenly from both sides.
-            float[] light0_pos = { 500.0f, 500.0f, 500.0f };
-            float[] light1_pos = { -500.0f, 500.0f, 500.0f };
-            float[] diffuse = { 1.0f, 1.0f, 1.0f };
-            float[] specular = { 1.0f, 1.0f, 1.0f };
-            float[] ambient = { 0.1f, 0.1f, 0.1f };
+            // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
+            float[] light0_pos = { 500.0f, 500.0f, 500.0f, 0.0f };
+            float[] light1_pos = { -500.0f, 500.0f, 500.0f, 0.0f };
+            float[] diffuse = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] specular = { 1.0f, 1.0f, 1.0f, 1.0f };
+            float[] ambient = { 0.1f, 0.1f, 0.1f, 1.0f };
 
             GL.Light(LightName.Light0, LightParameter.Position, light0_pos);
             GL.Light(LightName.Light0, LightParameter.Diffuse, diffuse);
@@ -235,10 +236,10 @@ namespace RalveVel
             else
             {
                 m.resim = "sunta.jpg";
-                // The fallback texture goes to the shared texture_yuzey field, not to this
-                // material's slot.
-                GL.GenTextures(1, out texture_yuzey);
-                GL.BindTexture(TextureTarget.Texture2D, texture_yuzey);
+                // The fallback texture goes to this material's slot, so drawing binds it and a
+                // reload deletes it.
+                GL.GenTextures(1, out malzemedesen[m.kod]);
+                GL.BindTexture(TextureTarget.Texture2D, malzemedesen[m.kod]);
                 BitmapData data126 = loadImage("sunta.jpg");
                 GL.TexImage2D(TextureTarget.Texture2D, 0, PixelInternalFormat.Rgba, data126.Width, data126.Height, 0,
                     OpenTK.Graphics.OpenGL.PixelFormat.Bgr, PixelType.UnsignedByte, data126.Scan0);

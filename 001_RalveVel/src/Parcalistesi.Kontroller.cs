@@ -570,7 +570,8 @@ namespace RalveVel
         /// <summary>
         /// Adds this part's lines to hatamesaji and returns the result. There is one line if any
         /// channel's tool has a blank mapping. Another line lists the hole tools with a blank
-        /// mapping, each with a "-" in front, and a tool can appear more than once.
+        /// mapping, each with a "-" in front, and a tool can appear more than once. A tool number
+        /// that is not defined counts as a blank mapping.
         /// </summary>
         private string TakimMesaji(parcatipi p, sabitler sbt,    string hatamesaji)
         {
@@ -581,13 +582,13 @@ namespace RalveVel
 
             foreach (kanaltipi k in p.kanallist)
             {
-                if (sbt.takimlar.Find(x => x.takimno == k.takimno).dmtakim.Trim() == string.Empty)
+                if ((sbt.takimlar.Find(x => x.takimno == k.takimno)?.dmtakim ?? string.Empty).Trim() == string.Empty)
                     kanalvar = true;
             }
 
             foreach (deliktipi dlk in p.deliklist1)
             {
-                if (sbt.takimlar.Find(x => x.takimno == dlk.takim).dmtakim.Trim() == string.Empty)
+                if ((sbt.takimlar.Find(x => x.takimno == dlk.takim)?.dmtakim ?? string.Empty).Trim() == string.Empty)
                 {
                     hataliTTM = hataliTTM + "-" + dlk.takim.ToString();
                     takimvar = true;
@@ -596,7 +597,7 @@ namespace RalveVel
 
             foreach (deliktipi dlk in p.deliklist2)
             {
-                if (sbt.takimlar.Find(x => x.takimno == dlk.takim).dmtakim.Trim() == string.Empty)
+                if ((sbt.takimlar.Find(x => x.takimno == dlk.takim)?.dmtakim ?? string.Empty).Trim() == string.Empty)
                 {
                     hataliTTM = hataliTTM + "-" + dlk.takim.ToString();
                     takimvar = true;

@@ -49,6 +49,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -106,6 +107,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -163,6 +165,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -231,6 +234,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -288,6 +292,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -344,6 +349,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -400,6 +406,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -457,6 +464,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {
@@ -540,6 +548,7 @@ namespace RalveVel
                 System.IO.FileStream streamFile = null;
 
                 BinaryFormatter binaryFormatter = new BinaryFormatter();
+                binaryFormatter.Binder = new islem.IzinliTurBinder();
 
                 try
                 {

@@ -398,6 +398,39 @@ namespace RalveVel
             on3camlikapak = _rayk.on3camlikapak;
             on4camlikapak = _rayk.on4camlikapak;
 
+            camlikapakarka1soletkalinligi = _rayk.camlikapakarka1soletkalinligi;
+            camlikapakarka1sagetkalinligi = _rayk.camlikapakarka1sagetkalinligi;
+            camlikapakarka1ustetkalinligi = _rayk.camlikapakarka1ustetkalinligi;
+            camlikapakarka1altetkalinligi = _rayk.camlikapakarka1altetkalinligi;
+            camlikapakarka2soletkalinligi = _rayk.camlikapakarka2soletkalinligi;
+            camlikapakarka2sagetkalinligi = _rayk.camlikapakarka2sagetkalinligi;
+            camlikapakarka2ustetkalinligi = _rayk.camlikapakarka2ustetkalinligi;
+            camlikapakarka2altetkalinligi = _rayk.camlikapakarka2altetkalinligi;
+            camlikapakarka3soletkalinligi = _rayk.camlikapakarka3soletkalinligi;
+            camlikapakarka3sagetkalinligi = _rayk.camlikapakarka3sagetkalinligi;
+            camlikapakarka3ustetkalinligi = _rayk.camlikapakarka3ustetkalinligi;
+            camlikapakarka3altetkalinligi = _rayk.camlikapakarka3altetkalinligi;
+            camlikapakarka4soletkalinligi = _rayk.camlikapakarka4soletkalinligi;
+            camlikapakarka4sagetkalinligi = _rayk.camlikapakarka4sagetkalinligi;
+            camlikapakarka4ustetkalinligi = _rayk.camlikapakarka4ustetkalinligi;
+            camlikapakarka4altetkalinligi = _rayk.camlikapakarka4altetkalinligi;
+            camlikapakon1soletkalinligi = _rayk.camlikapakon1soletkalinligi;
+            camlikapakon1sagetkalinligi = _rayk.camlikapakon1sagetkalinligi;
+            camlikapakon1ustetkalinligi = _rayk.camlikapakon1ustetkalinligi;
+            camlikapakon1altetkalinligi = _rayk.camlikapakon1altetkalinligi;
+            camlikapakon2soletkalinligi = _rayk.camlikapakon2soletkalinligi;
+            camlikapakon2sagetkalinligi = _rayk.camlikapakon2sagetkalinligi;
+            camlikapakon2ustetkalinligi = _rayk.camlikapakon2ustetkalinligi;
+            camlikapakon2altetkalinligi = _rayk.camlikapakon2altetkalinligi;
+            camlikapakon3soletkalinligi = _rayk.camlikapakon3soletkalinligi;
+            camlikapakon3sagetkalinligi = _rayk.camlikapakon3sagetkalinligi;
+            camlikapakon3ustetkalinligi = _rayk.camlikapakon3ustetkalinligi;
+            camlikapakon3altetkalinligi = _rayk.camlikapakon3altetkalinligi;
+            camlikapakon4soletkalinligi = _rayk.camlikapakon4soletkalinligi;
+            camlikapakon4sagetkalinligi = _rayk.camlikapakon4sagetkalinligi;
+            camlikapakon4ustetkalinligi = _rayk.camlikapakon4ustetkalinligi;
+            camlikapakon4altetkalinligi = _rayk.camlikapakon4altetkalinligi;
+
             arka1sabiten = _rayk.arka1sabiten;
             arka2sabiten = _rayk.arka2sabiten;
             arka3sabiten = _rayk.arka3sabiten;
@@ -568,12 +601,12 @@ namespace RalveVel
         /// <summary>
         /// Redo. The position is raised first and the entry one past it is loaded. Continuing the
         /// undo example with [A, B, C] and pozisyon 0: pozisyon becomes 1 and C at index 2 is
-        /// loaded. When no entry lies past the new position, the passed state is returned as it is,
-        /// but pozisyon has still been raised.
+        /// loaded. Once the newest entry is loaded (pozisyon 1 here), the passed state is returned
+        /// as it is and pozisyon stays, so the next undo still loads B.
         /// </summary>
         public static kabintipi IleriAl(kabintipi kbn)
         {
-            if (pozisyon < kabinolay.Count && kabinolay.Count > 0)
+            if (pozisyon + 2 < kabinolay.Count)
             {
                 pozisyon++;
                 if (pozisyon + 1 < kabinolay.Count)

@@ -546,11 +546,12 @@ namespace RalveVel
             OpenTK.Graphics.OpenGL.GL.Enable(OpenTK.Graphics.OpenGL.EnableCap.DepthTest);
             OpenTK.Graphics.OpenGL.GL.Enable(OpenTK.Graphics.OpenGL.EnableCap.LineSmooth);
             OpenTK.Graphics.OpenGL.GL.Enable(OpenTK.Graphics.OpenGL.EnableCap.Lighting);
-            float[] isik0pozisyon = { 500f, 500f, 500f };
-            float[] isik1pozisyon = { -500f, 500f, 500f };
-            float[] dagilmacisi = { 1f, 1f, 1f };
-            float[] belirginlikcarpani = { 1f, 1f, 1f };
-            float[] ortam = { 0.1f, 0.1f, 0.1f };
+            // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
+            float[] isik0pozisyon = { 500f, 500f, 500f, 0f };
+            float[] isik1pozisyon = { -500f, 500f, 500f, 0f };
+            float[] dagilmacisi = { 1f, 1f, 1f, 1f };
+            float[] belirginlikcarpani = { 1f, 1f, 1f, 1f };
+            float[] ortam = { 0.1f, 0.1f, 0.1f, 1f };
             OpenTK.Graphics.OpenGL.GL.Light(OpenTK.Graphics.OpenGL.LightName.Light0, OpenTK.Graphics.OpenGL.LightParameter.Position, isik0pozisyon);
             OpenTK.Graphics.OpenGL.GL.Light(OpenTK.Graphics.OpenGL.LightName.Light0, OpenTK.Graphics.OpenGL.LightParameter.Diffuse, dagilmacisi);
             OpenTK.Graphics.OpenGL.GL.Light(OpenTK.Graphics.OpenGL.LightName.Light0, OpenTK.Graphics.OpenGL.LightParameter.Ambient, belirginlikcarpani);

@@ -227,12 +227,13 @@ namespace RalveVel
             else GL.Disable(EnableCap.Lighting);
             //====================================================================
             //ışık ayarları
-            float[] LightInfo = { 500, 500, 500 };     // X, Y, Z
-            float[] LightInfo2 = { -500, 500, 500 };     // X, Y, Z
-            float[] LightColour = { 1, 1, 1 };
-            float[] LightColour2 = { 1, 1, 1 };
+            // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
+            float[] LightInfo = { 500, 500, 500, 0 };     // X, Y, Z
+            float[] LightInfo2 = { -500, 500, 500, 0 };     // X, Y, Z
+            float[] LightColour = { 1, 1, 1, 1 };
+            float[] LightColour2 = { 1, 1, 1, 1 };
 
-            float[] ambientSun = new float[] { 0.1f, 0.1f, 0.1f };
+            float[] ambientSun = new float[] { 0.1f, 0.1f, 0.1f, 1 };
             // Both lights share the same colours and sit at mirrored X positions, 500 and -500, so
             // the scene is lit from both sides.
             GL.Light(LightName.Light0, LightParameter.Position, LightInfo);
@@ -387,8 +388,8 @@ namespace RalveVel
         }
         private void MalzemeyeDesenAta(malzemetipi m, string resim)
         {
-            // Each slot first holds the material's own code. kod must be a valid index into
-            // malzemedesen.
+            // Each slot first holds the material's own code, and both branches below replace it
+            // with a texture name. kod must be a valid index into malzemedesen.
             malzemedesen[m.kod] = m.kod;
             // A texture is generated into the slot only when the image path is set and the file
             // exists.
@@ -403,12 +404,12 @@ namespace RalveVel
             }
             else
             {
-                // On the fallback path the material is pointed at sunta.jpg and the sunta texture
-                // is rebuilt into texture_yuzey. The material slot keeps the value set above.
+                // On the fallback path the material is pointed at sunta.jpg and a sunta texture is
+                // made in the material's own slot, so drawing binds it and a reload deletes it.
                 m.resim = "sunta.jpg";
                 //texture 1 yüzey
-                GL.GenTextures(1, out texture_yuzey);
-                GL.BindTexture(TextureTarget.Texture2D, texture_yuzey);
+                GL.GenTextures(1, out malzemedesen[m.kod]);
+                GL.BindTexture(TextureTarget.Texture2D, malzemedesen[m.kod]);
                 BitmapData data = loadImage("sunta.jpg");
                 GL.TexImage2D(TextureTarget.Texture2D, level: 0, internalformat: PixelInternalFormat.Rgba, data.Width, data.Height, border: 0, format: OpenTK.Graphics.OpenGL.PixelFormat.Bgr, type: PixelType.UnsignedByte, pixels: data.Scan0);
                 GL.GenerateMipmap(GenerateMipmapTarget.Texture2D);

@@ -483,7 +483,9 @@ namespace RalveVel
             }
         }
         /// <summary>
-        /// Position -1 means nothing is left to undo. The last index means nothing is left to redo.
+        /// Position -1 means nothing is left to undo. Redo needs an entry two past the position: at
+        /// count - 2 the newest entry is the one loaded, and at count - 1 the live state is newer
+        /// than every entry.
         /// Kitchen mode uses its own history.
         /// </summary>
         private void IleriGeriButonKontrol()
@@ -494,7 +496,7 @@ namespace RalveVel
                     btn_gerial.Enabled = true;
                 else
                     btn_gerial.Enabled = false;
-                if (MMOlay.mutfakolay.Count > 0 && MMOlay.pozisyon < MMOlay.mutfakolay.Count - 1)
+                if (MMOlay.mutfakolay.Count > 0 && MMOlay.pozisyon < MMOlay.mutfakolay.Count - 2)
                     btn_ilerial.Enabled = true;
                 else
                     btn_ilerial.Enabled = false;
@@ -505,7 +507,7 @@ namespace RalveVel
                     btn_gerial.Enabled = true;
                 else
                     btn_gerial.Enabled = false;
-                if (Olay.kabinolay.Count > 0 && Olay.pozisyon < Olay.kabinolay.Count - 1)
+                if (Olay.kabinolay.Count > 0 && Olay.pozisyon < Olay.kabinolay.Count - 2)
                     btn_ilerial.Enabled = true;
                 else
                     btn_ilerial.Enabled = false;

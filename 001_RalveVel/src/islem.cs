@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
@@ -25,6 +26,30 @@ namespace RalveVel
         public static string parcaadlandirma = null;
         public static bool sabitlerokundu = false;
 
+        /// <summary>
+        /// Binds only the types that the program's own files hold: its own types, the framework
+        /// and OpenTK value types they use, and lists and arrays of these. Any other type in a
+        /// file opened from elsewhere stops the read with a SerializationException.
+        /// </summary>
+        public sealed class IzinliTurBinder : SerializationBinder
+        {
+            static readonly Type[] izinliler = { typeof(List<>), typeof(string), typeof(Guid), typeof(System.Drawing.PointF), typeof(OpenTK.Vector2), typeof(OpenTK.Vector3) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type tur = Type.GetType(typeName + ", " + assemblyName);
+                if (!Izinli(tur)) throw new SerializationException(typeName);
+                return tur;
+            }
+
+            static bool Izinli(Type tur)
+            {
+                if (tur != null && tur.IsArray) return Izinli(tur.GetElementType());
+                if (tur != null && tur.IsConstructedGenericType) return Izinli(tur.GetGenericTypeDefinition()) && tur.GetGenericArguments().All(Izinli);
+                return tur != null && (tur.Assembly == typeof(islem).Assembly || tur.IsPrimitive || izinliler.Contains(tur));
+            }
+        }
+
         public static bool DemirYanakExport(string dosya, sabitler sbt)
         {
             BinaryFormatter formatter = new BinaryFormatter();
@@ -47,6 +72,7 @@ namespace RalveVel
             FileStream fs = null;
             List<baglantitipi> _baglantilar = null;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
             try
             {
                 fs = new FileStream(dosya, FileMode.Open);
@@ -84,6 +110,7 @@ namespace RalveVel
             FileStream fs = null;
             List<baglantitipi> _baglantilar = null;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
             try
             {
                 fs = new FileStream(dosya, FileMode.Open);
@@ -121,6 +148,7 @@ namespace RalveVel
             FileStream fs = null;
             List<baglantitipi> _baglantilar = null;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
             try
             {
                 fs = new FileStream(dosya, FileMode.Open);
@@ -322,6 +350,7 @@ namespace RalveVel
             FileStream fs = null;
             kabintipi kabin = null;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
             try
             {
                 fs = new FileStream(dosyaadi, FileMode.Open);
@@ -362,6 +391,7 @@ namespace RalveVel
             FileStream fs = null;
             mutfakmodulutipi mmodul = null;
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
             try
             {
                 fs = new FileStream(dosyaadi, FileMode.Open);
@@ -519,6 +549,7 @@ namespace RalveVel
             FileStream dosya1 = null;
             List<bagsablontipi> bsb = new List<bagsablontipi>();
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
 
             try
             {
@@ -571,6 +602,7 @@ namespace RalveVel
             FileStream dosya1 = null;
             kabinsablontipi bsb = new kabinsablontipi();
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
 
             try
             {
@@ -623,6 +655,7 @@ namespace RalveVel
             FileStream dosya1 = null;
             mutfakmodulutipi bsb = new mutfakmodulutipi();
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = new IzinliTurBinder();
 
             try
             {
