@@ -67,6 +67,10 @@ namespace Testler
                 Assert.Equal(2, Satir(Yardimci.Alan<DataGridView>(f, "dgw_parcalar")));
                 Assert.Equal(5, Y.Yerlesenler(Yardimci.Alan<yontem1>(f, "yontem")).Count);
                 Assert.Equal(3, Yardimci.Alan<TabControl>(f, "tabControl1").SelectedIndex);
+                // Dosyadaki yerleşim programın türleri dışında bir tür taşıyorsa okunmaz.
+                MemoryStream ms = new MemoryStream();
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, new Version(1, 0));
+                Assert.Throws<System.Runtime.Serialization.SerializationException>(() => tanimlar.YontemDeserialize(Convert.ToBase64String(ms.ToArray())));
             }
             finally { f.Close(); }
         }
@@ -396,7 +400,8 @@ namespace Testler
         public void GKodSimulatoruDosyayiSatirSatirOynatir()
         {
             string g = Path.Combine(Yardimci.GeciciKlasor(), "a.nc");
-            File.WriteAllText(g, "M06T1\nG0 X100 Y100 Z30\nG1 Z-5\nG1 X500\nG1 Y400\nG0 Z30\nG0 X800 Y800\nG1 Z-5\nG0 Z30\n");
+            // Okunamayan ya da sınır dışı levha ölçüsü ve sayı olmayan takım kodu çizimi durdurmaz.
+            File.WriteAllText(g, "M06T1\nG0 X100 Y100 Z30\nG1 Z-5\nG1 X500\nG1 Y400\nG0 Z30\nG0 X800 Y800\nG1 Z-5\nG0 Z30\n#@PIECE_X=abc\n#@PIECE_Y=12000\nM16TA1\n");
             MainForm f = OptimizasyonTestleri.Ac(IkiParca);
             try
             {
@@ -419,13 +424,13 @@ namespace Testler
                         string ara = c.Text + d.Text;
                         Tikla(s, "btn_son");
                         pb.Refresh();
-                        sonuc = new[] { ara, c.Text + d.Text };
+                        sonuc = new[] { ara, c.Text + d.Text, Yardimci.Alan<NumericUpDown>(s, "nud_panelx").Value + "x" + Yardimci.Alan<NumericUpDown>(s, "nud_panely").Value };
                         s.Close();
                     };
                     w.Start();
                 });
                 Tikla(f, "gCodeSimulatörToolStripMenuItem");
-                Assert.Equal(new[] { "Çizgi Sayısı:2Delik Sayısı:0", "Çizgi Sayısı:2Delik Sayısı:2" }, sonuc);
+                Assert.Equal(new[] { "Çizgi Sayısı:2Delik Sayısı:0", "Çizgi Sayısı:2Delik Sayısı:2", "1x10000" }, sonuc);
             }
             finally { f.Close(); }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -159,8 +160,14 @@ namespace Testler
         public void GecersizVeAdetsizSatirlarCalismayiDurdurur()
         {
             MainForm f = OptimizasyonTestleri.Ac(Fcf(Pnl(1, 2800, 2100, 1), Prc(1, 600, 400, 0, true) + Prc(2, 500, 400, 1, true)));
+            decimal bosluk = tanimlar.parcaboslugu;
             try
             {
+                // Parça boşluğu testere payına, delik dosyası kenar bandı ayarına çalışma boyunca
+                // dokunur; erken duran çalışma ikisini de geri koyar.
+                tanimlar.parcaboslugu = 2;
+                tanimlar.kenarbantpaylarinidus = true;
+                File.WriteAllText(tanimlar.dosyaadi + "d", "");
                 DataGridView d = Yardimci.Alan<DataGridView>(f, "dgw_parcalar");
                 d.Rows[1].Cells["kboy"].Value = "abc";
                 Assert.Contains(Res("gecersizparcagirisisilinsinmi"), Calistir(f));
@@ -168,8 +175,10 @@ namespace Testler
                 d.Rows[1].Cells["kboy"].Value = "500";
                 Assert.Contains(Res("parcaadetbilgisibosveyasifirolamaz"), Calistir(f));
                 Assert.Null(Yardimci.Alan<yontem1>(f, "yontem"));
+                Assert.Equal(4, tanimlar.testere);
+                Assert.True(tanimlar.kenarbantpaylarinidus);
             }
-            finally { f.Close(); }
+            finally { tanimlar.parcaboslugu = bosluk; f.Close(); }
         }
 
         [Fact]

@@ -48,231 +48,237 @@ namespace optimizasyon
             }
 
             // The saw kerf is widened by the part gap for the whole run, and the original value
-            // kept here is written back after the report. Any new path that leaves early after
-            // this line also leaves the widened kerf in place.
+            // kept here is written back in the finally block below, however the run ends.
             decimal testere = tanimlar.testere;
             // The layout treats the part gap as extra kerf. For example, a 4 mm saw with a 2 mm
             // gap places parts 6 mm apart.
             tanimlar.testere = tanimlar.testere + tanimlar.parcaboslugu;
-            tanimlar.kesimyontemi = KesimYontemi.Kolay;
-            tc_panel.SelectedIndex = 0;
-            if (!tanimlar.NoktaKontrolu()) tanimlar.SayisalNoktaDuzelt();
-            dgw_hasar.EndEdit();
-            dgw_hasar.Update();
-            dgw_malzemeler.EndEdit();
-            dgw_malzemeler.Update();
-            dgw_parcalar.EndEdit();
-            dgw_parcalar.Update();
-            // Invalid part rows are either deleted with the user's consent or the run is
-            // abandoned, so the layout never sees them.
-            if (ParcalarGecersizSatirVarmi())
+            try
             {
-                if (MessageBox.Show(res.gecersizparcagirisisilinsinmi, res.silmeonayi, MessageBoxButtons.YesNo) == DialogResult.Yes)
+                tanimlar.kesimyontemi = KesimYontemi.Kolay;
+                tc_panel.SelectedIndex = 0;
+                if (!tanimlar.NoktaKontrolu()) tanimlar.SayisalNoktaDuzelt();
+                dgw_hasar.EndEdit();
+                dgw_hasar.Update();
+                dgw_malzemeler.EndEdit();
+                dgw_malzemeler.Update();
+                dgw_parcalar.EndEdit();
+                dgw_parcalar.Update();
+                // Invalid part rows are either deleted with the user's consent or the run is
+                // abandoned, so the layout never sees them.
+                if (ParcalarGecersizSatirVarmi())
                 {
-                    ParcalarBosSatirlariSil();
-                }
-                else return;
-            }
-            if (!HasarDgwKontrol())
-            {
-                MessageBox.Show(res.hasarlipaneller1adetolarakgirilmelidir + "\n\r" + res.panelveyahasartanimlarinizdahatavar + "\n\r" + res.gozdengecirin);
-            }
-            else if (tanimlar.dgwpsy > tanimlar.psy)
-            {
-                MessageBox.Show(res.tanimliparcagirisiasildi + "\n\r" + res.parcasayisiniazaltaraktekrardeneyiniz + "\n\r" + res.parcalimitiniz + tanimlar.psy + res.adetparcadir);
-            }
-            else
-            {
-                foreach (DataGridViewRow nrow in dgw_parcalar.Rows)
-                {
-                    if (!nrow.IsNewRow)
+                    if (MessageBox.Show(res.gecersizparcagirisisilinsinmi, res.silmeonayi, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-
-                        string parcaadet = nrow.Cells["kadet"].FormattedValue.ToString().Trim();
-                        // A quantity of zero or an empty quantity stops the run. The number check
-                        // below catches text and decimals.
-                        if (parcaadet == string.Empty || parcaadet == "0")
-                        {
-                            MessageBox.Show(res.parcaadetbilgisibosveyasifirolamaz);
-                            return;
-                        }
-                        int parcaadet2;
-                        if (!int.TryParse(parcaadet, out parcaadet2))
-                        {
-                            MessageBox.Show(res.parcaadetbilgisisayisaldegerolmaladiri);
-                            return;
-                        }
-
+                        ParcalarBosSatirlariSil();
                     }
+                    else return;
                 }
-
-                YerlesimiTemizle();
-                tb_bilgi.Text = "";
-                yontem = new yontem1();
-                yontem.cevirmesiniri = trackBar2.Value;
-                // Reset to a large value so that the layout can lower it to the smallest part it
-                // meets.
-                tanimlar.minimumparca = 10000.0M;
-
-                yontem.panels.Clear();
-                yontem.parcalar.Clear();
-                // Grid values are converted from cm to mm before the panels and parts are read.
-                // Every exit from here on converts them back with "cm", so the grids are left in
-                // the user's unit. An exit without that call would leave the grids multiplied by
-                // 10.
-                OlcuCevir("mm", false);
-                panels2list();
-
-                foreach (panel dt in yontem.panels)
+                if (!HasarDgwKontrol())
                 {
-                    if (dt.malzeme == string.Empty)
-                    {
-                        MessageBox.Show(res.paneltanimlarindanmalzemetipisecilmelidir);
-                        tabControl1.SelectedIndex = 0;
-                        OlcuCevir("cm", false);
-                        return;
-                    }
-                    if (dt.boy == 0.0M || dt.en == 0.0M)
-                    {
-                        MessageBox.Show(res.panelineniveyaboyusifirverilemez);
-                        tabControl1.SelectedIndex = 0;
-                        OlcuCevir("cm", false);
-                        return;
-                    }
-
+                    MessageBox.Show(res.hasarlipaneller1adetolarakgirilmelidir + "\n\r" + res.panelveyahasartanimlarinizdahatavar + "\n\r" + res.gozdengecirin);
                 }
-                // Collects each material that appears on a sheet or a default sheet, so a part
-                // whose material has no sheet is rejected before the layout starts.
-                List<Malzeme> malzemeTur = new List<Malzeme>();
-                foreach (panel p in yontem.panels)
+                else if (tanimlar.dgwpsy > tanimlar.psy)
                 {
-                    if (!malzemeTur.Exists(x => x.kisaad == p.malzeme)) malzemeTur.Add(new Malzeme { kisaad = p.malzeme });
-                }
-                foreach (panel p in yontem.varsayilanpanel)
-                {
-                    if (!malzemeTur.Exists(x => x.kisaad == p.malzeme)) malzemeTur.Add(new Malzeme { kisaad = p.malzeme });
-                }
-
-                foreach (parca prc in yontem.parcalar)
-                {
-                    if (prc.malzeme == string.Empty)
-                    {
-                        MessageBox.Show(res.parcatanimlarindamalzemebilgisibosbirakilamaz);
-                        tabControl1.SelectedIndex = 1;
-                        OlcuCevir("cm", false);
-                        return;
-                    }
-                    if (!malzemeTur.Exists(x => x.kisaad == prc.malzeme))
-                    {
-                        MessageBox.Show(res.kesilecekparcalarinmalzemesitanimlipanellerdeyok);
-                        tabControl1.SelectedIndex = 1;
-                        OlcuCevir("cm", false);
-                        return;
-                    }
-                    if (prc.boy == 0.0M || prc.en == 0.0M)
-                    {
-                        MessageBox.Show(res.panelineniveyaboyusifirverilemez);
-                        tabControl1.SelectedIndex = 1;
-                        OlcuCevir("cm", false);
-                        return;
-                    }
-                }
-                malzemeTur.Clear();
-                if (yontem.panels.Count == 0)
-                {
-                    MessageBox.Show(res.kullanilacakpanellergirilmemis);
-                    tabControl1.SelectedIndex = 0;
-                    OlcuCevir("cm", false);
-                }
-                else if (yontem.parcalar.Count == 0)
-                {
-                    MessageBox.Show(res.kesilecekparcalargirilmemis);
-                    tabControl1.SelectedIndex = 1;
-                    OlcuCevir("cm", false);
+                    MessageBox.Show(res.tanimliparcagirisiasildi + "\n\r" + res.parcasayisiniazaltaraktekrardeneyiniz + "\n\r" + res.parcalimitiniz + tanimlar.psy + res.adetparcadir);
                 }
                 else
                 {
-
-                    sigmayanparcalar = string.Empty;
-                    if (!ParcaUygunlukKontrolu())
+                    foreach (DataGridViewRow nrow in dgw_parcalar.Rows)
                     {
-                        OlcuCevir("cm", false);
-                        MessageBox.Show(res.parcalardanbazilariverilenpanelleresigmiıyor + sigmayanparcalar);
-                    }
-                    else
-                    if (!RalveveldenGelenParcalardaElleDegistirmeKontrolu())
-                    {
-                        OlcuCevir("cm", false);
-                        MessageBox.Show("Ralvevel den gönderilen parçaların boyutları manuel değiştirilmiş. Optimizasyon yapılamaz.");
-                    }
-                    else
-                    {
-
-                        tabControl1.SelectedIndex = 3;
-                        starttime = System.DateTime.Now;
-                        timer1.Enabled = true;
-                        btn_durdur.Visible = true;
-                        tanimlar.durdur = false;
-                        panelpic.Visible = false;
-                        sb_prb1.Minimum = 0;
-                        sb_prb1.Value = 0;
-                        sb_prb1.Visible = true;
-                        btn_fullscreen.Visible = false;
-
-
-                        // The menu is locked while the layout runs so that no other command can
-                        // change the grids underneath it.
-                        menuStrip1.Enabled = false;
-                        yontem.Optimizasyon();
-                        menuStrip1.Enabled = true;
-                        GrubuCoz();
-
-                        btn_fullscreen.Visible = true;
-                        sb_prb1.Visible = false;
-                        panelpic.Visible = true;
-                        btn_durdur.Visible = false;
-                        timer1.Enabled = false;
-                        GecenZamaniYaz();
-                        GosterilenPanelNo = 0;
-                        RaporuOlustur();
-                        if (yontem.hatamesaji != string.Empty)
+                        if (!nrow.IsNewRow)
                         {
-                            lbl_tamamlanmadurumu.Text = res.panelsayisiyetersiz;
-                            lbl_tamamlanmadurumu.ForeColor = Color.Red;
-                            MessageBox.Show(yontem.hatamesaji);
-                            yontem = null;
+
+                            string parcaadet = nrow.Cells["kadet"].FormattedValue.ToString().Trim();
+                            // A quantity of zero or an empty quantity stops the run. The number check
+                            // below catches text and decimals.
+                            if (parcaadet == string.Empty || parcaadet == "0")
+                            {
+                                MessageBox.Show(res.parcaadetbilgisibosveyasifirolamaz);
+                                return;
+                            }
+                            int parcaadet2;
+                            if (!int.TryParse(parcaadet, out parcaadet2))
+                            {
+                                MessageBox.Show(res.parcaadetbilgisisayisaldegerolmaladiri);
+                                return;
+                            }
+
+                        }
+                    }
+
+                    YerlesimiTemizle();
+                    tb_bilgi.Text = "";
+                    yontem = new yontem1();
+                    yontem.cevirmesiniri = trackBar2.Value;
+                    // Reset to a large value so that the layout can lower it to the smallest part it
+                    // meets.
+                    tanimlar.minimumparca = 10000.0M;
+
+                    yontem.panels.Clear();
+                    yontem.parcalar.Clear();
+                    // Grid values are converted from cm to mm before the panels and parts are read.
+                    // Every exit from here on converts them back with "cm", so the grids are left in
+                    // the user's unit. An exit without that call would leave the grids multiplied by
+                    // 10.
+                    OlcuCevir("mm", false);
+                    panels2list();
+
+                    foreach (panel dt in yontem.panels)
+                    {
+                        if (dt.malzeme == string.Empty)
+                        {
+                            MessageBox.Show(res.paneltanimlarindanmalzemetipisecilmelidir);
+                            tabControl1.SelectedIndex = 0;
+                            OlcuCevir("cm", false);
+                            return;
+                        }
+                        if (dt.boy == 0.0M || dt.en == 0.0M)
+                        {
+                            MessageBox.Show(res.panelineniveyaboyusifirverilemez);
+                            tabControl1.SelectedIndex = 0;
+                            OlcuCevir("cm", false);
+                            return;
+                        }
+
+                    }
+                    // Collects each material that appears on a sheet or a default sheet, so a part
+                    // whose material has no sheet is rejected before the layout starts.
+                    List<Malzeme> malzemeTur = new List<Malzeme>();
+                    foreach (panel p in yontem.panels)
+                    {
+                        if (!malzemeTur.Exists(x => x.kisaad == p.malzeme)) malzemeTur.Add(new Malzeme { kisaad = p.malzeme });
+                    }
+                    foreach (panel p in yontem.varsayilanpanel)
+                    {
+                        if (!malzemeTur.Exists(x => x.kisaad == p.malzeme)) malzemeTur.Add(new Malzeme { kisaad = p.malzeme });
+                    }
+
+                    foreach (parca prc in yontem.parcalar)
+                    {
+                        if (prc.malzeme == string.Empty)
+                        {
+                            MessageBox.Show(res.parcatanimlarindamalzemebilgisibosbirakilamaz);
+                            tabControl1.SelectedIndex = 1;
+                            OlcuCevir("cm", false);
+                            return;
+                        }
+                        if (!malzemeTur.Exists(x => x.kisaad == prc.malzeme))
+                        {
+                            MessageBox.Show(res.kesilecekparcalarinmalzemesitanimlipanellerdeyok);
+                            tabControl1.SelectedIndex = 1;
+                            OlcuCevir("cm", false);
+                            return;
+                        }
+                        if (prc.boy == 0.0M || prc.en == 0.0M)
+                        {
+                            MessageBox.Show(res.panelineniveyaboyusifirverilemez);
+                            tabControl1.SelectedIndex = 1;
+                            OlcuCevir("cm", false);
+                            return;
+                        }
+                    }
+                    malzemeTur.Clear();
+                    if (yontem.panels.Count == 0)
+                    {
+                        MessageBox.Show(res.kullanilacakpanellergirilmemis);
+                        tabControl1.SelectedIndex = 0;
+                        OlcuCevir("cm", false);
+                    }
+                    else if (yontem.parcalar.Count == 0)
+                    {
+                        MessageBox.Show(res.kesilecekparcalargirilmemis);
+                        tabControl1.SelectedIndex = 1;
+                        OlcuCevir("cm", false);
+                    }
+                    else
+                    {
+
+                        sigmayanparcalar = string.Empty;
+                        if (!ParcaUygunlukKontrolu())
+                        {
+                            OlcuCevir("cm", false);
+                            MessageBox.Show(res.parcalardanbazilariverilenpanelleresigmiıyor + sigmayanparcalar);
+                        }
+                        else
+                        if (!RalveveldenGelenParcalardaElleDegistirmeKontrolu())
+                        {
+                            OlcuCevir("cm", false);
+                            MessageBox.Show("Ralvevel den gönderilen parçaların boyutları manuel değiştirilmiş. Optimizasyon yapılamaz.");
                         }
                         else
                         {
 
-                            // A run stopped by the user is thrown away, and nothing is drawn.
-                            if (tanimlar.durdur)
+                            tabControl1.SelectedIndex = 3;
+                            starttime = System.DateTime.Now;
+                            timer1.Enabled = true;
+                            btn_durdur.Visible = true;
+                            tanimlar.durdur = false;
+                            panelpic.Visible = false;
+                            sb_prb1.Minimum = 0;
+                            sb_prb1.Value = 0;
+                            sb_prb1.Visible = true;
+                            btn_fullscreen.Visible = false;
+
+
+                            // The menu is locked while the layout runs so that no other command can
+                            // change the grids underneath it.
+                            menuStrip1.Enabled = false;
+                            yontem.Optimizasyon();
+                            menuStrip1.Enabled = true;
+                            GrubuCoz();
+
+                            btn_fullscreen.Visible = true;
+                            sb_prb1.Visible = false;
+                            panelpic.Visible = true;
+                            btn_durdur.Visible = false;
+                            timer1.Enabled = false;
+                            GecenZamaniYaz();
+                            GosterilenPanelNo = 0;
+                            RaporuOlustur();
+                            if (yontem.hatamesaji != string.Empty)
                             {
+                                lbl_tamamlanmadurumu.Text = res.panelsayisiyetersiz;
+                                lbl_tamamlanmadurumu.ForeColor = Color.Red;
+                                MessageBox.Show(yontem.hatamesaji);
                                 yontem = null;
-                                YerlesimiTemizle();
                             }
                             else
                             {
-                                PicBoyut();
-                                EkranaCiz(GosterilenPanelNo, panelpic);
-                                tmr_isaretci.Enabled = true;
+
+                                // A run stopped by the user is thrown away, and nothing is drawn.
+                                if (tanimlar.durdur)
+                                {
+                                    yontem = null;
+                                    YerlesimiTemizle();
+                                }
+                                else
+                                {
+                                    PicBoyut();
+                                    EkranaCiz(GosterilenPanelNo, panelpic);
+                                    tmr_isaretci.Enabled = true;
+                                }
                             }
+                            OlcuCevir("cm", false);
+                            if (yontem != null) ParcaRaporunuOlustur();
+
+                            if (dgw_yerlestirilemeyen.Rows.Count > 0) MessageBox.Show("Yerleştirilemeyen parçalar var.");
+
                         }
-                        OlcuCevir("cm", false);
-                        if (yontem != null) ParcaRaporunuOlustur();
-                        // Restores the kerf saved before the part gap was added. This must come
-                        // after the layout and the reports, which use the widened value.
-                        tanimlar.testere = testere;
-
-                        if (dgw_yerlestirilemeyen.Rows.Count > 0) MessageBox.Show("Yerleştirilemeyen parçalar var.");
-
-                        // Puts back the edge-band setting only when the hole file exists, because
-                        // that is the only case where it was switched off above.
-                        if (File.Exists(tanimlar.dosyaadi + "d"))
-                            tanimlar.kenarbantpaylarinidus = kenarpaybirakildi;
                     }
-                }
 
+                }
+            }
+            finally
+            {
+                // Restores the kerf saved before the part gap was added, on every way out. This
+                // comes after the layout and the reports, which use the widened value.
+                tanimlar.testere = testere;
+
+                // Puts back the edge-band setting only when the hole file exists, because
+                // that is the only case where it was switched off above.
+                if (File.Exists(tanimlar.dosyaadi + "d"))
+                    tanimlar.kenarbantpaylarinidus = kenarpaybirakildi;
             }
         }
 

@@ -330,7 +330,7 @@ namespace optimizasyon
         void Xoku(string s)
         {
             // Any token containing the letter counts, and every occurrence of the letter is
-            // removed. Dots become commas before parsing with the current culture.
+            // removed. Dots become commas, which DegerOku reads as the decimal separator.
             if (s.IndexOf("X") > -1 | s.IndexOf("x") > -1)
                 x = DegerOku(s.Replace("X", "").Replace("x", "").Replace(".", ","));
         }
@@ -358,7 +358,7 @@ namespace optimizasyon
         {
             // "M06T"/"M6T" looks the tool up by number, and "M16T" by the dmtakim string. Find
             // returns null when nothing matches, and no holes are drawn then. A non-numeric value
-            // makes Convert.ToInt32 throw.
+            // after "M06T" makes Convert.ToInt32 throw; a dmtakim string need not be a number.
             if (s.IndexOf("M06T") > -1 | s.IndexOf("M6T") > -1)
             {
                 tkm = TakimDegerOku(s.Replace("M06T", "").Replace("M6T", ""));
@@ -368,7 +368,7 @@ namespace optimizasyon
             else if (s.IndexOf("M16T") > -1)
             {
                 tkm = TakimDegerOku(s.Replace("M16T", ""));
-                int takimno_ = Convert.ToInt32(tkm);
+                int.TryParse(tkm, out int takimno_);
                 takim = takimlar.Find(x => x.dmtakim == tkm);
             }
         }
@@ -377,7 +377,9 @@ namespace optimizasyon
         {
             if (s.IndexOf("#@PIECE_X=") > -1)
             {
-                pnlx = DegerOku(s.Replace("#@PIECE_X=", "").Replace(".", ","));
+                // A size outside the control's range of 1 to 10000 (-1 when it fails to parse) is
+                // held to that range, because setting the control out of range throws in paint.
+                pnlx = Math.Max(1, Math.Min(10000, DegerOku(s.Replace("#@PIECE_X=", "").Replace(".", ","))));
                 // Setting the control fires ValueChanged, which requests another paint only when
                 // the value differs.
                 nud_panelx.Value = Convert.ToDecimal(pnlx);
@@ -388,7 +390,7 @@ namespace optimizasyon
         {
             if (s.IndexOf("#@PIECE_Y=") > -1)
             {
-                pnly = DegerOku(s.Replace("#@PIECE_Y=", "").Replace(".", ","));
+                pnly = Math.Max(1, Math.Min(10000, DegerOku(s.Replace("#@PIECE_Y=", "").Replace(".", ","))));
                 nud_panely.Value = Convert.ToDecimal(pnly);
             }
         }

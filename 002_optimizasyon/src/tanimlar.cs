@@ -854,6 +854,7 @@ namespace optimizasyon
                 using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(xmlData)))
                 {
                     BinaryFormatter bformatter = new BinaryFormatter();
+                    bformatter.Binder = new RalveVelBinder();
                     yontem1 st = (yontem1)bformatter.Deserialize(memoryStream);
                     memoryStream.Close();
                     return st;
@@ -873,8 +874,18 @@ namespace optimizasyon
                 typeName = typeName.Replace("RalveVel", "optimizasyon");
 
                 tyDeserializedType = Type.GetType(string.Format("{0}, {1}", typeName, assemblyName));
+                // Only the program's own types, strings, Guid and lists and arrays of these are
+                // bound, so a file from elsewhere can name no other type.
+                if (!Izinli(tyDeserializedType)) throw new SerializationException(typeName);
                 return tyDeserializedType;
                 
+            }
+
+            static bool Izinli(Type tur)
+            {
+                if (tur != null && tur.IsArray) return Izinli(tur.GetElementType());
+                if (tur != null && tur.IsConstructedGenericType) return tur.GetGenericTypeDefinition() == typeof(List<>) && tur.GetGenericArguments().All(Izinli);
+                return tur != null && (tur.Assembly == typeof(tanimlar).Assembly || tur.IsPrimitive || tur == typeof(string) || tur == typeof(Guid));
             }
         }
         public static bool Parcalar2Dosya(aktarimnesnesitipi akt, string dosyaadi)
