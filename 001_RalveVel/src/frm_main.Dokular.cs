@@ -228,8 +228,8 @@ namespace RalveVel
             //====================================================================
             //ışık ayarları
             // GL reads four values from each array: w 0 makes both lights directional, alpha is 1.
-            float[] LightInfo = { 500, 500, 500, 0 };     // X, Y, Z
-            float[] LightInfo2 = { -500, 500, 500, 0 };     // X, Y, Z
+            float[] LightInfo = { 500, 500, 500, 0 };     // X, Y, Z, W
+            float[] LightInfo2 = { -500, 500, 500, 0 };     // X, Y, Z, W
             float[] LightColour = { 1, 1, 1, 1 };
             float[] LightColour2 = { 1, 1, 1, 1 };
 
